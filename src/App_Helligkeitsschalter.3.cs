@@ -81,12 +81,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Passes a new option variable built by
-                    // Var_ActivationBrightnessSensorOrDawnSwitch_1.Create. A null helpKey is
+                    // Var_ActivationBrightnessSensorOrDawnSwitch_1.Create. A null HelpTextIdString is
                     // passed, so this entry carries no help-text key, unlike the threshold
                     // entries.
                     this.Initialize(16, AddressAttribute.NoAttribute, 1, 128, 7, 0, ParameterType.NumericEnum,
                         Var_ActivationBrightnessSensorOrDawnSwitch_1.Create(),
-                        visible: (byte)0, normalValueBitField: true, comObjectNumber: 0, nameKey: "Text_Funktionsweiseeines", helpKey: null);
+                        AddressOffset: (byte)0, UseType: true, PortId: 0, PlainName: "Text_Funktionsweiseeines", HelpTextIdString: null);
                 }
                 /// <summary>
                 /// The private constructor allows creation only through this factory, which the
@@ -126,12 +126,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_DawnThreshold_1a(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    // Shares its first four arguments, parameter type, nameKey and helpKey with
+                    // Shares its first four arguments, parameter type, PlainName and HelpTextIdString with
                     // Par_DawnThreshold_1b; the sixth argument is 5 here and 20000 there. The two
                     // entries are alternatives, because their Exists getters test the same mode
                     // value for different numbers.
                     this.Initialize(12, AddressAttribute.NoAttribute, 2, 65535, 0, 5, ParameterType.UIntValue,
-                        Var_DawnThreshold_1a.Create(), visible: 0, normalValueBitField: true, comObjectNumber: 0, nameKey: "Text_Helligkeits_DaemmerungsschwelleLux", helpKey: "hlpTxt$App_Helligkeitsschalter$Par_DawnThreshold");
+                        Var_DawnThreshold_1a.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_Helligkeits_DaemmerungsschwelleLux", HelpTextIdString: "hlpTxt$App_Helligkeitsschalter$Par_DawnThreshold");
                 }
                 public static Par_DawnThreshold_1a Create(Parameter parameter)
                 {
@@ -184,9 +184,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Differs from Par_DawnThreshold_1a only in the sixth argument and the
-                    // variable it passes; both entries show the same nameKey text.
+                    // variable it passes; both entries show the same PlainName text.
                     this.Initialize(12, AddressAttribute.NoAttribute, 2, 65535, 0, 20000, ParameterType.UIntValue,
-                        Var_DawnThreshold_1b.Create(), visible: 0, normalValueBitField: true, comObjectNumber: 0, nameKey: "Text_Helligkeits_DaemmerungsschwelleLux", helpKey: "hlpTxt$App_Helligkeitsschalter$Par_DawnThreshold");
+                        Var_DawnThreshold_1b.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_Helligkeits_DaemmerungsschwelleLux", HelpTextIdString: "hlpTxt$App_Helligkeitsschalter$Par_DawnThreshold");
                 }
                 public static Par_DawnThreshold_1b Create(Parameter parameter)
                 {
@@ -241,7 +241,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Uses ParameterType.Percent with a variable of type VariableUnSigned, where
                     // the threshold entries use UIntValue with a VariableFloat.
                     this.Initialize(14, AddressAttribute.NoAttribute, 1, 255, 0, 20 , ParameterType.Percent,
-                        Var_Hysteresis_1.Create(), visible: 0, normalValueBitField: true, comObjectNumber: 0, nameKey: "Text_HystereseProzent", helpKey: "hlpTxt$App_Helligkeitsschalter$Par_Hysteresis");
+                        Var_Hysteresis_1.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_HystereseProzent", HelpTextIdString: "hlpTxt$App_Helligkeitsschalter$Par_Hysteresis");
                 }
                 public static Par_Hysteresis_1 Create(Parameter parameter)
                 {
@@ -278,7 +278,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Has no Exists override, so this code shows it regardless of the switch mode.
                     this.Initialize(15, AddressAttribute.NoAttribute, 1, 1, 0, 0, ParameterType.NumericEnum,
-                        Var_EnableEnableDawnSwitchObject_1.Create(), visible: 0, normalValueBitField: true, comObjectNumber: 0, nameKey: "Text_FreigabeobjektHelligkeits_Daemmerungsschalter", helpKey: "hlpTxt$App_Helligkeitsschalter$Par_EnableEnableDawnSwitchObject");
+                        Var_EnableEnableDawnSwitchObject_1.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_FreigabeobjektHelligkeits_Daemmerungsschalter", HelpTextIdString: "hlpTxt$App_Helligkeitsschalter$Par_EnableEnableDawnSwitchObject");
                 }
                 public static Par_EnableEnableDawnSwitchObject_1 Create(Parameter parameter)
                 {
@@ -315,7 +315,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     this.Initialize(15, AddressAttribute.NoAttribute, 1, 2, 1, 1, ParameterType.NumericEnum,
-                        Var_EnableDawnSwitchConfig_1.Create(), visible: 0, normalValueBitField: true, comObjectNumber: 0, nameKey: "Text_Freigabemit", helpKey: null);
+                        Var_EnableDawnSwitchConfig_1.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_Freigabemit", HelpTextIdString: null);
                 }
                 public static Par_EnableDawnSwitchConfig_1 Create(Parameter parameter)
                 {
@@ -372,10 +372,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_DawnSwitchEnableRestartState_1(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    // The two literals in nameKey are joined into one constant resource key at
+                    // The two literals in PlainName are joined into one constant resource key at
                     // compile time, so the key is the single concatenated string.
                     this.Initialize(15, AddressAttribute.NoAttribute, 1, 16, 4, 1, ParameterType.NumericEnum,
-                        Var_DawnSwitchEnableRestartState_1.Create(), visible: 0, normalValueBitField: true, comObjectNumber: 0, nameKey: "Text_Helligkeits_Daemmerungsschalteristnach" + "Busspannungswiederkehr", helpKey: null);
+                        Var_DawnSwitchEnableRestartState_1.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_Helligkeits_Daemmerungsschalteristnach" + "Busspannungswiederkehr", HelpTextIdString: null);
                 }
                 public static Par_DawnSwitchEnableRestartState_1 Create(Parameter parameter)
                 {
@@ -431,7 +431,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     this.Initialize(16, AddressAttribute.NoAttribute, 1, 16, 4, 0, ParameterType.NumericEnum,
-                        Var_DawnSwitchSendonEnable_1.Create(), visible: 0, normalValueBitField: true, comObjectNumber: 0, nameKey: "Text_AusgangsendetbeiFreigabe", helpKey: null);
+                        Var_DawnSwitchSendonEnable_1.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_AusgangsendetbeiFreigabe", HelpTextIdString: null);
                 }
                 public static Par_DawnSwitchSendonEnable_1 Create(Parameter parameter)
                 {
@@ -485,7 +485,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     this.Initialize(16, AddressAttribute.NoAttribute, 1, 96, 5, 0, ParameterType.NumericEnum,
-                        Var_DawnSwitchSendonDisable_1.Create(), visible: 0, normalValueBitField: true, comObjectNumber: 0, nameKey: "Text_AusgangsendetbeimSperren", helpKey: null);
+                        Var_DawnSwitchSendonDisable_1.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_AusgangsendetbeimSperren", HelpTextIdString: null);
                 }
                 public static Par_DawnSwitchSendonDisable_1 Create(Parameter parameter)
                 {
@@ -544,7 +544,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // NoAttribute. The first argument is 0 here, where the other entries pass 12
                     // to 16.
                     this.Initialize(0, AddressAttribute.IsDummy, 1, 1, 0, 0, ParameterType.NumericEnum,
-                        Var_Dummy_ExtendedParams_1.Create(), visible: 0, normalValueBitField: true, comObjectNumber: 0, nameKey: "Text_ErweiterteParameterHelligkeits_Daemmerungsschwelle1", helpKey: null);
+                        Var_Dummy_ExtendedParams_1.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_ErweiterteParameterHelligkeits_Daemmerungsschwelle1", HelpTextIdString: null);
                 }
                 public static Par_Dummy_ExtendedParams_1 Create(Parameter parameter)
                 {
@@ -583,7 +583,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Passes null for the variable and ParameterType.Undefined, and is marked
                     // IsDummy, so no value of its own is defined here.
                     this.Initialize(0, AddressAttribute.IsDummy, 1, 255, 0, null, ParameterType.Undefined,
-                        null, visible: 0, normalValueBitField: true, comObjectNumber: 0, nameKey: "Text_ErweiterteParameter", helpKey: null);
+                        null, AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_ErweiterteParameter", HelpTextIdString: null);
                 }
                 public static Pag_DawnThreshold_1_ExtendedParams Create(Parameter parameter)
                 {
@@ -687,7 +687,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Its parent is the extended page, not the outer page, because the
                         // extended page's array passes itself to Create.
                         this.Initialize(15, AddressAttribute.NoAttribute, 1, 4, 2, 0, ParameterType.NumericEnum,
-                            Var_EnableDawnSwitchThreshold_1.Create(), visible: 0, normalValueBitField: true, comObjectNumber: 0, nameKey: "Text_ObjektEingangHelligkeits_Daemmerungsschwelle", helpKey: "hlpTxt$App_Helligkeitsschalter$Par_EnableDawnSwitchThreshold");
+                            Var_EnableDawnSwitchThreshold_1.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_ObjektEingangHelligkeits_Daemmerungsschwelle", HelpTextIdString: "hlpTxt$App_Helligkeitsschalter$Par_EnableDawnSwitchThreshold");
                     }
                     public static Par_EnableDawnSwitchThreshold_1 Create(Parameter parameter)
                     {
@@ -726,7 +726,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Shares its first number, 15, with Par_EnableDawnSwitchThreshold_1; the
                         // fourth and fifth arguments are 8 and 3 here, against 4 and 2 there.
                         this.Initialize(15, AddressAttribute.NoAttribute, 1, 8, 3, 0, ParameterType.NumericEnum,
-                            Var_EnableSetDawnSwitchThreshold_1.Create(), visible: 0, normalValueBitField: true, comObjectNumber: 0, nameKey: "Text_SchwelleueberBuseinlernbar", helpKey: "hlpTxt$App_Helligkeitsschalter$Par_EnableSetDawnSwitchThreshold");
+                            Var_EnableSetDawnSwitchThreshold_1.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_SchwelleueberBuseinlernbar", HelpTextIdString: "hlpTxt$App_Helligkeitsschalter$Par_EnableSetDawnSwitchThreshold");
                     }
                     public static Par_EnableSetDawnSwitchThreshold_1 Create(Parameter parameter)
                     {

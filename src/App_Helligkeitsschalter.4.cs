@@ -16,20 +16,20 @@ namespace MELMENEX.jaltaLor.ProductDatabase
   /// Declares only nested types and adds no members of its own, so all behaviour lives in the
   /// parameter classes below.
   /// </summary>
-  public class App_Helligkeitsschalter : MELMENEX.jaltaLor.ProductData.Application
+  public partial class App_Helligkeitsschalter : MELMENEX.jaltaLor.ProductData.Application
   {
     /// <summary>
     /// Has no constructor or overrides of its own here; it only scopes the extended parameter group
     /// beneath it.
     /// </summary>
-    public class Pag_DawnThreshold_1 : MELMENEX.jaltaLor.ProductData.Parameter  	// Helligkeits- und Dämmerungsschwelle
+    public partial class Pag_DawnThreshold_1 : MELMENEX.jaltaLor.ProductData.Parameter  	// Helligkeits- und Dämmerungsschwelle
     {
       /// <summary>
       /// The Visible and Exists rules of the children read sibling values by position under
       /// Parameters[2].Parameters[10], so inserting or removing an entry in that list shifts every
       /// index they rely on without any compile error.
       /// </summary>
-      public class Pag_DawnThreshold_1_ExtendedParams : MELMENEX.jaltaLor.ProductData.Parameter  	// Erweiterte Parameter
+      public partial class Pag_DawnThreshold_1_ExtendedParams : MELMENEX.jaltaLor.ProductData.Parameter  	// Erweiterte Parameter
       {
         public class Par_DawnSwitchSendConfig_1 : MELMENEX.jaltaLor.ProductData.Parameter	// Sendebedingung des Helligkeits- und Dämmerungsschalterobjektes
         {

@@ -12,8 +12,6 @@
 using System;
 using MELMENEX.jaltaLor.ProductData;
 using MELMENEX.jaltaLor.PDBEnums;
-using MELMENEX.jaltaLor.ProductData.FastMBENProcessing;
-using MELMENEX.jaltaLor.ProductData.SmartProperties;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {

@@ -13,7 +13,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 {
 	using System;
 
-	using MELMENEX.jaltaLor.Base;
 	using MELMENEX.jaltaLor.ProductData;
 	using MELMENEX.jaltaLor.PDBEnums;
 
@@ -22,14 +21,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 	/// Outer application class; here it only holds the nested page classes, whose Exists checks
 	/// read sibling parameters through Application.Parameters rather than through this nesting.
 	/// </summary>
-	public class App_Helligkeitsschalter : MELMENEX.jaltaLor.ProductData.Application 
+	public partial class App_Helligkeitsschalter : MELMENEX.jaltaLor.ProductData.Application 
 	{
 		#region class Pag_DawnThreshold_2
 		/// <summary>
 		/// Class nesting here only scopes the names; the run-time parent of each parameter is
 		/// whatever object is passed to its Create method, not the enclosing class.
 		/// </summary>
-		public class Pag_DawnThreshold_2 : MELMENEX.jaltaLor.ProductData.Parameter 
+		public partial class Pag_DawnThreshold_2 : MELMENEX.jaltaLor.ProductData.Parameter 
 		{
 			#region class Pag_DawnThreshold_2_ExtendedParams
 			/// <summary>
@@ -37,7 +36,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			/// and their Exists checks walk up through that parent before looking at any sibling
 			/// value.
 			/// </summary>
-			public class Pag_DawnThreshold_2_ExtendedParams : MELMENEX.jaltaLor.ProductData.Parameter 
+			public partial class Pag_DawnThreshold_2_ExtendedParams : MELMENEX.jaltaLor.ProductData.Parameter 
 			{
 				#region class Par_DawnSwitchThresholdSendConfig_2
 				/// <summary>
@@ -807,7 +806,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				/// Rising-above value as on/off, with the same two options as the falling-below
 				/// on/off variant.
 				/// </summary>
-				public class Par_OutputValue4MaxThreshold_1Bit_2 : MELMENEX.jaltaLor.ProductData.Parameter 
+				public partial class Par_OutputValue4MaxThreshold_1Bit_2 : MELMENEX.jaltaLor.ProductData.Parameter 
 				{
 					/// <summary>
 					/// Private; built only through Create.
@@ -825,30 +824,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					/// </summary>
 					public static Par_OutputValue4MaxThreshold_1Bit_2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
 						{ return new Par_OutputValue4MaxThreshold_1Bit_2(parameter); }
-
-					#region class Var_OutputValue4MaxThreshold_1Bit_2
-					/// <summary>
-					/// Two options: off stored as 0, on stored as 1.
-					/// </summary>
-					public class Var_OutputValue4MaxThreshold_1Bit_2 : MELMENEX.jaltaLor.ProductData.VariableEnum
-					{
-						Var_OutputValue4MaxThreshold_1Bit_2()
-						{
-							// The map holds only these two entries.
-							MELMENEX.jaltaLor.ProductData.Options availableOptions = new MELMENEX.jaltaLor.ProductData.Options();
-							availableOptions["Text_Aus"] = 0;
-							availableOptions["Text_Ein"] = 1;
-							// Handed over after both entries are added.
-							this.Initialize(availableOptions);
-						}
-
-						/// <summary>
-						/// Called from the constructor's Initialize line.
-						/// </summary>
-						public static Var_OutputValue4MaxThreshold_1Bit_2 Create()
-							{ return new Var_OutputValue4MaxThreshold_1Bit_2(); }
-					}
-					#endregion
 				}
 				#endregion
 			}

@@ -406,9 +406,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       }
 
       /// <summary>
-      /// Toggle that drives the extended page's visibility. Like the two pages, it passes
-      /// AddressAttribute.NONE and first argument 0, not UNUSED like the other settings, and it has
-      /// no Exists override.
+      /// Toggle that drives the extended page's visibility. It passes first argument 0 and
+      /// AddressAttribute.No_address_needed, not UNUSED like the other settings, so it takes no place
+      /// in the device memory, and it has no Exists override.
       /// </summary>
       public class Par_Dummy_ExtendedParams_1 : Parameter
       {
@@ -416,7 +416,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           : base()
         {
           this.ParentParameter = parameter;
-          base.Initialize(0, AddressAttribute.NONE, 1, 1, 0, 0, ParameterType.Enum, Var_Dummy_ExtendedParams_1.Create(), 0,
+          base.Initialize(0, AddressAttribute.No_address_needed, 1, 1, 0, 0, ParameterType.Enum, Var_Dummy_ExtendedParams_1.Create(), 0,
                           true, 0, "Text_ErweiterteParameterTemperaturschwelle1", null);
         }
 

@@ -1,0 +1,29 @@
+/*
+ * The motion detector application, offered by the motion detector channels. Its callers use only
+ * Create and its type, so it has no parameters and no communication objects of its own.
+ */
+using MELMENEX.jaltaLor.PDBEnums;
+using MELMENEX.jaltaLor.ProductData;
+
+namespace MELMENEX.jaltaLor.ProductDatabase
+{
+    public class App_BewegungsmelderAP : Application
+    {
+        /// <summary>
+        /// Private, so the static Create factory is the only way to build an application.
+        /// </summary>
+        private App_BewegungsmelderAP(Channel channel)
+        {
+            Channel = channel;
+            Initialize(0, AppType.BASE_UNIT, 0, 0, null, null);
+        }
+
+        /// <summary>
+        /// Each call returns a new, independent instance bound to the given channel.
+        /// </summary>
+        public static App_BewegungsmelderAP Create(Channel channel)
+        {
+            return new App_BewegungsmelderAP(channel);
+        }
+    }
+}
