@@ -547,7 +547,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // Enabled
           (Byte) 3, // Priority
           (ObjectType) 9, // Type
-          (Int32) 8, // Number
+          (Int32) 9, // Number
           "Text_EingangDaemmerungsschwelle2", // NameOrFunctionText
           null // Helptext
         );
