@@ -17,17 +17,17 @@ namespace MELMENEX.jaltaLor.ProductData
         private object defaultParameterValue;
         private object parameterValue;
 
-        public uint Id { get; private set; }
+        internal uint Id { get; private set; }
 
-        public AddressAttribute AddressAttribute { get; private set; }
+        internal AddressAttribute AddressAttribute { get; private set; }
 
-        public uint AddressSize { get; private set; }
+        internal uint AddressSize { get; private set; }
 
-        public ulong AddressEndValue { get; private set; }
+        internal ulong AddressEndValue { get; private set; }
 
-        public byte AddressBlockLength { get; private set; }
+        internal byte AddressBlockLength { get; private set; }
 
-        public Variable Variable { get; private set; }
+        internal Variable Variable { get; private set; }
 
         protected void Initialize(uint Id, AddressAttribute AddressAttribute, uint AddressSize, ulong AddressEndValue,
             byte AddressBlockLength, object DefaultParameterValue, ParameterType Type, Variable Variable,

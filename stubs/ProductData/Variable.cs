@@ -1,6 +1,7 @@
 /*
  * Stand-in for the host's framework: the variables that say which values a parameter takes. An enum
- * variable takes the numbers of its options, the others the values of their range.
+ * variable takes the numbers of its options, the others the numbers of their range (whole ones but
+ * for the float variable).
  */
 using System;
 using System.Collections.Generic;
@@ -10,12 +11,26 @@ namespace MELMENEX.jaltaLor.ProductData
 {
     public abstract class Variable
     {
-        internal abstract bool Accepts(object value);
+        private decimal minimumValue;
+        private decimal maximumValue;
+        private bool whole;
+
+        private protected void Range(decimal minimum, decimal maximum, bool whole)
+        {
+            minimumValue = minimum;
+            maximumValue = maximum;
+            this.whole = whole;
+        }
+
+        internal virtual bool Accepts(object value)
+        {
+            return InRange(value, minimumValue, maximumValue, whole);
+        }
 
         /// <summary>
         /// Whether the value is a number, a whole one where whole is set, from minimum to maximum.
         /// </summary>
-        protected static bool InRange(object value, decimal minimum, decimal maximum, bool whole)
+        private protected static bool InRange(object value, decimal minimum, decimal maximum, bool whole)
         {
             decimal number;
             try
@@ -54,54 +69,27 @@ namespace MELMENEX.jaltaLor.ProductData
 
     public class VariableUnSigned : Variable
     {
-        private ulong minimumValue;
-        private ulong maximumValue;
-
         public float Factor { get; set; } = 1;
 
         protected void Initialize(ulong MinimumValue, ulong MaximumValue)
         {
-            minimumValue = MinimumValue;
-            maximumValue = MaximumValue;
-        }
-
-        internal override bool Accepts(object value)
-        {
-            return InRange(value, minimumValue, maximumValue, true);
+            Range(MinimumValue, MaximumValue, true);
         }
     }
 
     public class VariableSigned : Variable
     {
-        private long minimumValue;
-        private long maximumValue;
-
         protected void Initialize(long MinimumValue, long MaximumValue)
         {
-            minimumValue = MinimumValue;
-            maximumValue = MaximumValue;
-        }
-
-        internal override bool Accepts(object value)
-        {
-            return InRange(value, minimumValue, maximumValue, true);
+            Range(MinimumValue, MaximumValue, true);
         }
     }
 
     public class VariableFloat : Variable
     {
-        private float minimumValue;
-        private float maximumValue;
-
         protected void Initialize(float MinimumValue, float MaximumValue)
         {
-            minimumValue = MinimumValue;
-            maximumValue = MaximumValue;
-        }
-
-        internal override bool Accepts(object value)
-        {
-            return InRange(value, (decimal)minimumValue, (decimal)maximumValue, false);
+            Range((decimal)MinimumValue, (decimal)MaximumValue, false);
         }
     }
 }

@@ -96,15 +96,19 @@ public class SwitchApplicationTests
     public void SendConditionShowsIntervalOrChange(string name)
     {
         Switch application = Open(name);
-        application.Page(1).Parameters[application.Enable + 5].ParameterValue = 1;
+        application[1, 6].ParameterValue = 3;
 
         foreach ((int condition, bool interval, bool change) in new[] { (0, false, true), (1, true, false), (2, true, true) })
         {
             application[1, 1].ParameterValue = condition;
-            application.Extended(1).Parameters[2].ParameterValue = condition;
             Assert.Equal(interval, application[1, 2].Exists);
             Assert.Equal(change, application[1, 3].Exists);
-            Assert.Equal(interval, application.Extended(1).Parameters[3].Visible);
+            for (int n = 1; n <= 3; n++)
+            {
+                application.Page(n).Parameters[application.Enable + 5].ParameterValue = 1;
+                application.Extended(n).Parameters[2].ParameterValue = condition;
+                Assert.Equal(interval, application.Extended(n).Parameters[3].Visible);
+            }
         }
     }
 
@@ -189,8 +193,10 @@ public class SwitchApplicationTests
         extended[4].ParameterValue = 1;         // 1 byte 0-255
         extended[7].ParameterValue = 0x42;
         extended[11].ParameterValue = 0x43;
+        application.Page(1).Parameters[application.Enable + 5].ParameterValue = 1;    // has no address
         byte[] data = application.Channel.DeviceConfiguration;
 
+        Assert.Equal(0x00, data[0]);
         Assert.Equal(0x01, data[15 + application.PageBytes] & 0x01);   // page 2 is written now
         Assert.Equal(12 + 2 * application.PageBytes, data.Length);      // and page 3 is not
         Assert.Equal(0x01, data[17] & 0x03);
