@@ -557,7 +557,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Passes 2 where the other parameters pass 1, and carries a help-text key
 						// like the durations.
-						Initialize(44, AddressAttribute.Normal, 2, 65535, 0, 0, ParameterType.Enum, Var_BrightnessMeasurmentDelayOn_3.Create(), 0, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOn");
+						Initialize(44, AddressAttribute.Normal, 2, 65535, 0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOn_3.Create(), 0, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOn");
 					}
 
 					public static Par_BrightnessMeasurmentDelayOn_3 Create(Parameter parameter)
@@ -619,7 +619,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_BrightnessMeasurmentDelayOff_3(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						// Passes 300 and false where the warm-up setting passes 0 and true. It
+						// Passes 300 and false where the warm-up setting passes 2 and true. It
 						// overrides neither Exists nor Visible, so both come from the base class.
 						Initialize(46, AddressAttribute.Normal, 2, 65535, 0, 300, ParameterType.Unsigned, Var_BrightnessMeasurmentDelayOff_3.Create(), 0, false, 0, "Text_AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOff");
 					}

@@ -103,7 +103,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The first argument is 64 here and rises by 2 for each following parameter
                     // (66, 68, … 78), a step equal to the third argument. On parameters pass
-                    // PARAMETER_TYPE_1, 0 and true, while the Off parameters pass
+                    // PARAMETER_TYPE_1, 2 and true, while the Off parameters pass
                     // PARAMETER_TYPE_4, 300 and false. The label key names the actuator, but the
                     // help key is shared by all On delays.
                     Initialize((uint)64,
@@ -111,7 +111,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 (uint)2,
                                 (uint)65535,
                                 (byte)0,
-                                0,
+                                2,
                                 ParameterType.PARAMETER_TYPE_1,
                                 Var_BrightnessMeasurmentDelayOnA5.Create(),
                                 (byte)0,
@@ -186,7 +186,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // 66 = 48 + 2×9, two above the On A5 entry. The sixth argument is 300 here,
-                    // where every On parameter passes 0, and the type and flag differ from the On
+                    // where every On parameter passes 2, and the type and flag differ from the On
                     // delays in the same way for every actuator.
                     Initialize((uint)66,
                                 AddressAttribute.ADDRESS_ATTRIBUTE_0,
@@ -259,7 +259,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 (uint)2,
                                 (uint)65535,
                                 (byte)0,
-                                0,
+                                2,
                                 ParameterType.PARAMETER_TYPE_1,
                                 Var_BrightnessMeasurmentDelayOnA6.Create(),
                                 (byte)0,
@@ -391,7 +391,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 (uint)2,
                                 (uint)65535,
                                 (byte)0,
-                                0,
+                                2,
                                 ParameterType.PARAMETER_TYPE_1,
                                 Var_BrightnessMeasurmentDelayOnA7.Create(),
                                 (byte)0,
@@ -518,7 +518,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 (uint)2,
                                 (uint)65535,
                                 (byte)0,
-                                0,
+                                2,
                                 ParameterType.PARAMETER_TYPE_1,
                                 Var_BrightnessMeasurmentDelayOnA8.Create(),
                                 (byte)0,

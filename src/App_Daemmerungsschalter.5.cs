@@ -488,7 +488,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						2, 
 						65535,
 						(byte)0,
-						(object)0,
+						(object)2,
 						jaltaLor_Defs.ParameterType.Normal,
 						Var_BrightnessMeasurmentDelayOn_1.Create(),
 						(byte) 0,

@@ -135,7 +135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						base.ParentParameter = parameter;
 			
-						base.Initialize(0x20, 0, 2, (UInt64)0xFFFF, 0, 0, ParameterType.Enumeration, Var_BrightnessMeasurmentDelayOn_2.Create(), 0, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOn");
+						base.Initialize(0x20, 0, 2, (UInt64)0xFFFF, 0, 2, ParameterType.Enumeration, Var_BrightnessMeasurmentDelayOn_2.Create(), 0, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOn");
 						
 					}
 					
@@ -186,7 +186,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					/// Unlike the index-coded enumerations elsewhere, these codes are the times
 					/// themselves: 2, 150 and 300 match the seconds in their text keys. A new entry
 					/// therefore needs its seconds value, which must fit the 16-bit field (at most
-					/// 65535). The default 0 passed to the parameter is not one of these codes.
+					/// 65535). The default 2 passed to the parameter is the first of these codes.
 					/// </summary>
 					public class Var_BrightnessMeasurmentDelayOn_2 : MELMENEX.jaltaLor.ProductData.VariableEnum
 					{

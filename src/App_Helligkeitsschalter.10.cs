@@ -89,7 +89,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // actuator page. The type is ET_UNSIGNED_INT, and the offered values come
                         // from the enum variable below. The help key at the end is shared by every
                         // on-delay parameter in this document.
-                        base.Initialize(44U, AddressAttribute.No, 2U, 65535UL, (byte)0, 0, ParameterType.ET_UNSIGNED_INT, Var_BrightnessMeasurmentDelayOn_3.Create(), (byte)0x00, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
+                        base.Initialize(44U, AddressAttribute.No, 2U, 65535UL, (byte)0, 2, ParameterType.ET_UNSIGNED_INT, Var_BrightnessMeasurmentDelayOn_3.Create(), (byte)0x00, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
                     }
                     /// <summary>
                     /// Erstellt und Initialisiert ein Objekt der Klasse Par_BrightnessMeasurmentDelayOn_3.
@@ -183,7 +183,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
 
                         // The first argument is 46, two above the on delay's 44. The 300 in sixth
-                        // place equals the variable's upper bound, where the on delay passes 0.
+                        // place equals the variable's upper bound, where the on delay passes 2.
                         // The Boolean argument is false here and true for the on delay.
                         base.Initialize(46U, AddressAttribute.No, 2U, 65535UL, (byte)0, 300, ParameterType.ET_1ByteUnsigned_PERCENT, Var_BrightnessMeasurmentDelayOff_3.Create(), (byte)0x00, false, 0, "Text_AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOff");
                     }
@@ -400,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The first argument is 48. The label key names actuator 1, and the help key
                     // is the one shared by every on delay.
-                    base.Initialize(48U, AddressAttribute.No, 2U, 65535UL, (byte)0, 0, ParameterType.ET_UNSIGNED_INT, Var_BrightnessMeasurmentDelayOnA1.Create(), (byte)0x00, true, 0, "Text_Aktor1AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
+                    base.Initialize(48U, AddressAttribute.No, 2U, 65535UL, (byte)0, 2, ParameterType.ET_UNSIGNED_INT, Var_BrightnessMeasurmentDelayOnA1.Create(), (byte)0x00, true, 0, "Text_Aktor1AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
                 }
                 /// <summary>
                 /// Erstellt und Initialisiert ein Objekt der Klasse Par_BrightnessMeasurmentDelayOnA1.
@@ -565,7 +565,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // The first argument is 52, and the label key names actuator 2.
-                    base.Initialize(52U, AddressAttribute.No, 2U, 65535UL, (byte)0, 0, ParameterType.ET_UNSIGNED_INT, Var_BrightnessMeasurmentDelayOnA2.Create(), (byte)0x00, true, 0, "Text_Aktor2AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
+                    base.Initialize(52U, AddressAttribute.No, 2U, 65535UL, (byte)0, 2, ParameterType.ET_UNSIGNED_INT, Var_BrightnessMeasurmentDelayOnA2.Create(), (byte)0x00, true, 0, "Text_Aktor2AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
                 }
                 /// <summary>
                 /// Erstellt und Initialisiert ein Objekt der Klasse Par_BrightnessMeasurmentDelayOnA2.
@@ -722,7 +722,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The first argument is 56, continuing the step of two from actuator 2's off
                     // delay at 54.
-                    base.Initialize(56U, AddressAttribute.No, 2U, 65535UL, (byte)0, 0, ParameterType.ET_UNSIGNED_INT, Var_BrightnessMeasurmentDelayOnA3.Create(), (byte)0x00, true, 0, "Text_Aktor3AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
+                    base.Initialize(56U, AddressAttribute.No, 2U, 65535UL, (byte)0, 2, ParameterType.ET_UNSIGNED_INT, Var_BrightnessMeasurmentDelayOnA3.Create(), (byte)0x00, true, 0, "Text_Aktor3AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
                 }
                 /// <summary>
                 /// Erstellt und Initialisiert ein Objekt der Klasse Par_BrightnessMeasurmentDelayOnA3.

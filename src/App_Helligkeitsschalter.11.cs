@@ -129,7 +129,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					AddressSize: (uint)(2),
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
-					DefaultParameterValue: 0,
+					DefaultParameterValue: 2,
 					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.UInt16,
 					Variable: Var_BrightnessMeasurmentDelayOnA4.Create(),
 					AddressOffset: (System.Byte)(0),
@@ -282,7 +282,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					AddressSize: (uint)(2),
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
-					DefaultParameterValue: 0,
+					DefaultParameterValue: 2,
 					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.UInt16,
 					Variable: Var_BrightnessMeasurmentDelayOnA5.Create(),
 					AddressOffset: (System.Byte)(0),
@@ -340,7 +340,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			
 			/// <summary>
 			/// Off delay for A5, with Id 66. It defaults to 300 while the paired On parameter
-			/// defaults to 0.
+			/// defaults to 2.
 			/// </summary>
 			public class Par_BrightnessMeasurmentDelayOffA5 : MELMENEX.jaltaLor.ProductData.Parameter			
 			{
@@ -421,7 +421,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					AddressSize: (uint)(2),
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
-					DefaultParameterValue: 0,
+					DefaultParameterValue: 2,
 					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.UInt16,
 					Variable: Var_BrightnessMeasurmentDelayOnA6.Create(),
 					AddressOffset: (System.Byte)(0),
@@ -557,7 +557,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					AddressSize: (uint)(2),
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
-					DefaultParameterValue: 0,
+					DefaultParameterValue: 2,
 					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.UInt16,
 					Variable: Var_BrightnessMeasurmentDelayOnA7.Create(),
 					AddressOffset: (System.Byte)(0),
@@ -691,7 +691,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					AddressSize: (uint)(2),
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
-					DefaultParameterValue: 0,
+					DefaultParameterValue: 2,
 					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.UInt16,
 					Variable: Var_BrightnessMeasurmentDelayOnA8.Create(),
 					AddressOffset: (System.Byte)(0),

@@ -439,7 +439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						#region Parameter initialisation
-						Initialize(20, 0, 2, 65535, 0, 0, ParameterType.ParText, Var_BrightnessMeasurmentDelayOn_1.Create(), 0, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
+						Initialize(20, 0, 2, 65535, 0, 2, ParameterType.ParText, Var_BrightnessMeasurmentDelayOn_1.Create(), 0, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
 						#endregion
 					}
 					public static Par_BrightnessMeasurmentDelayOn_1 Create(Parameter parameter)

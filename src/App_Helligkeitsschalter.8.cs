@@ -281,7 +281,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Offset 32, two bytes, full mask 65535 with no shift, so the selected
                         // option's number is stored as a whole 16-bit word.
-                        base.Initialize(32, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 2u, 65535u, 0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_BrightnessMeasurmentDelayOn_2.Create(), 0, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
+                        base.Initialize(32, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 2u, 65535u, 0, 2, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_BrightnessMeasurmentDelayOn_2.Create(), 0, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
                     }
 
                     public static Par_BrightnessMeasurmentDelayOn_2 Create(Parameter parameter)

@@ -1,6 +1,6 @@
 /*
- * Turns hexadecimal text into a new byte array, two characters per byte; the channel classes use
- * it for their default configuration bytes.
+ * Turns hexadecimal text into a new byte array, two characters per byte (the last character alone
+ * where their count is odd); the channel classes use it for their default configuration bytes.
  */
 using System;
 using MELMENEX.jaltaLor.ProductData;
@@ -26,7 +26,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             byte[] hex = new byte[n];
             for (uint k = 0; k < n; k++)
             {
-                hex[k] = Convert.ToByte(hexText.Substring((int)(2 * k), 2), 16);
+                hex[k] = Convert.ToByte(hexText.Substring((int)(2 * k), Math.Min(2, hexText.Length - (int)(2 * k))), 16);
             }
             return hex;
         }

@@ -1,9 +1,11 @@
 /*
  * The rules of the three switch applications (twilight, brightness, temperature), each run through
  * the application as its channel creates it: which parameters and communication objects exist or
- * show, the switch objects' types, and the configuration bytes that follow the settings.
+ * show, the switch objects' types, the configuration bytes that follow the settings, and that each
+ * parameter's default is a value it takes.
  */
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using MELMENEX.jaltaLor.PDBEnums;
 using MELMENEX.jaltaLor.ProductData;
@@ -215,6 +217,18 @@ public class SwitchApplicationTests
             Assert.Equal(new[] { false, true }, new[] { page.Parameters[1].Exists, page.Parameters[2].Exists });
         }
     }
+
+    [Theory]
+    [MemberData(nameof(Applications))]
+    public void EveryDefaultIsAValueItsParameterTakes(string name)
+    {
+        Parameter[] leaves = Leaves(Open(name).Application.Parameters).ToArray();
+
+        Assert.All(leaves, parameter => parameter.ParameterValue = parameter.ParameterValue);
+    }
+
+    private static IEnumerable<Parameter> Leaves(Parameter[] parameters) =>
+        parameters.SelectMany(parameter => parameter.Parameters.Length == 0 ? new[] { parameter } : Leaves(parameter.Parameters));
 
     [Theory]
     [InlineData("twilight")]
