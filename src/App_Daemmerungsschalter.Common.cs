@@ -56,7 +56,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_SizeOfStructure(Application application)
             {
                 base.Application = application;
-                base.Initialize(5, AddressAttribute.UnsignedModule, 2, 65535, 0, 83, ParameterType.UnSigned, Var_SizeOfStructure.Create(), 0, false, 0, "Text_Sizeofstructure", null);
+                base.Initialize(5, AddressAttribute.None, 2, 65535, 0, 83, ParameterType.Unsigned, Var_SizeOfStructure.Create(), 0, false, 0, "Text_Sizeofstructure", null);
             }
             public static Par_SizeOfStructure Create(Application application)
             {
@@ -107,7 +107,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_EnableBrightnessObject(Parameter parameter)
             {
                 base.ParentParameter = parameter;
-                base.Initialize(7, AddressAttribute.UnsignedModule, 1, 2, 1, 1, ParameterType.Enum, Var_EnableBrightnessObject.Create(), 0, true, 0, "Text_ObjektAusgangUmgebungshelligkeitlux", "hlpTxt$App_Daemmerungsschalter$Par_EnableBrightnessObject");
+                base.Initialize(7, AddressAttribute.None, 1, 2, 1, 1, ParameterType.Enum, Var_EnableBrightnessObject.Create(), 0, true, 0, "Text_ObjektAusgangUmgebungshelligkeitlux", "hlpTxt$App_Daemmerungsschalter$Par_EnableBrightnessObject");
             }
             public static Par_EnableBrightnessObject Create(Parameter parameter)
             {
@@ -142,7 +142,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_BrightnessSendConfig(Parameter parameter)
             {
                 base.ParentParameter = parameter;
-                base.Initialize(7, AddressAttribute.UnsignedModule, 1, 12, 2, 1, ParameterType.Enum, Var_BrightnessSendConfig.Create(), 0, true, 0, "Text_Umgebungshelligkeitsenden", null);
+                base.Initialize(7, AddressAttribute.None, 1, 12, 2, 1, ParameterType.Enum, Var_BrightnessSendConfig.Create(), 0, true, 0, "Text_Umgebungshelligkeitsenden", null);
             }
             public static Par_BrightnessSendConfig Create(Parameter parameter)
             {
@@ -201,7 +201,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_BrightnessSendIntervall(Parameter parameter)
             {
                 base.ParentParameter = parameter;
-                base.Initialize(9, AddressAttribute.UnsignedModule, 1, 7, 0, 3, ParameterType.Enum, Var_BrightnessSendIntervall.Create(), 0, true, 0, "Text_Umgebungshelligkeitwirdgesendetalle", null);
+                base.Initialize(9, AddressAttribute.None, 1, 7, 0, 3, ParameterType.Enum, Var_BrightnessSendIntervall.Create(), 0, true, 0, "Text_Umgebungshelligkeitwirdgesendetalle", null);
             }
             public static Par_BrightnessSendIntervall Create(Parameter parameter)
             {
@@ -259,7 +259,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_BrightnessChange4SendingThreshold(Parameter parameter)
             {
                 base.ParentParameter = parameter;
-                base.Initialize(8, AddressAttribute.UnsignedModule, 1, 255, 0, 10, ParameterType.UnSigned, Var_BrightnessChange4SendingThreshold.Create(), 0, true, 0, "Text_UmgebungshelligkeitwirdgesendetbeieinerAenderunggroeßerProzent", null);
+                base.Initialize(8, AddressAttribute.None, 1, 255, 0, 10, ParameterType.Unsigned, Var_BrightnessChange4SendingThreshold.Create(), 0, true, 0, "Text_UmgebungshelligkeitwirdgesendetbeieinerAenderunggroeßerProzent", null);
             }
             public static Par_BrightnessChange4SendingThreshold Create(Parameter parameter)
             {
@@ -312,7 +312,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_BrightnessSwitchExternIntern(Parameter parameter)
             {
                 base.ParentParameter = parameter;
-                base.Initialize(7, AddressAttribute.UnsignedModule, 1, 16, 4, 0, ParameterType.Enum, Var_BrightnessSwitchExternIntern.Create(), 0, true, 0, "Text_Helligkeitserfassung", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessSwitchExternIntern");
+                base.Initialize(7, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Enum, Var_BrightnessSwitchExternIntern.Create(), 0, true, 0, "Text_Helligkeitserfassung", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessSwitchExternIntern");
             }
             public static Par_BrightnessSwitchExternIntern Create(Parameter parameter)
             {
@@ -345,7 +345,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_IlluminationInsideRecognitionRange(Parameter parameter)
             {
                 base.ParentParameter = parameter;
-                base.Initialize(9, AddressAttribute.UnsignedModule, 1, 128, 7, 1, ParameterType.Enum, Var_IlluminationInsideRecognitionRange.Create(), 0, true, 0, "Text_LeuchtmittelimErfassungsbereich", "hlpTxt$App_Daemmerungsschalter$Par_IlluminationInsideRecognitionRange");
+                base.Initialize(9, AddressAttribute.None, 1, 128, 7, 1, ParameterType.Enum, Var_IlluminationInsideRecognitionRange.Create(), 0, true, 0, "Text_LeuchtmittelimErfassungsbereich", "hlpTxt$App_Daemmerungsschalter$Par_IlluminationInsideRecognitionRange");
             }
             public static Par_IlluminationInsideRecognitionRange Create(Parameter parameter)
             {
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_NumberOfBrightnessThresholds(Parameter parameter)
             {
                 base.ParentParameter = parameter;
-                base.Initialize(7, AddressAttribute.UnsignedModule, 1, 96, 5, 1, ParameterType.Enum, Var_NumberOfBrightnessThresholds.Create(), 0, true, 0, "Text_AnzahlderDaemmerungsschwellen", "hlpTxt$App_Daemmerungsschalter$Par_NumberOfBrightnessThresholds");
+                base.Initialize(7, AddressAttribute.None, 1, 96, 5, 1, ParameterType.Enum, Var_NumberOfBrightnessThresholds.Create(), 0, true, 0, "Text_AnzahlderDaemmerungsschwellen", "hlpTxt$App_Daemmerungsschalter$Par_NumberOfBrightnessThresholds");
             }
             public static Par_NumberOfBrightnessThresholds Create(Parameter parameter)
             {
@@ -427,7 +427,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_NumberOfActuatorStateInputs(Parameter parameter)
             {
                 base.ParentParameter = parameter;
-                base.Initialize(9, AddressAttribute.UnsignedModule, 1, 120, 3, 0, ParameterType.Enum, Var_NumberOfActuatorStateInputs.Create(), 0, true, 0, "Text_AnzahlderAktorstatuseingaenge", "hlpTxt$App_Daemmerungsschalter$Par_NumberOfActuatorStateInputs");
+                base.Initialize(9, AddressAttribute.None, 1, 120, 3, 0, ParameterType.Enum, Var_NumberOfActuatorStateInputs.Create(), 0, true, 0, "Text_AnzahlderAktorstatuseingaenge", "hlpTxt$App_Daemmerungsschalter$Par_NumberOfActuatorStateInputs");
             }
             public static Par_NumberOfActuatorStateInputs Create(Parameter parameter)
             {
@@ -475,7 +475,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Par_OverwriteSettingsAfterDownload(Parameter parameter)
             {
                 base.ParentParameter = parameter;
-                base.Initialize(7, AddressAttribute.UnsignedModule, 1, 1, 0, 1, ParameterType.Enum, Var_OverwriteSettingsAfterDownload.Create(), 0, true, 0, "Text_EinstellungenbeiDownloadueberschreiben", "hlpTxt$App_Daemmerungsschalter$Par_OverwriteSettingsAfterDownload");
+                base.Initialize(7, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Enum, Var_OverwriteSettingsAfterDownload.Create(), 0, true, 0, "Text_EinstellungenbeiDownloadueberschreiben", "hlpTxt$App_Daemmerungsschalter$Par_OverwriteSettingsAfterDownload");
             }
             public static Par_OverwriteSettingsAfterDownload Create(Parameter parameter)
             {
@@ -509,13 +509,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// </summary>
         public override Parameter[] Parameters { get { if (parameters == null){parameters = new Parameter[] {Par_EnableBrightnessObject.Create(this),Par_BrightnessSendConfig.Create(this),Par_BrightnessSendIntervall.Create(this),Par_BrightnessChange4SendingThreshold.Create(this),Par_BrightnessSwitchExternIntern.Create(this),Par_IlluminationInsideRecognitionRange.Create(this),Par_NumberOfBrightnessThresholds.Create(this),Par_NumberOfActuatorStateInputs.Create(this),Par_OverwriteSettingsAfterDownload.Create(this)};}return parameters; } }
         /// <summary>
-        /// Configured with ParameterType.Unknown and no variable, so the page holds no value of its
+        /// Configured with ParameterType.None and no variable, so the page holds no value of its
         /// own and only groups its children.
         /// </summary>
         private Pag_Common(Application application)
         {
             base.Application = application;
-            base.Initialize(0, AddressAttribute.ModuleSpecific, 1, 0xff, 0, null, ParameterType.Unknown, null, 0, true, 0, "Text_AllgemeineParameter", null);
+            base.Initialize(0, AddressAttribute.NoAddress, 1, 0xff, 0, null, ParameterType.None, null, 0, true, 0, "Text_AllgemeineParameter", null);
         }
         public static Pag_Common Create(Application application)
         {
@@ -550,7 +550,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         private Pag_DawnThreshold_1(Application application)
         {
             base.Application = application;
-            base.Initialize(0, AddressAttribute.ModuleSpecific, 1, 0xff, 0, null, ParameterType.Unknown, null, 0, true, 0, "Text_ParameterDaemmerungsschwelle1", null);
+            base.Initialize(0, AddressAttribute.NoAddress, 1, 0xff, 0, null, ParameterType.None, null, 0, true, 0, "Text_ParameterDaemmerungsschwelle1", null);
         }
         public static Pag_DawnThreshold_1 Create(Application application)
         {
@@ -596,7 +596,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The first and eleventh arguments go up by one from each status object to the
                 // next: 18 and 19 here, then 19 and 20, then 20 and 21, then 21 and 22, and 22 and
                 // 23 on the reset object. A new object would continue that sequence.
-                base.Initialize(18, true, true, false, false, true, false, true, 3, ObjectType.State, 19, "Text_EingangAktorStatus5", null);
+                base.Initialize(18, true, true, false, false, true, false, true, 3, ObjectType.Switch, 19, "Text_EingangAktorStatus5", null);
             }
             public static Obj_ActuatorState5 Create(Application application)
             {
@@ -627,7 +627,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_ActuatorState6(Application application)
             {
                 base.Application = application;
-                base.Initialize(19, true, true, false, false, true, false, true, 3, ObjectType.State, 20, "Text_EingangAktorStatus6", null);
+                base.Initialize(19, true, true, false, false, true, false, true, 3, ObjectType.Switch, 20, "Text_EingangAktorStatus6", null);
             }
             public static Obj_ActuatorState6 Create(Application application)
             {
@@ -657,7 +657,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_ActuatorState7(Application application)
             {
                 base.Application = application;
-                base.Initialize(20, true, true, false, false, true, false, true, 3, ObjectType.State, 21, "Text_EingangAktorStatus7", null);
+                base.Initialize(20, true, true, false, false, true, false, true, 3, ObjectType.Switch, 21, "Text_EingangAktorStatus7", null);
             }
             public static Obj_ActuatorState7 Create(Application application)
             {
@@ -687,7 +687,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Obj_ActuatorState8(Application application)
             {
                 base.Application = application;
-                base.Initialize(21, true, true, false, false, true, false, true, 3, ObjectType.State, 22, "Text_EingangAktorStatus8", null);
+                base.Initialize(21, true, true, false, false, true, false, true, 3, ObjectType.Switch, 22, "Text_EingangAktorStatus8", null);
             }
             public static Obj_ActuatorState8 Create(Application application)
             {
@@ -720,7 +720,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Application = application;
                 // Differs from the status objects only in its second argument (false instead of
                 // true) and in its number pair 22 and 23, which continue their sequence.
-                base.Initialize(22, false, true, false, false, true, false, true, 3, ObjectType.State, 23, "Text_EingangResetKunstlichtberechnung", null);
+                base.Initialize(22, false, true, false, false, true, false, true, 3, ObjectType.Switch, 23, "Text_EingangResetKunstlichtberechnung", null);
             }
             public static Obj_ResetFilter Create(Application application)
             {

@@ -68,7 +68,7 @@ Pag_DawnThreshold_1.Pag_DawnThreshold_1_ExtendedParams.Create( this )
 					this.ParentParameter = parameter;
 					// The text arguments are resource keys such as Text_Funktionsweiseeines, not
 					// display strings; the final null means this parameter has no help-text key.
-					this.Initialize(16, (AddressAttribute)(0x00), 1, 128, 7, 0, (ParameterType)(0x01), Var_ActivationBrightnessSensorOrDawnSwitch_1.Create(), 0x00, false, 0, "Text_Funktionsweiseeines", null );
+					this.Initialize(16, AddressAttribute.None, 1, 128, 7, 0, ParameterType.Enum, Var_ActivationBrightnessSensorOrDawnSwitch_1.Create(), 0x00, false, 0, "Text_Funktionsweiseeines", null );
 				}
 				public static Pag_DawnThreshold_1.Par_ActivationBrightnessSensorOrDawnSwitch_1 Create( Parameter parameter )
 				{
@@ -106,7 +106,7 @@ Pag_DawnThreshold_1.Pag_DawnThreshold_1_ExtendedParams.Create( this )
 				: base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(12, (AddressAttribute)(0x00), 2, 65535, 0, 5, (ParameterType)(0x06), Var_DawnThreshold_1.Create(), 0x00, true, 0, "Text_DaemmerungsschwelleLux", "hlpTxt$App_Daemmerungsschalter$Par_DawnThreshold" );
+					this.Initialize(12, AddressAttribute.None, 2, 65535, 0, 5, ParameterType.Float, Var_DawnThreshold_1.Create(), 0x00, true, 0, "Text_DaemmerungsschwelleLux", "hlpTxt$App_Daemmerungsschalter$Par_DawnThreshold" );
 				}
 				public static Pag_DawnThreshold_1.Par_DawnThreshold_1 Create( Parameter parameter )
 				{
@@ -138,7 +138,7 @@ Pag_DawnThreshold_1.Pag_DawnThreshold_1_ExtendedParams.Create( this )
 				: base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(14, (AddressAttribute)(0x00), 1, 255, 0, 20, (ParameterType)(0x04), Var_Hysteresis_1.Create(), 0x00, true, 0, "Text_HystereseProzent", "hlpTxt$App_Daemmerungsschalter$Par_Hysteresis" );
+					this.Initialize(14, AddressAttribute.None, 1, 255, 0, 20, ParameterType.Unsigned, Var_Hysteresis_1.Create(), 0x00, true, 0, "Text_HystereseProzent", "hlpTxt$App_Daemmerungsschalter$Par_Hysteresis" );
 				}
 				public static Pag_DawnThreshold_1.Par_Hysteresis_1 Create( Parameter parameter )
 				{
@@ -173,7 +173,7 @@ Pag_DawnThreshold_1.Pag_DawnThreshold_1_ExtendedParams.Create( this )
 				: base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(15, (AddressAttribute)(0x00), 1, 1, 0, 0, (ParameterType)(0x01), Var_EnableEnableDawnSwitchObject_1.Create(), 0x00, true, 0, "Text_FreigabeobjektDaemmerungsschalter", "hlpTxt$App_Daemmerungsschalter$Par_EnableEnableDawnSwitchObject" );
+					this.Initialize(15, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_EnableEnableDawnSwitchObject_1.Create(), 0x00, true, 0, "Text_FreigabeobjektDaemmerungsschalter", "hlpTxt$App_Daemmerungsschalter$Par_EnableEnableDawnSwitchObject" );
 				}
 				public static Pag_DawnThreshold_1.Par_EnableEnableDawnSwitchObject_1 Create( Parameter parameter )
 				{
@@ -205,7 +205,7 @@ Pag_DawnThreshold_1.Pag_DawnThreshold_1_ExtendedParams.Create( this )
 				: base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(15, (AddressAttribute)(0x00), 1, 2, 1, 1, (ParameterType)(0x01), Var_EnableDawnSwitchConfig_1.Create(), 0x00, true, 0, "Text_Freigabemit", null );
+					this.Initialize(15, AddressAttribute.None, 1, 2, 1, 1, ParameterType.Enum, Var_EnableDawnSwitchConfig_1.Create(), 0x00, true, 0, "Text_Freigabemit", null );
 				}
 				public static Pag_DawnThreshold_1.Par_EnableDawnSwitchConfig_1 Create( Parameter parameter )
 				{
@@ -253,7 +253,7 @@ Pag_DawnThreshold_1.Pag_DawnThreshold_1_ExtendedParams.Create( this )
 				: base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(15, (AddressAttribute)(0x00), 1, 16, 4, 1, (ParameterType)(0x01), Var_DawnSwitchEnableRestartState_1.Create(), 0x00, true, 0, "Text_DaemmerungsschalteristnachBusspannungswiederkehr", null );
+					this.Initialize(15, AddressAttribute.None, 1, 16, 4, 1, ParameterType.Enum, Var_DawnSwitchEnableRestartState_1.Create(), 0x00, true, 0, "Text_DaemmerungsschalteristnachBusspannungswiederkehr", null );
 				}
 				public static Pag_DawnThreshold_1.Par_DawnSwitchEnableRestartState_1 Create( Parameter parameter )
 				{
@@ -297,7 +297,7 @@ Pag_DawnThreshold_1.Pag_DawnThreshold_1_ExtendedParams.Create( this )
 				: base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(16, (AddressAttribute)(0x00), 1, 16, 4, 0, (ParameterType)(0x01), Var_DawnSwitchSendonEnable_1.Create(), 0x00, true, 0, "Text_AusgangsendetbeiFreigabe", null );
+					this.Initialize(16, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Enum, Var_DawnSwitchSendonEnable_1.Create(), 0x00, true, 0, "Text_AusgangsendetbeiFreigabe", null );
 				}
 				public static Pag_DawnThreshold_1.Par_DawnSwitchSendonEnable_1 Create( Parameter parameter )
 				{
@@ -342,7 +342,7 @@ Pag_DawnThreshold_1.Pag_DawnThreshold_1_ExtendedParams.Create( this )
 				: base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(16, (AddressAttribute)(0x00), 1, 96, 5, 0, (ParameterType)(0x01), Var_DawnSwitchSendonDisable_1.Create(), 0x00, true, 0, "Text_AusgangsendetbeimSperren", null );
+					this.Initialize(16, AddressAttribute.None, 1, 96, 5, 0, ParameterType.Enum, Var_DawnSwitchSendonDisable_1.Create(), 0x00, true, 0, "Text_AusgangsendetbeimSperren", null );
 				}
 				public static Pag_DawnThreshold_1.Par_DawnSwitchSendonDisable_1 Create( Parameter parameter )
 				{
@@ -392,7 +392,7 @@ Pag_DawnThreshold_1.Pag_DawnThreshold_1_ExtendedParams.Create( this )
 				: base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(0, (AddressAttribute)(0x01), 1, 1, 0, 0, (ParameterType)(0x01), Var_Dummy_ExtendedParams_1.Create(), 0x00, true, 0, "Text_ErweiterteParameterDaemmerungsschwelle1", null );
+					this.Initialize(0, AddressAttribute.NoAddress, 1, 1, 0, 0, ParameterType.Enum, Var_Dummy_ExtendedParams_1.Create(), 0x00, true, 0, "Text_ErweiterteParameterDaemmerungsschwelle1", null );
 				}
 				public static Pag_DawnThreshold_1.Par_Dummy_ExtendedParams_1 Create( Parameter parameter )
 				{
@@ -424,7 +424,7 @@ Pag_DawnThreshold_1.Pag_DawnThreshold_1_ExtendedParams.Create( this )
 				: base()
 				{
 					this.ParentParameter = parameter;
-					this.Initialize(0, (AddressAttribute)(0x01), 1, 255, 0, null, (ParameterType)(0x00), null, 0x00, true, 0, "Text_ErweiterteParameter", null );
+					this.Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.None, null, 0x00, true, 0, "Text_ErweiterteParameter", null );
 				}
 				public static Pag_DawnThreshold_1.Pag_DawnThreshold_1_ExtendedParams Create( Parameter parameter )
 				{
@@ -488,7 +488,7 @@ Pag_DawnThreshold_1.Pag_DawnThreshold_1_ExtendedParams.Par_BrightnessMeasurmentD
 					: base()
 					{
 						this.ParentParameter = parameter;
-						this.Initialize(15, (AddressAttribute)(0x00), 1, 4, 2, 0, (ParameterType)(0x01), Var_EnableDawnSwitchThreshold_1.Create(), 0x00, true, 0, "Text_ObjektEingangDaemmerungsschwelle", "hlpTxt$App_Daemmerungsschalter$Par_EnableDawnSwitchThreshold" );
+						this.Initialize(15, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Enum, Var_EnableDawnSwitchThreshold_1.Create(), 0x00, true, 0, "Text_ObjektEingangDaemmerungsschwelle", "hlpTxt$App_Daemmerungsschalter$Par_EnableDawnSwitchThreshold" );
 					}
 					public static Pag_DawnThreshold_1.Pag_DawnThreshold_1_ExtendedParams.Par_EnableDawnSwitchThreshold_1 Create( Parameter parameter )
 					{
@@ -525,7 +525,7 @@ Pag_DawnThreshold_1.Pag_DawnThreshold_1_ExtendedParams.Par_BrightnessMeasurmentD
 					: base()
 					{
 						this.ParentParameter = parameter;
-						this.Initialize(15, (AddressAttribute)(0x00), 1, 8, 3, 0, (ParameterType)(0x01), Var_EnableSetDawnSwitchThreshold_1.Create(), 0x00, true, 0, "Text_SchwelleueberBuseinlernbar", "hlpTxt$App_Daemmerungsschalter$Par_EnableSetDawnSwitchThreshold" );
+						this.Initialize(15, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Enum, Var_EnableSetDawnSwitchThreshold_1.Create(), 0x00, true, 0, "Text_SchwelleueberBuseinlernbar", "hlpTxt$App_Daemmerungsschalter$Par_EnableSetDawnSwitchThreshold" );
 					}
 					public static Pag_DawnThreshold_1.Pag_DawnThreshold_1_ExtendedParams.Par_EnableSetDawnSwitchThreshold_1 Create( Parameter parameter )
 					{
@@ -557,7 +557,7 @@ Pag_DawnThreshold_1.Pag_DawnThreshold_1_ExtendedParams.Par_BrightnessMeasurmentD
 					: base()
 					{
 						this.ParentParameter = parameter;
-						this.Initialize(16, (AddressAttribute)(0x00), 1, 3, 0, 0, (ParameterType)(0x01), Var_DawnSwitchSendConfig_1.Create(), 0x00, true, 0, "Text_Daemmerungsschalterobjektsendet", null );
+						this.Initialize(16, AddressAttribute.None, 1, 3, 0, 0, ParameterType.Enum, Var_DawnSwitchSendConfig_1.Create(), 0x00, true, 0, "Text_Daemmerungsschalterobjektsendet", null );
 					}
 					public static Pag_DawnThreshold_1.Pag_DawnThreshold_1_ExtendedParams.Par_DawnSwitchSendConfig_1 Create( Parameter parameter )
 					{

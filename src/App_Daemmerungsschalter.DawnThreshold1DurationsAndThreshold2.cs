@@ -157,12 +157,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						base.ParentParameter = parameter;
 			base.Initialize(19,
-						jaltaLor_Defs.AddressAttribute.MemAddress,
+						jaltaLor_Defs.AddressAttribute.None,
 						1, 
 						255,
 						(byte)0,
 						(object)0,
-						jaltaLor_Defs.ParameterType.Normal,
+						jaltaLor_Defs.ParameterType.Enum,
 						Var_OutputValue4MaxThreshold_1Bit_1.Create(),
 						(byte) 0,
 						true /* visible */,
@@ -278,12 +278,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// mask given here. So the 28 and the shift of 2 agree as a three-bit field at location
 			// 17, and the initial value 2 matches the option "Text_10s_0".
 			base.Initialize(17,
-						jaltaLor_Defs.AddressAttribute.MemAddress,
+						jaltaLor_Defs.AddressAttribute.None,
 						1, 
 						28,
 						(byte)2,
 						(object)2,
-						jaltaLor_Defs.ParameterType.Normal,
+						jaltaLor_Defs.ParameterType.Enum,
 						Var_MinimumDurationFallBelowThreshold_1.Create(),
 						(byte) 0,
 						true /* visible */,
@@ -384,12 +384,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// of location 17. Since 28 AND 224 is 0, this field and the fall-below field do not
 			// overlap. The initial value 2 again matches "Text_10s_0".
 			base.Initialize(17,
-						jaltaLor_Defs.AddressAttribute.MemAddress,
+						jaltaLor_Defs.AddressAttribute.None,
 						1, 
 						224,
 						(byte)5,
 						(object)2,
-						jaltaLor_Defs.ParameterType.Normal,
+						jaltaLor_Defs.ParameterType.Enum,
 						Var_MinimumDurationPassOverThreshold_1.Create(),
 						(byte) 0,
 						true /* visible */,
@@ -484,12 +484,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// Two bytes with mask 65535 are needed because the option value 300 does not fit in
 			// one byte, which tops out at 255.
 			base.Initialize(20,
-						jaltaLor_Defs.AddressAttribute.MemAddress,
+						jaltaLor_Defs.AddressAttribute.None,
 						2, 
 						65535,
 						(byte)0,
 						(object)2,
-						jaltaLor_Defs.ParameterType.Normal,
+						jaltaLor_Defs.ParameterType.Enum,
 						Var_BrightnessMeasurmentDelayOn_1.Create(),
 						(byte) 0,
 						true /* visible */,
@@ -575,7 +575,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				#region  Parameter Par_BrightnessMeasurmentDelayOff_1
 
 				/// <summary>
-				/// Cool-down time of the lamp. It is created invisible with Package type and an
+				/// Cool-down time of the lamp. It is created invisible with Unsigned type and an
 				/// initial value of 300, and it has no Exists or Visible override, so only the base
 				/// class decides its presence.
 				/// </summary>
@@ -586,12 +586,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						base.ParentParameter = parameter;
 			base.Initialize(22,
-						jaltaLor_Defs.AddressAttribute.MemAddress,
+						jaltaLor_Defs.AddressAttribute.None,
 						2, 
 						65535,
 						(byte)0,
 						(object)300,
-						jaltaLor_Defs.ParameterType.Package,
+						jaltaLor_Defs.ParameterType.Unsigned,
 						Var_BrightnessMeasurmentDelayOff_1.Create(),
 						(byte) 0,
 						false /* visible */,
@@ -739,12 +739,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						base.ParentParameter = parameter;
 			base.Initialize(28,
-						jaltaLor_Defs.AddressAttribute.MemAddress,
+						jaltaLor_Defs.AddressAttribute.None,
 						1, 
 						128,
 						(byte)7,
 						(object)0,
-						jaltaLor_Defs.ParameterType.Normal,
+						jaltaLor_Defs.ParameterType.Enum,
 						Var_ActivationBrightnessSensorOrDawnSwitch_2.Create(),
 						(byte) 0,
 						false /* visible */,
@@ -810,7 +810,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						base.ParentParameter = parameter;
 			base.Initialize(24,
-						jaltaLor_Defs.AddressAttribute.MemAddress,
+						jaltaLor_Defs.AddressAttribute.None,
 						2, 
 						65535,
 						(byte)0,
@@ -866,7 +866,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				#region  Parameter Par_Hysteresis_2
 
 				/// <summary>
-				/// Hysteresis stored in one byte at location 26 with Package type and an initial
+				/// Hysteresis stored in one byte at location 26 with Unsigned type and an initial
 				/// value of 20.
 				/// </summary>
 				public class Par_Hysteresis_2 : jaltaLor.Parameter
@@ -875,12 +875,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						base.ParentParameter = parameter;
 			base.Initialize(26,
-						jaltaLor_Defs.AddressAttribute.MemAddress,
+						jaltaLor_Defs.AddressAttribute.None,
 						1, 
 						255,
 						(byte)0,
 						(object)20,
-						jaltaLor_Defs.ParameterType.Package,
+						jaltaLor_Defs.ParameterType.Unsigned,
 						Var_Hysteresis_2.Create(),
 						(byte) 0,
 						true /* visible */,
@@ -944,12 +944,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						base.ParentParameter = parameter;
 			base.Initialize(27,
-						jaltaLor_Defs.AddressAttribute.MemAddress,
+						jaltaLor_Defs.AddressAttribute.None,
 						1, 
 						1,
 						(byte)0,
 						(object)0,
-						jaltaLor_Defs.ParameterType.Normal,
+						jaltaLor_Defs.ParameterType.Enum,
 						Var_EnableEnableDawnSwitchObject_2.Create(),
 						(byte) 0,
 						true /* visible */,
@@ -1015,12 +1015,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			// bit 1, and 1 AND 2 is 0, so the two bits stay apart. The stored value can only be 0
 			// or 1, and the initial value is 1.
 			base.Initialize(27,
-						jaltaLor_Defs.AddressAttribute.MemAddress,
+						jaltaLor_Defs.AddressAttribute.None,
 						1, 
 						2,
 						(byte)1,
 						(object)1,
-						jaltaLor_Defs.ParameterType.Normal,
+						jaltaLor_Defs.ParameterType.Enum,
 						Var_EnableDawnSwitchConfig_2.Create(),
 						(byte) 0,
 						true /* visible */,
@@ -1065,14 +1065,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			/// <summary>
 			/// A page is tied to the Application rather than to a parent parameter. It is
-			/// initialized with ProductId, type None and a null variable, so it carries no value of
+			/// initialized with NoAddress, type None and a null variable, so it carries no value of
 			/// its own and only groups the children it creates.
 			/// </summary>
 			private Pag_DawnThreshold_2(jaltaLor.Application application) 
 			{
 				base.Application = application;
 				base.Initialize(0,
-						jaltaLor_Defs.AddressAttribute.ProductId,
+						jaltaLor_Defs.AddressAttribute.NoAddress,
 						1, 
 						255,
 						(byte)0,

@@ -187,7 +187,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Shares its leading arguments, from 18u onward, with the other three
 						// minimum-value parameters. Their Exists checks require different values
 						// at child index 4, so at most one of the four exists at any time.
-						Initialize(18u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255uL, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_OutputValue4MinThreshold_0_100_Prozent_1.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleProzent", null);
+						Initialize(18u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255uL, 0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_OutputValue4MinThreshold_0_100_Prozent_1.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleProzent", null);
 					}
 
 					public static Par_OutputValue4MinThreshold_0_100_Prozent_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -243,7 +243,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Same leading arguments as the percentage variant, but the range passed
 						// here is 0 to 255.
-						Initialize(18u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255uL, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_OutputValue4MinThreshold_0_255_1.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle0_255", null);
+						Initialize(18u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255uL, 0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_OutputValue4MinThreshold_0_255_1.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle0_255", null);
 					}
 
 					public static Par_OutputValue4MinThreshold_0_255_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -469,7 +469,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Passes 0 and 0 where the minimum percentage parameter passes 0 and 100.
 						// The variable created here still sets its own 0 to 100 range and factor.
-						Initialize(19u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255uL, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_OutputValue4MaxThreshold_0_100_Prozent_1.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleProzent", null);
+						Initialize(19u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255uL, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_100_Prozent_1.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleProzent", null);
 					}
 
 					public static Par_OutputValue4MaxThreshold_0_100_Prozent_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
@@ -525,7 +525,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Shares its leading arguments, from 19u onward, with the other
 						// maximum-value parameters. Their index 4 tests differ, so at most one of
 						// them exists at a time.
-						Initialize(19u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255uL, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_OutputValue4MaxThreshold_0_255_1.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle0_255", null);
+						Initialize(19u, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255uL, 0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_255_1.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle0_255", null);
 					}
 
 					public static Par_OutputValue4MaxThreshold_0_255_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)

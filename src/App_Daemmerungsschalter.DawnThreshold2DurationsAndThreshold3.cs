@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						base.ParentParameter = parameter;
 			
-						base.Initialize(0x1d, 0, 1, (UInt64)0xE0, 5, 2, ParameterType.Enumeration, Var_MinimumDurationPassOverThreshold_2.Create(), 0, true, 0, "Text_MindestdauerderUeberschreitung", "hlpTxt$App_Daemmerungsschalter$Par_MinimumDurationPassOverThreshold");
+						base.Initialize(0x1d, 0, 1, (UInt64)0xE0, 5, 2, ParameterType.Enum, Var_MinimumDurationPassOverThreshold_2.Create(), 0, true, 0, "Text_MindestdauerderUeberschreitung", "hlpTxt$App_Daemmerungsschalter$Par_MinimumDurationPassOverThreshold");
 						
 					}
 					
@@ -135,7 +135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						base.ParentParameter = parameter;
 			
-						base.Initialize(0x20, 0, 2, (UInt64)0xFFFF, 0, 2, ParameterType.Enumeration, Var_BrightnessMeasurmentDelayOn_2.Create(), 0, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOn");
+						base.Initialize(0x20, 0, 2, (UInt64)0xFFFF, 0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOn_2.Create(), 0, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOn");
 						
 					}
 					
@@ -222,7 +222,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						base.ParentParameter = parameter;
 			
-						base.Initialize(0x22, 0, 2, (UInt64)0xFFFF, 0, 300, ParameterType.Text, Var_BrightnessMeasurmentDelayOff_2.Create(), 0, false, 0, "Text_AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOff");
+						base.Initialize(0x22, 0, 2, (UInt64)0xFFFF, 0, 300, ParameterType.Unsigned, Var_BrightnessMeasurmentDelayOff_2.Create(), 0, false, 0, "Text_AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOff");
 						
 					}
 					
@@ -311,7 +311,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			
 			/// <summary>
 			/// As a top-level page it is attached to the Application rather than to a parent
-			/// parameter. It is initialised as an Event node with no defined address order, a null
+			/// parameter. It is initialised as a None-type node with no address, a null
 			/// default and no variable, so unlike its children it has no offset or value of its
 			/// own.
 			/// </summary>
@@ -319,7 +319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				base.Application = application;
 	
-				base.Initialize(0, AddressAttribute.ADDR_ORDER_NO_DEFINED, 1, 0xFF, 0, null, ParameterType.Event, null, 0, true, 0, "Text_ParameterDaemmerungsschwelle3", null);
+				base.Initialize(0, AddressAttribute.NoAddress, 1, 0xFF, 0, null, ParameterType.None, null, 0, true, 0, "Text_ParameterDaemmerungsschwelle3", null);
 				
 			}
 			
@@ -409,7 +409,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 		
-					base.Initialize(0x28, 0, 1, 0x80, 7, 0, ParameterType.Enumeration, Var_ActivationBrightnessSensorOrDawnSwitch_3.Create(), 0, false, 0, "Text_Funktionsweiseeines", null);
+					base.Initialize(0x28, 0, 1, 0x80, 7, 0, ParameterType.Enum, Var_ActivationBrightnessSensorOrDawnSwitch_3.Create(), 0, false, 0, "Text_Funktionsweiseeines", null);
 					
 				}
 				
@@ -501,7 +501,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 		
-					base.Initialize(0x26, 0, 1, 0xFF, 0, 20, ParameterType.Text, Var_Hysteresis_3.Create(), 0, true, 0, "Text_HystereseProzent", "hlpTxt$App_Daemmerungsschalter$Par_Hysteresis");
+					base.Initialize(0x26, 0, 1, 0xFF, 0, 20, ParameterType.Unsigned, Var_Hysteresis_3.Create(), 0, true, 0, "Text_HystereseProzent", "hlpTxt$App_Daemmerungsschalter$Par_Hysteresis");
 					
 				}
 				
@@ -549,7 +549,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 		
-					base.Initialize(0x27, 0, 1, 1, 0, 0, ParameterType.Enumeration, Var_EnableEnableDawnSwitchObject_3.Create(), 0, true, 0, "Text_FreigabeobjektDaemmerungsschalter", "hlpTxt$App_Daemmerungsschalter$Par_EnableEnableDawnSwitchObject");
+					base.Initialize(0x27, 0, 1, 1, 0, 0, ParameterType.Enum, Var_EnableEnableDawnSwitchObject_3.Create(), 0, true, 0, "Text_FreigabeobjektDaemmerungsschalter", "hlpTxt$App_Daemmerungsschalter$Par_EnableEnableDawnSwitchObject");
 					
 				}
 				
@@ -597,7 +597,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 		
-					base.Initialize(0x27, 0, 1, 2, 1, 1, ParameterType.Enumeration, Var_EnableDawnSwitchConfig_3.Create(), 0, true, 0, "Text_Freigabemit", null);
+					base.Initialize(0x27, 0, 1, 2, 1, 1, ParameterType.Enum, Var_EnableDawnSwitchConfig_3.Create(), 0, true, 0, "Text_Freigabemit", null);
 					
 				}
 				
@@ -670,7 +670,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 		
-					base.Initialize(0x27, 0, 1, 0x10, 4, 1, ParameterType.Enumeration, Var_DawnSwitchEnableRestartState_3.Create(), 0, true, 0, "Text_DaemmerungsschalteristnachBusspannungswiederkehr", null);
+					base.Initialize(0x27, 0, 1, 0x10, 4, 1, ParameterType.Enum, Var_DawnSwitchEnableRestartState_3.Create(), 0, true, 0, "Text_DaemmerungsschalteristnachBusspannungswiederkehr", null);
 					
 				}
 				
@@ -741,7 +741,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 		
-					base.Initialize(0x28, 0, 1, 0x10, 4, 0, ParameterType.Enumeration, Var_DawnSwitchSendonEnable_3.Create(), 0, true, 0, "Text_AusgangsendetbeiFreigabe", null);
+					base.Initialize(0x28, 0, 1, 0x10, 4, 0, ParameterType.Enum, Var_DawnSwitchSendonEnable_3.Create(), 0, true, 0, "Text_AusgangsendetbeiFreigabe", null);
 					
 				}
 				
@@ -813,7 +813,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 		
-					base.Initialize(0x28, 0, 1, 0x60, 5, 0, ParameterType.Enumeration, Var_DawnSwitchSendonDisable_3.Create(), 0, true, 0, "Text_AusgangsendetbeimSperren", null);
+					base.Initialize(0x28, 0, 1, 0x60, 5, 0, ParameterType.Enum, Var_DawnSwitchSendonDisable_3.Create(), 0, true, 0, "Text_AusgangsendetbeimSperren", null);
 					
 				}
 				
@@ -889,7 +889,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 		
-					base.Initialize(0, AddressAttribute.ADDR_ORDER_NO_DEFINED, 1, 1, 0, 0, ParameterType.Enumeration, Var_Dummy_ExtendedParams_3.Create(), 0, true, 0, "Text_ErweiterteParameterDaemmerungsschwelle3", null);
+					base.Initialize(0, AddressAttribute.NoAddress, 1, 1, 0, 0, ParameterType.Enum, Var_Dummy_ExtendedParams_3.Create(), 0, true, 0, "Text_ErweiterteParameterDaemmerungsschwelle3", null);
 					
 				}
 				
@@ -930,7 +930,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				#region construction
 				
 				/// <summary>
-				/// Initialised like Pag_DawnThreshold_3 itself: Event type, no defined address
+				/// Initialised like Pag_DawnThreshold_3 itself: None type, no address
 				/// order, a null default and no variable. It is created by the page's Parameters
 				/// getter at index 9, with that page as its parent.
 				/// </summary>
@@ -938,7 +938,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 		
-					base.Initialize(0, AddressAttribute.ADDR_ORDER_NO_DEFINED, 1, 0xFF, 0, null, ParameterType.Event, null, 0, true, 0, "Text_ErweiterteParameter", null);
+					base.Initialize(0, AddressAttribute.NoAddress, 1, 0xFF, 0, null, ParameterType.None, null, 0, true, 0, "Text_ErweiterteParameter", null);
 					
 				}
 				

@@ -51,7 +51,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// and is what Exists tests later. The three below-threshold variants here
 						// all pass 30 as the first argument, and each needs a different index-4
 						// value, so at most one of them exists at a time.
-						Initialize(30, AddressAttribute.None, 1, 255, 0, 255, ParameterType.PT_ClassC, Var_OutputValue4MinThreshold_0_255_2.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle0_255");
+						Initialize(30, AddressAttribute.None, 1, 255, 0, 255, ParameterType.Unsigned, Var_OutputValue4MinThreshold_0_255_2.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle0_255");
 
 					}
 
@@ -123,10 +123,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Par_OutputValue4MinThreshold_Szene_1_64_2(Parameter parameter) 
 					{
 						ParentParameter = parameter;
-						// In this file the enum-backed settings pass PT_ClassA and the
-						// unsigned-number ones pass PT_ClassC. A new variant should follow
+						// In this file the enum-backed settings pass Enum and the
+						// unsigned-number ones pass Unsigned. A new variant should follow
 						// whichever type its variable uses.
-						Initialize(30, AddressAttribute.None, 1, 255, 0, 0, ParameterType.PT_ClassA, Var_OutputValue4MinThreshold_Szene_1_64_2.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleLichtszene1_64");
+						Initialize(30, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MinThreshold_Szene_1_64_2.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleLichtszene1_64");
 
 					}
 
@@ -257,7 +257,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// The sixth argument is 1 here, where the matching above-threshold
 						// two-state parameter passes 0.
-						Initialize(30, AddressAttribute.None, 1, 255, 0, 1, ParameterType.PT_ClassA, Var_OutputValue4MinThreshold_1Bit_2.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle");
+						Initialize(30, AddressAttribute.None, 1, 255, 0, 1, ParameterType.Enum, Var_OutputValue4MinThreshold_1Bit_2.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle");
 
 					}
 
@@ -322,7 +322,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// All above-threshold variants pass 31 as the first argument, and their
 						// index-4 tests are mutually exclusive, so only one is visible at once.
-						Initialize(31, AddressAttribute.None, 1, 255, 0, 0, ParameterType.PT_ClassC, Var_OutputValue4MaxThreshold_0_100_Prozent_2.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleProzent");
+						Initialize(31, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_100_Prozent_2.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleProzent");
 
 					}
 
@@ -385,7 +385,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Passes 0 in the sixth position where the below-threshold raw variant
 						// passes 255.
-						Initialize(31, AddressAttribute.None, 1, 255, 0, 0, ParameterType.PT_ClassC, Var_OutputValue4MaxThreshold_0_255_2.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle0_255");
+						Initialize(31, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_255_2.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle0_255");
 
 					}
 
@@ -446,7 +446,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Par_OutputValue4MaxThreshold_Szene_1_64_2(Parameter parameter) 
 					{
 						ParentParameter = parameter;
-						Initialize(31, AddressAttribute.None, 1, 255, 0, 0, ParameterType.PT_ClassA, Var_OutputValue4MaxThreshold_Szene_1_64_2.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleLichtszene1_64");
+						Initialize(31, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MaxThreshold_Szene_1_64_2.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleLichtszene1_64");
 
 					}
 
@@ -570,7 +570,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					Par_OutputValue4MaxThreshold_1Bit_2(Parameter parameter) 
 					{
 						ParentParameter = parameter;
-						Initialize(31, AddressAttribute.None, 1, 255, 0, 0, ParameterType.PT_ClassA, Var_OutputValue4MaxThreshold_1Bit_2.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle");
+						Initialize(31, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MaxThreshold_1Bit_2.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle");
 
 					}
 
@@ -633,7 +633,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Unlike the value parameters, this one passes 29 as the first argument
 						// and also a help-text key as a final extra argument.
-						Initialize(29, AddressAttribute.None, 1, 28, 2, 2, ParameterType.PT_ClassA, Var_MinimumDurationFallBelowThreshold_2.Create(), 0, true, 0, "Text_MindestdauerderUnterschreitung", "hlpTxt$App_Daemmerungsschalter$Par_MinimumDurationFallBelowThreshold");
+						Initialize(29, AddressAttribute.None, 1, 28, 2, 2, ParameterType.Enum, Var_MinimumDurationFallBelowThreshold_2.Create(), 0, true, 0, "Text_MindestdauerderUnterschreitung", "hlpTxt$App_Daemmerungsschalter$Par_MinimumDurationFallBelowThreshold");
 
 					}
 

@@ -84,7 +84,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Passes a help-text key. The send-mode, interval, object-type and
 						// output-value settings pass null in that slot.
-						Initialize(39, AddressAttribute.Basic, 1, 4, 2, 0, ParameterType.Enum, Var_EnableDawnSwitchThreshold_3.Create(), 0, true, 0, "Text_ObjektEingangDaemmerungsschwelle", "hlpTxt$App_Daemmerungsschalter$Par_EnableDawnSwitchThreshold");
+						Initialize(39, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Enum, Var_EnableDawnSwitchThreshold_3.Create(), 0, true, 0, "Text_ObjektEingangDaemmerungsschwelle", "hlpTxt$App_Daemmerungsschalter$Par_EnableDawnSwitchThreshold");
 					}
 					public static Par_EnableDawnSwitchThreshold_3 Create(Parameter parameter)
 					{
@@ -126,7 +126,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_EnableSetDawnSwitchThreshold_3(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(39, AddressAttribute.Basic, 1, 8, 3, 0, ParameterType.Enum, Var_EnableSetDawnSwitchThreshold_3.Create(), 0, true, 0, "Text_SchwelleueberBuseinlernbar", "hlpTxt$App_Daemmerungsschalter$Par_EnableSetDawnSwitchThreshold");
+						Initialize(39, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Enum, Var_EnableSetDawnSwitchThreshold_3.Create(), 0, true, 0, "Text_SchwelleueberBuseinlernbar", "hlpTxt$App_Daemmerungsschalter$Par_EnableSetDawnSwitchThreshold");
 					}
 					public static Par_EnableSetDawnSwitchThreshold_3 Create(Parameter parameter)
 					{
@@ -162,7 +162,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_DawnSwitchSendConfig_3(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(40, AddressAttribute.Basic, 1, 3, 0, 0, ParameterType.Enum, Var_DawnSwitchSendConfig_3.Create(), 0, true, 0, "Text_Daemmerungsschalterobjektsendet", null);
+						Initialize(40, AddressAttribute.None, 1, 3, 0, 0, ParameterType.Enum, Var_DawnSwitchSendConfig_3.Create(), 0, true, 0, "Text_Daemmerungsschalterobjektsendet", null);
 					}
 					public static Par_DawnSwitchSendConfig_3 Create(Parameter parameter)
 					{
@@ -205,7 +205,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_DawnSwitchSendIntervall_3(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(39, AddressAttribute.Basic, 1, 224, 5, 2, ParameterType.Enum, Var_DawnSwitchSendIntervall_3.Create(), 0, true, 0, "Text_Daemmerungsschalterobjektsendetalle", null);
+						Initialize(39, AddressAttribute.None, 1, 224, 5, 2, ParameterType.Enum, Var_DawnSwitchSendIntervall_3.Create(), 0, true, 0, "Text_Daemmerungsschalterobjektsendetalle", null);
 					}
 					public static Par_DawnSwitchSendIntervall_3 Create(Parameter parameter)
 					{
@@ -287,7 +287,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_DawnSwitchOutputObjectType_3(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(41, AddressAttribute.Basic, 1, 3, 0, 0, ParameterType.Enum, Var_DawnSwitchOutputObjectType_3.Create(), 0, true, 0, "Text_ObjekttypDaemmerungsschalter", null);
+						Initialize(41, AddressAttribute.None, 1, 3, 0, 0, ParameterType.Enum, Var_DawnSwitchOutputObjectType_3.Create(), 0, true, 0, "Text_ObjekttypDaemmerungsschalter", null);
 					}
 					public static Par_DawnSwitchOutputObjectType_3 Create(Parameter parameter)
 					{
@@ -335,7 +335,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_DawnSwitchThresholdSendConfig_3(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(40, AddressAttribute.Basic, 1, 12, 2, 2, ParameterType.Enum, Var_DawnSwitchThresholdSendConfig_3.Create(), 0, true, 0, "Text_AusgangDaemmerungsschaltersendetbei", "hlpTxt$App_Daemmerungsschalter$Par_DawnSwitchThresholdSendConfig");
+						Initialize(40, AddressAttribute.None, 1, 12, 2, 2, ParameterType.Enum, Var_DawnSwitchThresholdSendConfig_3.Create(), 0, true, 0, "Text_AusgangDaemmerungsschaltersendetbei", "hlpTxt$App_Daemmerungsschalter$Par_DawnSwitchThresholdSendConfig");
 					}
 					public static Par_DawnSwitchThresholdSendConfig_3 Create(Parameter parameter)
 					{
@@ -373,7 +373,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_OutputValue4MinThreshold_0_100_Prozent_3(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(42, AddressAttribute.Basic, 1, 255, 0, 100, ParameterType.Percent, Var_OutputValue4MinThreshold_0_100_Prozent_3.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleProzent", null);
+						Initialize(42, AddressAttribute.None, 1, 255, 0, 100, ParameterType.Unsigned, Var_OutputValue4MinThreshold_0_100_Prozent_3.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleProzent", null);
 					}
 					public static Par_OutputValue4MinThreshold_0_100_Prozent_3 Create(Parameter parameter)
 					{
@@ -426,7 +426,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_OutputValue4MinThreshold_0_255_3(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(42, AddressAttribute.Basic, 1, 255, 0, 255, ParameterType.Percent, Var_OutputValue4MinThreshold_0_255_3.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle0_255", null);
+						Initialize(42, AddressAttribute.None, 1, 255, 0, 255, ParameterType.Unsigned, Var_OutputValue4MinThreshold_0_255_3.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle0_255", null);
 					}
 					public static Par_OutputValue4MinThreshold_0_255_3 Create(Parameter parameter)
 					{
@@ -473,7 +473,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_OutputValue4MinThreshold_Szene_1_64_3(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(42, AddressAttribute.Basic, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MinThreshold_Szene_1_64_3.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleLichtszene1_64", null);
+						Initialize(42, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MinThreshold_Szene_1_64_3.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleLichtszene1_64", null);
 					}
 					public static Par_OutputValue4MinThreshold_Szene_1_64_3 Create(Parameter parameter)
 					{
@@ -782,7 +782,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Uses ParameterType.Enum, as the scene setting does, with the text key
 						// for the plain below-threshold value.
-						Initialize(42, AddressAttribute.Basic, 1, 255, 0, 1, ParameterType.Enum, Var_OutputValue4MinThreshold_1Bit_3.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle", null);
+						Initialize(42, AddressAttribute.None, 1, 255, 0, 1, ParameterType.Enum, Var_OutputValue4MinThreshold_1Bit_3.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle", null);
 					}
 				}
 			}

@@ -100,7 +100,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// four over-threshold variants pass identical Initialize arguments apart
 						// from type, value domain and text key.
 						ParentParameter = parameter;
-						Initialize(43, AddressAttribute.Normal, 1, 255, 0, 0, ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_100_Prozent_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleProzent", null);
+						Initialize(43, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_100_Prozent_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleProzent", null);
 					}
 
 					public static Par_OutputValue4MaxThreshold_0_100_Prozent_3 Create(Parameter parameter)
@@ -166,7 +166,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_OutputValue4MaxThreshold_0_255_3(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(43, AddressAttribute.Normal, 1, 255, 0, 0, ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_255_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle0_255", null);
+						Initialize(43, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_255_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle0_255", null);
 					}
 
 					public static Par_OutputValue4MaxThreshold_0_255_3 Create(Parameter parameter)
@@ -230,7 +230,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// ParameterType.Enum matches the nested option list, in contrast to the
 						// two Unsigned variants above.
-						Initialize(43, AddressAttribute.Normal, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MaxThreshold_Szene_1_64_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleLichtszene1_64", null);
+						Initialize(43, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MaxThreshold_Szene_1_64_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleLichtszene1_64", null);
 					}
 
 					public static Par_OutputValue4MaxThreshold_Szene_1_64_3 Create(Parameter parameter)
@@ -359,7 +359,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Identical to the other variants except for Enum type, the two-option
 						// domain and its text key.
-						Initialize(43, AddressAttribute.Normal, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MaxThreshold_1Bit_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle", null);
+						Initialize(43, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MaxThreshold_1Bit_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle", null);
 					}
 
 					public static Par_OutputValue4MaxThreshold_1Bit_3 Create(Parameter parameter)
@@ -425,7 +425,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Besides its text key, passes a help-text key, where the output value
 						// classes pass null.
-						Initialize(41, AddressAttribute.Normal, 1, 28, 2, 2, ParameterType.Enum, Var_MinimumDurationFallBelowThreshold_3.Create(), 0, true, 0, "Text_MindestdauerderUnterschreitung", "hlpTxt$App_Daemmerungsschalter$Par_MinimumDurationFallBelowThreshold");
+						Initialize(41, AddressAttribute.None, 1, 28, 2, 2, ParameterType.Enum, Var_MinimumDurationFallBelowThreshold_3.Create(), 0, true, 0, "Text_MindestdauerderUnterschreitung", "hlpTxt$App_Daemmerungsschalter$Par_MinimumDurationFallBelowThreshold");
 					}
 
 					public static Par_MinimumDurationFallBelowThreshold_3 Create(Parameter parameter)
@@ -492,7 +492,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Par_MinimumDurationPassOverThreshold_3(Parameter parameter)
 					{
 						ParentParameter = parameter;
-						Initialize(41, AddressAttribute.Normal, 1, 224, 5, 2, ParameterType.Enum, Var_MinimumDurationPassOverThreshold_3.Create(), 0, true, 0, "Text_MindestdauerderUeberschreitung", "hlpTxt$App_Daemmerungsschalter$Par_MinimumDurationPassOverThreshold");
+						Initialize(41, AddressAttribute.None, 1, 224, 5, 2, ParameterType.Enum, Var_MinimumDurationPassOverThreshold_3.Create(), 0, true, 0, "Text_MindestdauerderUeberschreitung", "hlpTxt$App_Daemmerungsschalter$Par_MinimumDurationPassOverThreshold");
 					}
 
 					public static Par_MinimumDurationPassOverThreshold_3 Create(Parameter parameter)
@@ -557,7 +557,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Passes 2 where the other parameters pass 1, and carries a help-text key
 						// like the durations.
-						Initialize(44, AddressAttribute.Normal, 2, 65535, 0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOn_3.Create(), 0, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOn");
+						Initialize(44, AddressAttribute.None, 2, 65535, 0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOn_3.Create(), 0, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOn");
 					}
 
 					public static Par_BrightnessMeasurmentDelayOn_3 Create(Parameter parameter)
@@ -621,7 +621,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Passes 300 and false where the warm-up setting passes 2 and true. It
 						// overrides neither Exists nor Visible, so both come from the base class.
-						Initialize(46, AddressAttribute.Normal, 2, 65535, 0, 300, ParameterType.Unsigned, Var_BrightnessMeasurmentDelayOff_3.Create(), 0, false, 0, "Text_AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOff");
+						Initialize(46, AddressAttribute.None, 2, 65535, 0, 300, ParameterType.Unsigned, Var_BrightnessMeasurmentDelayOff_3.Create(), 0, false, 0, "Text_AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOff");
 					}
 
 					public static Par_BrightnessMeasurmentDelayOff_3 Create(Parameter parameter)
@@ -705,9 +705,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			private Pag_ActuatorStatus(Application application)
 			{
 				Application = application;
-				// Passes no variable object and ParameterType.NotSpecified, and uses
-				// AddressAttribute.Statusref instead of the Normal used by the dusk settings.
-				Initialize(0, AddressAttribute.Statusref, 1, 255, 0, null, ParameterType.NotSpecified, null, 0, true, 0, "Text_ParameterAktorstatuseingaenge", null);
+				// Passes no variable object and ParameterType.None, and uses
+				// AddressAttribute.NoAddress instead of the None used by the dusk settings.
+				Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.None, null, 0, true, 0, "Text_ParameterAktorstatuseingaenge", null);
 			}
 		}
 	}

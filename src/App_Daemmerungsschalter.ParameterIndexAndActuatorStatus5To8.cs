@@ -103,16 +103,16 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The first argument is 64 here and rises by 2 for each following parameter
                     // (66, 68, … 78), a step equal to the third argument. On parameters pass
-                    // PARAMETER_TYPE_1, 2 and true, while the Off parameters pass
-                    // PARAMETER_TYPE_4, 300 and false. The label key names the actuator, but the
+                    // Enum, 2 and true, while the Off parameters pass
+                    // Unsigned, 300 and false. The label key names the actuator, but the
                     // help key is shared by all On delays.
                     Initialize((uint)64,
-                                AddressAttribute.ADDRESS_ATTRIBUTE_0,
+                                AddressAttribute.None,
                                 (uint)2,
                                 (uint)65535,
                                 (byte)0,
                                 2,
-                                ParameterType.PARAMETER_TYPE_1,
+                                ParameterType.Enum,
                                 Var_BrightnessMeasurmentDelayOnA5.Create(),
                                 (byte)0,
                                 true,
@@ -189,12 +189,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // where every On parameter passes 2, and the type and flag differ from the On
                     // delays in the same way for every actuator.
                     Initialize((uint)66,
-                                AddressAttribute.ADDRESS_ATTRIBUTE_0,
+                                AddressAttribute.None,
                                 (uint)2,
                                 (uint)65535,
                                 (byte)0,
                                 300,
-                                ParameterType.PARAMETER_TYPE_4,
+                                ParameterType.Unsigned,
                                 Var_BrightnessMeasurmentDelayOffA5.Create(),
                                 (byte)0,
                                 false,
@@ -255,12 +255,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
 
                     Initialize((uint)68,
-                                AddressAttribute.ADDRESS_ATTRIBUTE_0,
+                                AddressAttribute.None,
                                 (uint)2,
                                 (uint)65535,
                                 (byte)0,
                                 2,
-                                ParameterType.PARAMETER_TYPE_1,
+                                ParameterType.Enum,
                                 Var_BrightnessMeasurmentDelayOnA6.Create(),
                                 (byte)0,
                                 true,
@@ -324,12 +324,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
 
                     Initialize((uint)70,
-                                AddressAttribute.ADDRESS_ATTRIBUTE_0,
+                                AddressAttribute.None,
                                 (uint)2,
                                 (uint)65535,
                                 (byte)0,
                                 300,
-                                ParameterType.PARAMETER_TYPE_4,
+                                ParameterType.Unsigned,
                                 Var_BrightnessMeasurmentDelayOffA6.Create(),
                                 (byte)0,
                                 false,
@@ -387,12 +387,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
 
                     Initialize((uint)72,
-                                AddressAttribute.ADDRESS_ATTRIBUTE_0,
+                                AddressAttribute.None,
                                 (uint)2,
                                 (uint)65535,
                                 (byte)0,
                                 2,
-                                ParameterType.PARAMETER_TYPE_1,
+                                ParameterType.Enum,
                                 Var_BrightnessMeasurmentDelayOnA7.Create(),
                                 (byte)0,
                                 true,
@@ -453,12 +453,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
 
                     Initialize((uint)74,
-                                AddressAttribute.ADDRESS_ATTRIBUTE_0,
+                                AddressAttribute.None,
                                 (uint)2,
                                 (uint)65535,
                                 (byte)0,
                                 300,
-                                ParameterType.PARAMETER_TYPE_4,
+                                ParameterType.Unsigned,
                                 Var_BrightnessMeasurmentDelayOffA7.Create(),
                                 (byte)0,
                                 false,
@@ -514,12 +514,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
 
                     Initialize((uint)76,
-                                AddressAttribute.ADDRESS_ATTRIBUTE_0,
+                                AddressAttribute.None,
                                 (uint)2,
                                 (uint)65535,
                                 (byte)0,
                                 2,
-                                ParameterType.PARAMETER_TYPE_1,
+                                ParameterType.Enum,
                                 Var_BrightnessMeasurmentDelayOnA8.Create(),
                                 (byte)0,
                                 true,
@@ -580,12 +580,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
 
                     Initialize((uint)78,
-                                AddressAttribute.ADDRESS_ATTRIBUTE_0,
+                                AddressAttribute.None,
                                 (uint)2,
                                 (uint)65535,
                                 (byte)0,
                                 300,
-                                ParameterType.PARAMETER_TYPE_4,
+                                ParameterType.Unsigned,
                                 Var_BrightnessMeasurmentDelayOffA8.Create(),
                                 (byte)0,
                                 false,

@@ -27,7 +27,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
       // slot instead of failing to compile, wherever the types happen to match.
       base.Initialize(
         1, // Id
-        (AppType) 0, // Type
+        AppType.BASE_UNIT, // Type
         (UInt16) 45090, // MaskVersion
         (UInt16) 80, // ModuleNumber
         "Text_Daemmerungsschalter", // NameOrFunctionText
@@ -128,7 +128,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 9, // Type
+          ObjectType.Value, // Type
           (Int32) 0, // Number
           "Text_AusgangNatuerlicheUmgebungshelligkeit", // NameOrFunctionText
           null // Helptext
@@ -170,7 +170,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 9, // Type
+          ObjectType.Value, // Type
           (Int32) 1, // Number
           "Text_EingangExterneHelligkeit_0", // NameOrFunctionText
           null // Helptext
@@ -206,7 +206,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 9, // Type
+          ObjectType.Value, // Type
           (Int32) 2, // Number
           "Text_AusgangGesamthelligkeit", // NameOrFunctionText
           null // Helptext
@@ -242,7 +242,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 0, // Type
+          ObjectType.Switch, // Type
           (Int32) 3, // Number
           "Text_AusgangDaemmerungsschwelle1", // NameOrFunctionText
           null // Helptext
@@ -272,36 +272,36 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
       public override ObjectType Type {
         get {
           // Chooses the output type from entry 4 of group 9 on the first threshold page,
-          // Parameters[2]. Value 2 gives type 3, value 1 gives type 4 and value 3 gives type 18.
-          // Trace for value 1: the first test fails, the second matches, and (ObjectType) 4 is
+          // Parameters[2]. Value 2 gives Scaling, value 1 gives ByteValue and value 3 gives Scene.
+          // Trace for value 1: the first test fails, the second matches, and ByteValue is
           // returned. Because the values exclude each other, the order of the three tests does not
           // change the result.
           if (this.Application.Parameters[2].Parameters[9].Parameters[4].Exists && Convert.ToInt64(this.Application.Parameters[2].Parameters[9].Parameters[4].ParameterValue) == 2) {
-            ObjectType type = (ObjectType) 3;
-            // Each branch compares its chosen type with 26 and falls back to base.Type on a match.
+            ObjectType type = ObjectType.Scaling;
+            // Each branch compares its chosen type with Any and falls back to base.Type on a match.
             // The three branches differ only in the value they test and the type they pick.
-            if (type != (ObjectType) 26) {
+            if (type != ObjectType.Any) {
               return type;
             }
             return base.Type;
           }
           if (this.Application.Parameters[2].Parameters[9].Parameters[4].Exists && Convert.ToInt64(this.Application.Parameters[2].Parameters[9].Parameters[4].ParameterValue) == 1) {
-            ObjectType type = (ObjectType) 4;
-            if (type != (ObjectType) 26) {
+            ObjectType type = ObjectType.ByteValue;
+            if (type != ObjectType.Any) {
               return type;
             }
             return base.Type;
           }
           if (this.Application.Parameters[2].Parameters[9].Parameters[4].Exists && Convert.ToInt64(this.Application.Parameters[2].Parameters[9].Parameters[4].ParameterValue) == 3) {
-            ObjectType type = (ObjectType) 18;
-            if (type != (ObjectType) 26) {
+            ObjectType type = ObjectType.Scene;
+            if (type != ObjectType.Any) {
               return type;
             }
             return base.Type;
           }
-          // Reached for any other value, or when the entry is hidden. It returns the constant 0,
+          // Reached for any other value, or when the entry is hidden. It returns Switch,
           // the same type passed to Initialize, without consulting base.Type.
-          return (ObjectType) 0;
+          return ObjectType.Switch;
         }
       }
     }
@@ -319,7 +319,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           false, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 0, // Type
+          ObjectType.Switch, // Type
           (Int32) 4, // Number
           "Text_FreigabeDaemmerungsschwelle1", // NameOrFunctionText
           null // Helptext
@@ -358,7 +358,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 9, // Type
+          ObjectType.Value, // Type
           (Int32) 5, // Number
           "Text_EingangDaemmerungsschwelle1", // NameOrFunctionText
           null // Helptext
@@ -398,7 +398,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           false, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 0, // Type
+          ObjectType.Switch, // Type
           (Int32) 6, // Number
           "Text_EingangDaemmerungsschwelle1lernen", // NameOrFunctionText
           null // Helptext
@@ -437,7 +437,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 0, // Type
+          ObjectType.Switch, // Type
           (Int32) 7, // Number
           "Text_AusgangDaemmerungsschwelle2", // NameOrFunctionText
           null // Helptext
@@ -467,29 +467,29 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           // identical: 2 gives 3, 1 gives 4, 3 gives 18, and anything else gives 0. A change to it
           // has to be repeated in all three output classes to keep them consistent.
           if (this.Application.Parameters[3].Parameters[9].Parameters[4].Exists && Convert.ToInt64(this.Application.Parameters[3].Parameters[9].Parameters[4].ParameterValue) == 2) {
-            ObjectType type = (ObjectType) 3;
-            if (type != (ObjectType) 26) {
+            ObjectType type = ObjectType.Scaling;
+            if (type != ObjectType.Any) {
               return type;
             }
             return base.Type;
           }
           if (this.Application.Parameters[3].Parameters[9].Parameters[4].Exists && Convert.ToInt64(this.Application.Parameters[3].Parameters[9].Parameters[4].ParameterValue) == 1) {
-            ObjectType type = (ObjectType) 4;
-            if (type != (ObjectType) 26) {
+            ObjectType type = ObjectType.ByteValue;
+            if (type != ObjectType.Any) {
               return type;
             }
             return base.Type;
           }
           if (this.Application.Parameters[3].Parameters[9].Parameters[4].Exists && Convert.ToInt64(this.Application.Parameters[3].Parameters[9].Parameters[4].ParameterValue) == 3) {
-            ObjectType type = (ObjectType) 18;
-            if (type != (ObjectType) 26) {
+            ObjectType type = ObjectType.Scene;
+            if (type != ObjectType.Any) {
               return type;
             }
             return base.Type;
           }
-          // Any other value of the type entry, or a hidden entry, gives the constant type 0, as
+          // Any other value of the type entry, or a hidden entry, gives the type Switch, as
           // for the first output.
-          return (ObjectType) 0;
+          return ObjectType.Switch;
         }
       }
     }
@@ -507,7 +507,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           false, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 0, // Type
+          ObjectType.Switch, // Type
           (Int32) 8, // Number
           "Text_FreigabeDaemmerungsschwelle2", // NameOrFunctionText
           null // Helptext
@@ -546,7 +546,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 9, // Type
+          ObjectType.Value, // Type
           (Int32) 9, // Number
           "Text_EingangDaemmerungsschwelle2", // NameOrFunctionText
           null // Helptext
@@ -586,7 +586,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           false, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 0, // Type
+          ObjectType.Switch, // Type
           (Int32) 10, // Number
           "Text_EingangDaemmerungsschwelle2lernen", // NameOrFunctionText
           null // Helptext
@@ -624,7 +624,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 0, // Type
+          ObjectType.Switch, // Type
           (Int32) 11, // Number
           "Text_AusgangDaemmerungsschwelle3", // NameOrFunctionText
           null // Helptext
@@ -653,28 +653,28 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
         get {
           // Same type mapping again, this time reading the third threshold page, Parameters[4].
           if (this.Application.Parameters[4].Parameters[9].Parameters[4].Exists && Convert.ToInt64(this.Application.Parameters[4].Parameters[9].Parameters[4].ParameterValue) == 2) {
-            ObjectType type = (ObjectType) 3;
-            if (type != (ObjectType) 26) {
+            ObjectType type = ObjectType.Scaling;
+            if (type != ObjectType.Any) {
               return type;
             }
             return base.Type;
           }
           if (this.Application.Parameters[4].Parameters[9].Parameters[4].Exists && Convert.ToInt64(this.Application.Parameters[4].Parameters[9].Parameters[4].ParameterValue) == 1) {
-            ObjectType type = (ObjectType) 4;
-            if (type != (ObjectType) 26) {
+            ObjectType type = ObjectType.ByteValue;
+            if (type != ObjectType.Any) {
               return type;
             }
             return base.Type;
           }
           if (this.Application.Parameters[4].Parameters[9].Parameters[4].Exists && Convert.ToInt64(this.Application.Parameters[4].Parameters[9].Parameters[4].ParameterValue) == 3) {
-            ObjectType type = (ObjectType) 18;
-            if (type != (ObjectType) 26) {
+            ObjectType type = ObjectType.Scene;
+            if (type != ObjectType.Any) {
               return type;
             }
             return base.Type;
           }
-          // Falls back to the constant type 0 for unlisted values, matching the first two outputs.
-          return (ObjectType) 0;
+          // Falls back to the type Switch for unlisted values, matching the first two outputs.
+          return ObjectType.Switch;
         }
       }
     }
@@ -692,7 +692,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           false, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 0, // Type
+          ObjectType.Switch, // Type
           (Int32) 12, // Number
           "Text_FreigabeDaemmerungsschwelle3", // NameOrFunctionText
           null // Helptext
@@ -731,7 +731,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 9, // Type
+          ObjectType.Value, // Type
           (Int32) 13, // Number
           "Text_EingangDaemmerungsschwelle3", // NameOrFunctionText
           null // Helptext
@@ -771,7 +771,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           false, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 0, // Type
+          ObjectType.Switch, // Type
           (Int32) 14, // Number
           "Text_EingangDaemmerungsschwelle3lernen", // NameOrFunctionText
           null // Helptext
@@ -809,7 +809,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           false, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 0, // Type
+          ObjectType.Switch, // Type
           (Int32) 15, // Number
           "Text_EingangAktorStatus1", // NameOrFunctionText
           null // Helptext
@@ -855,7 +855,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           false, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 0, // Type
+          ObjectType.Switch, // Type
           (Int32) 16, // Number
           "Text_EingangAktorStatus2", // NameOrFunctionText
           null // Helptext
@@ -898,7 +898,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           false, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 0, // Type
+          ObjectType.Switch, // Type
           (Int32) 17, // Number
           "Text_EingangAktorStatus3", // NameOrFunctionText
           null // Helptext
@@ -944,7 +944,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           false, // ReadOnInitFlag
           true, // Enabled
           (Byte) 3, // Priority
-          (ObjectType) 0, // Type
+          ObjectType.Switch, // Type
           (Int32) 18, // Number
           "Text_EingangAktorStatus4", // NameOrFunctionText
           null // Helptext

@@ -39,12 +39,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  // a one-byte address.
 				  Initialize(
 					Id: (System.UInt32)(58),
-					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Read | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Write,
+					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: (uint)(2),
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 300,
-					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Int16,
+					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned,
 					Variable: Var_BrightnessMeasurmentDelayOffA3.Create(),
 					AddressOffset: (System.Byte)(0),
 					UseType: false,
@@ -113,7 +113,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			}
 			
 			/// <summary>
-			/// On delay for A4, with Id 60. Unlike the Off parameters it is typed UInt16 with
+			/// On delay for A4, with Id 60. Unlike the Off parameters it is typed Enum with
 			/// UseType true, and it takes its allowed values from an enumerated variable instead of
 			/// a numeric range.
 			/// </summary>
@@ -125,12 +125,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  
 				  Initialize(
 					Id: (System.UInt32)(60),
-					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Read | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Write,
+					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: (uint)(2),
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 2,
-					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.UInt16,
+					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 					Variable: Var_BrightnessMeasurmentDelayOnA4.Create(),
 					AddressOffset: (System.Byte)(0),
 					UseType: true,
@@ -207,12 +207,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  
 				  Initialize(
 					Id: (System.UInt32)(62),
-					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Read | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Write,
+					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: (uint)(2),
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 300,
-					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Int16,
+					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned,
 					Variable: Var_BrightnessMeasurmentDelayOffA4.Create(),
 					AddressOffset: (System.Byte)(0),
 					UseType: false,
@@ -278,12 +278,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  
 				  Initialize(
 					Id: (System.UInt32)(64),
-					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Read | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Write,
+					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: (uint)(2),
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 2,
-					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.UInt16,
+					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 					Variable: Var_BrightnessMeasurmentDelayOnA5.Create(),
 					AddressOffset: (System.Byte)(0),
 					UseType: true,
@@ -350,12 +350,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  
 				  Initialize(
 					Id: (System.UInt32)(66),
-					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Read | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Write,
+					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: (uint)(2),
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 300,
-					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Int16,
+					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned,
 					Variable: Var_BrightnessMeasurmentDelayOffA5.Create(),
 					AddressOffset: (System.Byte)(0),
 					UseType: false,
@@ -417,12 +417,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  
 				  Initialize(
 					Id: (System.UInt32)(68),
-					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Read | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Write,
+					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: (uint)(2),
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 2,
-					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.UInt16,
+					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 					Variable: Var_BrightnessMeasurmentDelayOnA6.Create(),
 					AddressOffset: (System.Byte)(0),
 					UseType: true,
@@ -487,12 +487,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  
 				  Initialize(
 					Id: (System.UInt32)(70),
-					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Read | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Write,
+					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: (uint)(2),
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 300,
-					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Int16,
+					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned,
 					Variable: Var_BrightnessMeasurmentDelayOffA6.Create(),
 					AddressOffset: (System.Byte)(0),
 					UseType: false,
@@ -553,12 +553,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  
 				  Initialize(
 					Id: (System.UInt32)(72),
-					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Read | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Write,
+					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: (uint)(2),
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 2,
-					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.UInt16,
+					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 					Variable: Var_BrightnessMeasurmentDelayOnA7.Create(),
 					AddressOffset: (System.Byte)(0),
 					UseType: true,
@@ -621,12 +621,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  
 				  Initialize(
 					Id: (System.UInt32)(74),
-					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Read | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Write,
+					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: (uint)(2),
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 300,
-					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Int16,
+					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned,
 					Variable: Var_BrightnessMeasurmentDelayOffA7.Create(),
 					AddressOffset: (System.Byte)(0),
 					UseType: false,
@@ -687,12 +687,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  
 				  Initialize(
 					Id: (System.UInt32)(76),
-					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Read | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Write,
+					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: (uint)(2),
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 2,
-					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.UInt16,
+					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 					Variable: Var_BrightnessMeasurmentDelayOnA8.Create(),
 					AddressOffset: (System.Byte)(0),
 					UseType: true,
@@ -755,12 +755,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  
 				  Initialize(
 					Id: (System.UInt32)(78),
-					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Read | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Write,
+					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: (uint)(2),
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 300,
-					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Int16,
+					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned,
 					Variable: Var_BrightnessMeasurmentDelayOffA8.Create(),
 					AddressOffset: (System.Byte)(0),
 					UseType: false,

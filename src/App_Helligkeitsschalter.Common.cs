@@ -58,7 +58,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				// Across inputs 5 to 8 and the reset filter, the first and eleventh arguments each
 				// rise by one per class and the text key changes; the other arguments stay the
 				// same except where Obj_ResetFilter differs.
-				base.Initialize(18, true, true, false, false, true, false, true, 3, ObjectType.Flag, 19, "Text_EingangAktorStatus5", null);
+				base.Initialize(18, true, true, false, false, true, false, true, 3, ObjectType.Switch, 19, "Text_EingangAktorStatus5", null);
 			}
 			#endregion
 			#region Factory
@@ -91,7 +91,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				: base()
 			{
 				base.Application = application;
-				base.Initialize(19, true, true, false, false, true, false, true, 3, ObjectType.Flag, 20, "Text_EingangAktorStatus6", null);
+				base.Initialize(19, true, true, false, false, true, false, true, 3, ObjectType.Switch, 20, "Text_EingangAktorStatus6", null);
 			}
 			#endregion
 			#region Factory
@@ -122,7 +122,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				: base()
 			{
 				base.Application = application;
-				base.Initialize(20, true, true, false, false, true, false, true, 3, ObjectType.Flag, 21, "Text_EingangAktorStatus7", null);
+				base.Initialize(20, true, true, false, false, true, false, true, 3, ObjectType.Switch, 21, "Text_EingangAktorStatus7", null);
 			}
 			#endregion
 			#region Factory
@@ -152,7 +152,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				: base()
 			{
 				base.Application = application;
-				base.Initialize(21, true, true, false, false, true, false, true, 3, ObjectType.Flag, 22, "Text_EingangAktorStatus8", null);
+				base.Initialize(21, true, true, false, false, true, false, true, 3, ObjectType.Switch, 22, "Text_EingangAktorStatus8", null);
 			}
 			#endregion
 			#region Factory
@@ -186,7 +186,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				: base()
 			{
 				base.Application = application;
-				base.Initialize(22, false, true, false, false, true, false, true, 3, ObjectType.Flag, 23, "Text_EingangResetKunstlichtberechnung", null);
+				base.Initialize(22, false, true, false, false, true, false, true, 3, ObjectType.Switch, 23, "Text_EingangResetKunstlichtberechnung", null);
 			}
 			#endregion
 			#region Factory
@@ -226,7 +226,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				: base()
 			{
 				base.Application = application;
-				Initialize(5, AddressAttribute.None, 2, 65535, 0, 83, ParameterType.IP_UInt, Var_SizeOfStructure.Create(), 0, false, 0, "Text_Sizeofstructure", null);
+				Initialize(5, AddressAttribute.None, 2, 65535, 0, 83, ParameterType.Unsigned, Var_SizeOfStructure.Create(), 0, false, 0, "Text_Sizeofstructure", null);
 			}
 			#endregion
 			#region Factory
@@ -257,7 +257,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		}
 		/// <summary>
 		/// Page that owns the nine general parameters. It is initialised with
-		/// AddressAttribute.Virtual, ParameterType.None and no variable, so it holds no value of
+		/// AddressAttribute.NoAddress, ParameterType.None and no variable, so it holds no value of
 		/// its own and serves as the container the Exists checks index into.
 		/// </summary>
 		public class Pag_Common : Parameter
@@ -285,7 +285,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				: base()
 			{
 				base.Application = application;
-				base.Initialize(0, AddressAttribute.Virtual, 1, 255, 0, null, ParameterType.None, null, 0, true, 0, "Text_AllgemeineParameter", null);
+				base.Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.None, null, 0, true, 0, "Text_AllgemeineParameter", null);
 			}
 			#endregion
 			#region Factory
@@ -323,7 +323,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					: base()
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(7, AddressAttribute.None, 1, 2, 1, 1, ParameterType.IP_Enum, Var_EnableBrightnessObject.Create(), 0, true, 0, "Text_ObjektAusgangUmgebungshelligkeitlux", "hlpTxt$App_Helligkeitsschalter$Par_EnableBrightnessObject");
+					base.Initialize(7, AddressAttribute.None, 1, 2, 1, 1, ParameterType.Enum, Var_EnableBrightnessObject.Create(), 0, true, 0, "Text_ObjektAusgangUmgebungshelligkeitlux", "hlpTxt$App_Helligkeitsschalter$Par_EnableBrightnessObject");
 				}
 				#endregion
 				#region Factory
@@ -365,7 +365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					: base()
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(7, AddressAttribute.None, 1, 12, 2, 1, ParameterType.IP_Enum, Var_BrightnessSendConfig.Create(), 0, true, 0, "Text_Umgebungshelligkeitsenden", null);
+					base.Initialize(7, AddressAttribute.None, 1, 12, 2, 1, ParameterType.Enum, Var_BrightnessSendConfig.Create(), 0, true, 0, "Text_Umgebungshelligkeitsenden", null);
 				}
 				#endregion
 				#region Factory
@@ -421,7 +421,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					: base()
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(9, AddressAttribute.None, 1, 7, 0, 3, ParameterType.IP_Enum, Var_BrightnessSendIntervall.Create(), 0, true, 0, "Text_Umgebungshelligkeitwirdgesendetalle", null);
+					base.Initialize(9, AddressAttribute.None, 1, 7, 0, 3, ParameterType.Enum, Var_BrightnessSendIntervall.Create(), 0, true, 0, "Text_Umgebungshelligkeitwirdgesendetalle", null);
 				}
 				#endregion
 				#region Factory
@@ -490,7 +490,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					: base()
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(8, AddressAttribute.None, 1, 255, 0, 10, ParameterType.IP_UInt, Var_BrightnessChange4SendingThreshold.Create(), 0, true, 0, "Text_UmgebungshelligkeitwirdgesendetbeieinerAenderunggroeßerProzent", null);
+					base.Initialize(8, AddressAttribute.None, 1, 255, 0, 10, ParameterType.Unsigned, Var_BrightnessChange4SendingThreshold.Create(), 0, true, 0, "Text_UmgebungshelligkeitwirdgesendetbeieinerAenderunggroeßerProzent", null);
 				}
 				#endregion
 				#region Factory
@@ -552,7 +552,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					: base()
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(7, AddressAttribute.None, 1, 16, 4, 0, ParameterType.IP_Enum, Var_BrightnessSwitchExternIntern.Create(), 0, true, 0, "Text_Helligkeitserfassung", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessSwitchExternIntern");
+					base.Initialize(7, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Enum, Var_BrightnessSwitchExternIntern.Create(), 0, true, 0, "Text_Helligkeitserfassung", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessSwitchExternIntern");
 				}
 				#endregion
 				#region Factory
@@ -595,7 +595,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					: base()
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(9, AddressAttribute.None, 1, 128, 7, 1, ParameterType.IP_Enum, Var_IlluminationInsideRecognitionRange.Create(), 0, true, 0, "Text_LeuchtmittelimErfassungsbereich", "hlpTxt$App_Helligkeitsschalter$Par_IlluminationInsideRecognitionRange");
+					base.Initialize(9, AddressAttribute.None, 1, 128, 7, 1, ParameterType.Enum, Var_IlluminationInsideRecognitionRange.Create(), 0, true, 0, "Text_LeuchtmittelimErfassungsbereich", "hlpTxt$App_Helligkeitsschalter$Par_IlluminationInsideRecognitionRange");
 				}
 				#endregion
 				#region Factory
@@ -636,7 +636,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					: base()
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(7, AddressAttribute.None, 1, 96, 5, 1, ParameterType.IP_Enum, Var_NumberOfBrightnessThresholds.Create(), 0, true, 0, "Text_AnzahlderHelligkeits_Daemmerungsschwellen", "hlpTxt$App_Helligkeitsschalter$Par_NumberOfBrightnessThresholds");
+					base.Initialize(7, AddressAttribute.None, 1, 96, 5, 1, ParameterType.Enum, Var_NumberOfBrightnessThresholds.Create(), 0, true, 0, "Text_AnzahlderHelligkeits_Daemmerungsschwellen", "hlpTxt$App_Helligkeitsschalter$Par_NumberOfBrightnessThresholds");
 				}
 				#endregion
 				#region Factory
@@ -680,7 +680,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					: base()
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(9, AddressAttribute.None, 1, 120, 3, 0, ParameterType.IP_Enum, Var_NumberOfActuatorStateInputs.Create(), 0, true, 0, "Text_AnzahlderAktorstatuseingaenge", "hlpTxt$App_Helligkeitsschalter$Par_NumberOfActuatorStateInputs");
+					base.Initialize(9, AddressAttribute.None, 1, 120, 3, 0, ParameterType.Enum, Var_NumberOfActuatorStateInputs.Create(), 0, true, 0, "Text_AnzahlderAktorstatuseingaenge", "hlpTxt$App_Helligkeitsschalter$Par_NumberOfActuatorStateInputs");
 				}
 				#endregion
 				#region Factory
@@ -744,7 +744,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					: base()
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(7, AddressAttribute.None, 1, 1, 0, 1, ParameterType.IP_Enum, Var_OverwriteSettingsAfterDownload.Create(), 0, true, 0, "Text_EinstellungenbeiDownloadueberschreiben", "hlpTxt$App_Helligkeitsschalter$Par_OverwriteSettingsAfterDownload");
+					base.Initialize(7, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Enum, Var_OverwriteSettingsAfterDownload.Create(), 0, true, 0, "Text_EinstellungenbeiDownloadueberschreiben", "hlpTxt$App_Helligkeitsschalter$Par_OverwriteSettingsAfterDownload");
 				}
 				#endregion
 				#region Factory
@@ -786,7 +786,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				base.Application = application;
 				// Initialised like Pag_Common with no variable and ParameterType.None, so this
 				// page only groups the first threshold's settings.
-				base.Initialize(0, AddressAttribute.Virtual, 1, 255, 0, null, ParameterType.None, null, 0, true, 0, "Text_ParameterHelligkeits_Daemmerungsschwelle1", null);
+				base.Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.None, null, 0, true, 0, "Text_ParameterHelligkeits_Daemmerungsschwelle1", null);
 			}
 			#endregion
 			#region Factory

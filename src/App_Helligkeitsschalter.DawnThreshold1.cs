@@ -84,7 +84,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Var_ActivationBrightnessSensorOrDawnSwitch_1.Create. A null HelpTextIdString is
                     // passed, so this entry carries no help-text key, unlike the threshold
                     // entries.
-                    this.Initialize(16, AddressAttribute.NoAttribute, 1, 128, 7, 0, ParameterType.NumericEnum,
+                    this.Initialize(16, AddressAttribute.None, 1, 128, 7, 0, ParameterType.Enum,
                         Var_ActivationBrightnessSensorOrDawnSwitch_1.Create(),
                         AddressOffset: (byte)0, UseType: true, PortId: 0, PlainName: "Text_Funktionsweiseeines", HelpTextIdString: null);
                 }
@@ -130,7 +130,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Par_DawnThreshold_1b; the sixth argument is 5 here and 20000 there. The two
                     // entries are alternatives, because their Exists getters test the same mode
                     // value for different numbers.
-                    this.Initialize(12, AddressAttribute.NoAttribute, 2, 65535, 0, 5, ParameterType.UIntValue,
+                    this.Initialize(12, AddressAttribute.None, 2, 65535, 0, 5, ParameterType.Float,
                         Var_DawnThreshold_1a.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_Helligkeits_DaemmerungsschwelleLux", HelpTextIdString: "hlpTxt$App_Helligkeitsschalter$Par_DawnThreshold");
                 }
                 public static Par_DawnThreshold_1a Create(Parameter parameter)
@@ -185,7 +185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Differs from Par_DawnThreshold_1a only in the sixth argument and the
                     // variable it passes; both entries show the same PlainName text.
-                    this.Initialize(12, AddressAttribute.NoAttribute, 2, 65535, 0, 20000, ParameterType.UIntValue,
+                    this.Initialize(12, AddressAttribute.None, 2, 65535, 0, 20000, ParameterType.Float,
                         Var_DawnThreshold_1b.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_Helligkeits_DaemmerungsschwelleLux", HelpTextIdString: "hlpTxt$App_Helligkeitsschalter$Par_DawnThreshold");
                 }
                 public static Par_DawnThreshold_1b Create(Parameter parameter)
@@ -238,9 +238,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Hysteresis_1(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    // Uses ParameterType.Percent with a variable of type VariableUnSigned, where
-                    // the threshold entries use UIntValue with a VariableFloat.
-                    this.Initialize(14, AddressAttribute.NoAttribute, 1, 255, 0, 20 , ParameterType.Percent,
+                    // Uses ParameterType.Unsigned with a variable of type VariableUnSigned, where
+                    // the threshold entries use Float with a VariableFloat.
+                    this.Initialize(14, AddressAttribute.None, 1, 255, 0, 20 , ParameterType.Unsigned,
                         Var_Hysteresis_1.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_HystereseProzent", HelpTextIdString: "hlpTxt$App_Helligkeitsschalter$Par_Hysteresis");
                 }
                 public static Par_Hysteresis_1 Create(Parameter parameter)
@@ -277,7 +277,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Has no Exists override, so this code shows it regardless of the switch mode.
-                    this.Initialize(15, AddressAttribute.NoAttribute, 1, 1, 0, 0, ParameterType.NumericEnum,
+                    this.Initialize(15, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum,
                         Var_EnableEnableDawnSwitchObject_1.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_FreigabeobjektHelligkeits_Daemmerungsschalter", HelpTextIdString: "hlpTxt$App_Helligkeitsschalter$Par_EnableEnableDawnSwitchObject");
                 }
                 public static Par_EnableEnableDawnSwitchObject_1 Create(Parameter parameter)
@@ -314,7 +314,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_EnableDawnSwitchConfig_1(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(15, AddressAttribute.NoAttribute, 1, 2, 1, 1, ParameterType.NumericEnum,
+                    this.Initialize(15, AddressAttribute.None, 1, 2, 1, 1, ParameterType.Enum,
                         Var_EnableDawnSwitchConfig_1.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_Freigabemit", HelpTextIdString: null);
                 }
                 public static Par_EnableDawnSwitchConfig_1 Create(Parameter parameter)
@@ -374,7 +374,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // The two literals in PlainName are joined into one constant resource key at
                     // compile time, so the key is the single concatenated string.
-                    this.Initialize(15, AddressAttribute.NoAttribute, 1, 16, 4, 1, ParameterType.NumericEnum,
+                    this.Initialize(15, AddressAttribute.None, 1, 16, 4, 1, ParameterType.Enum,
                         Var_DawnSwitchEnableRestartState_1.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_Helligkeits_Daemmerungsschalteristnach" + "Busspannungswiederkehr", HelpTextIdString: null);
                 }
                 public static Par_DawnSwitchEnableRestartState_1 Create(Parameter parameter)
@@ -430,7 +430,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_DawnSwitchSendonEnable_1(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(16, AddressAttribute.NoAttribute, 1, 16, 4, 0, ParameterType.NumericEnum,
+                    this.Initialize(16, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Enum,
                         Var_DawnSwitchSendonEnable_1.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_AusgangsendetbeiFreigabe", HelpTextIdString: null);
                 }
                 public static Par_DawnSwitchSendonEnable_1 Create(Parameter parameter)
@@ -484,7 +484,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_DawnSwitchSendonDisable_1(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    this.Initialize(16, AddressAttribute.NoAttribute, 1, 96, 5, 0, ParameterType.NumericEnum,
+                    this.Initialize(16, AddressAttribute.None, 1, 96, 5, 0, ParameterType.Enum,
                         Var_DawnSwitchSendonDisable_1.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_AusgangsendetbeimSperren", HelpTextIdString: null);
                 }
                 public static Par_DawnSwitchSendonDisable_1 Create(Parameter parameter)
@@ -540,10 +540,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Dummy_ExtendedParams_1(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    // Marked AddressAttribute.IsDummy, unlike the entries above, which use
-                    // NoAttribute. The first argument is 0 here, where the other entries pass 12
+                    // Marked AddressAttribute.NoAddress, unlike the entries above, which use
+                    // None. The first argument is 0 here, where the other entries pass 12
                     // to 16.
-                    this.Initialize(0, AddressAttribute.IsDummy, 1, 1, 0, 0, ParameterType.NumericEnum,
+                    this.Initialize(0, AddressAttribute.NoAddress, 1, 1, 0, 0, ParameterType.Enum,
                         Var_Dummy_ExtendedParams_1.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_ErweiterteParameterHelligkeits_Daemmerungsschwelle1", HelpTextIdString: null);
                 }
                 public static Par_Dummy_ExtendedParams_1 Create(Parameter parameter)
@@ -580,9 +580,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Pag_DawnThreshold_1_ExtendedParams(Parameter parameter)
                 {
                     this.ParentParameter = parameter;
-                    // Passes null for the variable and ParameterType.Undefined, and is marked
-                    // IsDummy, so no value of its own is defined here.
-                    this.Initialize(0, AddressAttribute.IsDummy, 1, 255, 0, null, ParameterType.Undefined,
+                    // Passes null for the variable and ParameterType.None, and is marked
+                    // NoAddress, so no value of its own is defined here.
+                    this.Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.None,
                         null, AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_ErweiterteParameter", HelpTextIdString: null);
                 }
                 public static Pag_DawnThreshold_1_ExtendedParams Create(Parameter parameter)
@@ -686,7 +686,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Its parent is the extended page, not the outer page, because the
                         // extended page's array passes itself to Create.
-                        this.Initialize(15, AddressAttribute.NoAttribute, 1, 4, 2, 0, ParameterType.NumericEnum,
+                        this.Initialize(15, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Enum,
                             Var_EnableDawnSwitchThreshold_1.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_ObjektEingangHelligkeits_Daemmerungsschwelle", HelpTextIdString: "hlpTxt$App_Helligkeitsschalter$Par_EnableDawnSwitchThreshold");
                     }
                     public static Par_EnableDawnSwitchThreshold_1 Create(Parameter parameter)
@@ -725,7 +725,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Shares its first number, 15, with Par_EnableDawnSwitchThreshold_1; the
                         // fourth and fifth arguments are 8 and 3 here, against 4 and 2 there.
-                        this.Initialize(15, AddressAttribute.NoAttribute, 1, 8, 3, 0, ParameterType.NumericEnum,
+                        this.Initialize(15, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Enum,
                             Var_EnableSetDawnSwitchThreshold_1.Create(), AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_SchwelleueberBuseinlernbar", HelpTextIdString: "hlpTxt$App_Helligkeitsschalter$Par_EnableSetDawnSwitchThreshold");
                     }
                     public static Par_EnableSetDawnSwitchThreshold_1 Create(Parameter parameter)

@@ -90,7 +90,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						#region Parameter initialisation
-						Initialize(19, 0, 1, 255, 0, 0, ParameterType.ParText, Var_OutputValue4MaxThreshold_Szene_1_64_1.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleLichtszene1_64");
+						Initialize(19, 0, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MaxThreshold_Szene_1_64_1.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleLichtszene1_64");
 						#endregion
 					}
 					/// <summary>
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						#region Parameter initialisation
-						Initialize(19, 0, 1, 255, 0, 0, ParameterType.ParText, Var_OutputValue4MaxThreshold_1Bit_1.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle");
+						Initialize(19, 0, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MaxThreshold_1Bit_1.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle");
 						#endregion
 					}
 					public static Par_OutputValue4MaxThreshold_1Bit_1 Create(Parameter parameter)
@@ -301,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						#region Parameter initialisation
-						Initialize(17, 0, 1, 28, 2, 2, ParameterType.ParText, Var_MinimumDurationFallBelowThreshold_1.Create(), 0, true, 0, "Text_MindestdauerderUnterschreitung", "hlpTxt$App_Helligkeitsschalter$Par_MinimumDurationFallBelowThreshold");
+						Initialize(17, 0, 1, 28, 2, 2, ParameterType.Enum, Var_MinimumDurationFallBelowThreshold_1.Create(), 0, true, 0, "Text_MindestdauerderUnterschreitung", "hlpTxt$App_Helligkeitsschalter$Par_MinimumDurationFallBelowThreshold");
 						#endregion
 					}
 					public static Par_MinimumDurationFallBelowThreshold_1 Create(Parameter parameter)
@@ -372,7 +372,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						#region Parameter initialisation
-						Initialize(17, 0, 1, 224, 5, 2, ParameterType.ParText, Var_MinimumDurationPassOverThreshold_1.Create(), 0, true, 0, "Text_MindestdauerderUeberschreitung", "hlpTxt$App_Helligkeitsschalter$Par_MinimumDurationPassOverThreshold");
+						Initialize(17, 0, 1, 224, 5, 2, ParameterType.Enum, Var_MinimumDurationPassOverThreshold_1.Create(), 0, true, 0, "Text_MindestdauerderUeberschreitung", "hlpTxt$App_Helligkeitsschalter$Par_MinimumDurationPassOverThreshold");
 						#endregion
 					}
 					public static Par_MinimumDurationPassOverThreshold_1 Create(Parameter parameter)
@@ -439,7 +439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						#region Parameter initialisation
-						Initialize(20, 0, 2, 65535, 0, 2, ParameterType.ParText, Var_BrightnessMeasurmentDelayOn_1.Create(), 0, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
+						Initialize(20, 0, 2, 65535, 0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOn_1.Create(), 0, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
 						#endregion
 					}
 					public static Par_BrightnessMeasurmentDelayOn_1 Create(Parameter parameter)
@@ -504,10 +504,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						ParentParameter = parameter;
 						#region Parameter initialisation
-						// Uses ParUnSigned with a VariableUnSigned, where its neighbours use
-						// ParText with an enum. The 300 passed here is the same number as the
+						// Uses Unsigned with a VariableUnSigned, where its neighbours use
+						// Enum with an enum. The 300 passed here is the same number as the
 						// upper bound given to the variable.
-						Initialize(22, 0, 2, 65535, 0, 300, ParameterType.ParUnSigned, Var_BrightnessMeasurmentDelayOff_1.Create(), 0, false, 0, "Text_AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOff");
+						Initialize(22, 0, 2, 65535, 0, 300, ParameterType.Unsigned, Var_BrightnessMeasurmentDelayOff_1.Create(), 0, false, 0, "Text_AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOff");
 						#endregion
 					}
 					public static Par_BrightnessMeasurmentDelayOff_1 Create(Parameter parameter)
@@ -546,9 +546,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			{
 				Application = application;
 				#region Parameter initialisation
-				// ParNothing with a null variable: the page holds no value of its own and only
+				// None with a null variable: the page holds no value of its own and only
 				// groups its children.
-				Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.ParNothing, null, 0, true, 0, "Text_ParameterHelligkeits_Daemmerungsschwelle2");
+				Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.None, null, 0, true, 0, "Text_ParameterHelligkeits_Daemmerungsschwelle2");
 				#endregion
 			}
 			public static Pag_DawnThreshold_2 Create(Application application)
@@ -626,7 +626,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					#region Parameter initialisation
-					Initialize(28, 0, 1, 128, 7, 0, ParameterType.ParText, Var_ActivationBrightnessSensorOrDawnSwitch_2.Create(), 0, true, 0, "Text_Funktionsweiseeines");
+					Initialize(28, 0, 1, 128, 7, 0, ParameterType.Enum, Var_ActivationBrightnessSensorOrDawnSwitch_2.Create(), 0, true, 0, "Text_Funktionsweiseeines");
 					#endregion
 				}
 				public static Par_ActivationBrightnessSensorOrDawnSwitch_2 Create(Parameter parameter)
@@ -667,7 +667,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					#region Parameter initialisation
-					Initialize(24, 0, 2, 65535, 0, 5, ParameterType.ParNumFloat, Var_DawnThreshold_2a.Create(), 0, true, 0, "Text_Helligkeits_DaemmerungsschwelleLux", "hlpTxt$App_Helligkeitsschalter$Par_DawnThreshold");
+					Initialize(24, 0, 2, 65535, 0, 5, ParameterType.Float, Var_DawnThreshold_2a.Create(), 0, true, 0, "Text_Helligkeits_DaemmerungsschwelleLux", "hlpTxt$App_Helligkeitsschalter$Par_DawnThreshold");
 					#endregion
 				}
 				public static Par_DawnThreshold_2a Create(Parameter parameter)
@@ -722,7 +722,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 					ParentParameter = parameter;
 					#region Parameter initialisation
-					Initialize(24, 0, 2, 65535, 0, 20000, ParameterType.ParNumFloat, Var_DawnThreshold_2b.Create(), 0, true, 0, "Text_Helligkeits_DaemmerungsschwelleLux", "hlpTxt$App_Helligkeitsschalter$Par_DawnThreshold");
+					Initialize(24, 0, 2, 65535, 0, 20000, ParameterType.Float, Var_DawnThreshold_2b.Create(), 0, true, 0, "Text_Helligkeits_DaemmerungsschwelleLux", "hlpTxt$App_Helligkeitsschalter$Par_DawnThreshold");
 					#endregion
 				}
 				public static Par_DawnThreshold_2b Create(Parameter parameter)

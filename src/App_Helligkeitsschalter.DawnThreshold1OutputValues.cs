@@ -69,7 +69,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             ParentParameter = parameter;
             // Enumeration parameter over the three send modes above. The last argument is null
             // because no help key is given, unlike the threshold send setting further down.
-            Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, (byte)0x0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_DawnSwitchSendConfig_1.Create(), 0x00, true,0, "Text_Daemmerungs_Helligkeitsschalterobjektsendet", null);
+            Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, (byte)0x0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_DawnSwitchSendConfig_1.Create(), 0x00, true,0, "Text_Daemmerungs_Helligkeitsschalterobjektsendet", null);
           }
           public static Par_DawnSwitchSendConfig_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_DawnSwitchSendConfig_1(parameter); }
 
@@ -112,7 +112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_DawnSwitchSendIntervall_1(MELMENEX.jaltaLor.ProductData.Parameter parameter)
           {
             ParentParameter = parameter;
-            Initialize(15, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 224, (byte)0x5, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_DawnSwitchSendIntervall_1.Create(), 0x00, true,0, "Text_Helligkeits_Daemmerungsschalterobjektsendetalle", null);
+            Initialize(15, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 224, (byte)0x5, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_DawnSwitchSendIntervall_1.Create(), 0x00, true,0, "Text_Helligkeits_Daemmerungsschalterobjektsendetalle", null);
           }
 
           public override Boolean Visible
@@ -160,7 +160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_DawnSwitchOutputObjectType_1(MELMENEX.jaltaLor.ProductData.Parameter parameter)
           {
             ParentParameter = parameter;
-            Initialize(17, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, (byte)0x0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_DawnSwitchOutputObjectType_1.Create(), 0x00, true,0, "Text_ObjekttypHelligkeits_Daemmerungsschalter", null);
+            Initialize(17, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, (byte)0x0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_DawnSwitchOutputObjectType_1.Create(), 0x00, true,0, "Text_ObjekttypHelligkeits_Daemmerungsschalter", null);
           }
           public static Par_DawnSwitchOutputObjectType_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_DawnSwitchOutputObjectType_1(parameter); }
 
@@ -191,7 +191,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             ParentParameter = parameter;
             // The only parameter here that passes a help key as its last argument instead of null.
-            Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 12, (byte)0x2, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_DawnSwitchThresholdSendConfig_1.Create(), 0x00, true,0, "Text_AusgangHelligkeits_Daemmerungsschaltersendetbei", "hlpTxt$App_Helligkeitsschalter$Par_DawnSwitchThresholdSendConfig");
+            Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 12, (byte)0x2, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_DawnSwitchThresholdSendConfig_1.Create(), 0x00, true,0, "Text_AusgangHelligkeits_Daemmerungsschaltersendetbei", "hlpTxt$App_Helligkeitsschalter$Par_DawnSwitchThresholdSendConfig");
           }
 
           public static Par_DawnSwitchThresholdSendConfig_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_DawnSwitchThresholdSendConfig_1(parameter); }
@@ -372,7 +372,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             ParentParameter = parameter;
             // Declared as Enumeration, not Unsigned, so the value comes from the scene options
             // above.
-            Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, (byte)0x0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_OutputValue4MinThreshold_Szene_1_64_1.Create(), 0x00, true,0, "Text_WertfuerUnterschreitenderSchwelleLichtszene1_64", null);
+            Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, (byte)0x0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_OutputValue4MinThreshold_Szene_1_64_1.Create(), 0x00, true,0, "Text_WertfuerUnterschreitenderSchwelleLichtszene1_64", null);
           }
 
           public override Boolean Exists
@@ -410,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             ParentParameter = parameter;
             // Enumeration over the two switch states, again with first argument 18 like the other
             // below-threshold values.
-            Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, (byte)0x0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_OutputValue4MinThreshold_1Bit_1.Create(), 0x00, true,0, "Text_WertfuerUnterschreitenderSchwelle", null);
+            Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, (byte)0x0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_OutputValue4MinThreshold_1Bit_1.Create(), 0x00, true,0, "Text_WertfuerUnterschreitenderSchwelle", null);
           }
 
           public override Boolean Exists

@@ -19,7 +19,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             
             /// <summary>
             /// Hysteresis setting for the second threshold, and the only parameter here initialised
-            /// with ParameterType.Absolute; all the others use Dependent or None.
+            /// with ParameterType.Unsigned; all the others use Enum or None.
             /// </summary>
             public class Par_Hysteresis_2 : Parameter {
                 
@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // place while the base class sets up the parameter. Here the first argument is
                     // 26, and the variable is a new Var_Hysteresis_2, so each parameter instance
                     // owns its own variable object.
-                    this.Initialize(26, AddressAttribute.Absolute, 1, 255, 0, 20, ParameterType.Absolute, Var_Hysteresis_2.Create(), 0, true, 0, "Text_HystereseProzent", "hlpTxt$App_Helligkeitsschalter$Par_Hysteresis");
+                    this.Initialize(26, AddressAttribute.None, 1, 255, 0, 20, ParameterType.Unsigned, Var_Hysteresis_2.Create(), 0, true, 0, "Text_HystereseProzent", "hlpTxt$App_Helligkeitsschalter$Par_Hysteresis");
                 }
                 
                 /// <summary>
@@ -81,7 +81,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Par_DawnSwitchEnableRestartState_2, Par_EnableDawnSwitchThreshold_2,
                     // Par_EnableSetDawnSwitchThreshold_2 and Par_DawnSwitchSendIntervall_2. Each
                     // of these pairs 27 with a different fourth and fifth argument.
-                    this.Initialize(27, AddressAttribute.Absolute, 1, 1, 0, 0, ParameterType.Dependent, Var_EnableEnableDawnSwitchObject_2.Create(), 0, true, 0, "Text_FreigabeobjektHelligkeits_Daemmerungsschalter", "hlpTxt$App_Helligkeitsschalter$Par_EnableEnableDawnSwitchObject");
+                    this.Initialize(27, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_EnableEnableDawnSwitchObject_2.Create(), 0, true, 0, "Text_FreigabeobjektHelligkeits_Daemmerungsschalter", "hlpTxt$App_Helligkeitsschalter$Par_EnableEnableDawnSwitchObject");
                 }
                 
                 public static Par_EnableEnableDawnSwitchObject_2 Create(Parameter parameter) {
@@ -118,7 +118,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // The sixth argument is 1 and the help text argument is null, unlike the two
                     // parameters above, which pass a help key.
-                    this.Initialize(27, AddressAttribute.Absolute, 1, 2, 1, 1, ParameterType.Dependent, Var_EnableDawnSwitchConfig_2.Create(), 0, true, 0, "Text_Freigabemit", null);
+                    this.Initialize(27, AddressAttribute.None, 1, 2, 1, 1, ParameterType.Enum, Var_EnableDawnSwitchConfig_2.Create(), 0, true, 0, "Text_Freigabemit", null);
                 }
                 
                 public static Par_EnableDawnSwitchConfig_2 Create(Parameter parameter) {
@@ -176,7 +176,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Shares the first argument 27 with the enable config, but uses 16 and 4 as
                     // the fourth and fifth arguments, where that one uses 2 and 1. The sixth
                     // argument is 1.
-                    this.Initialize(27, AddressAttribute.Absolute, 1, 16, 4, 1, ParameterType.Dependent, Var_DawnSwitchEnableRestartState_2.Create(), 0, true, 0, "Text_Helligkeits_DaemmerungsschalteristnachBusspannungswiederkehr", null);
+                    this.Initialize(27, AddressAttribute.None, 1, 16, 4, 1, ParameterType.Enum, Var_DawnSwitchEnableRestartState_2.Create(), 0, true, 0, "Text_Helligkeits_DaemmerungsschalteristnachBusspannungswiederkehr", null);
                 }
                 
                 public static Par_DawnSwitchEnableRestartState_2 Create(Parameter parameter) {
@@ -227,7 +227,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Uses the first argument 28 with 16 and 4, the same fourth and fifth
                     // arguments as the restart-state parameter uses under 27.
                     // Par_DawnSwitchSendonDisable_2 and Par_DawnSwitchSendConfig_2 also use 28.
-                    this.Initialize(28, AddressAttribute.Absolute, 1, 16, 4, 0, ParameterType.Dependent, Var_DawnSwitchSendonEnable_2.Create(), 0, true, 0, "Text_AusgangsendetbeiFreigabe", null);
+                    this.Initialize(28, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Enum, Var_DawnSwitchSendonEnable_2.Create(), 0, true, 0, "Text_AusgangsendetbeiFreigabe", null);
                 }
                 
                 public static Par_DawnSwitchSendonEnable_2 Create(Parameter parameter) {
@@ -278,7 +278,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Fourth argument 96 and fifth argument 5, under the same first argument 28 as
                     // the send-on-enable parameter.
-                    this.Initialize(28, AddressAttribute.Absolute, 1, 96, 5, 0, ParameterType.Dependent, Var_DawnSwitchSendonDisable_2.Create(), 0, true, 0, "Text_AusgangsendetbeimSperren", null);
+                    this.Initialize(28, AddressAttribute.None, 1, 96, 5, 0, ParameterType.Enum, Var_DawnSwitchSendonDisable_2.Create(), 0, true, 0, "Text_AusgangsendetbeimSperren", null);
                 }
                 
                 public static Par_DawnSwitchSendonDisable_2 Create(Parameter parameter) {
@@ -329,10 +329,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 private Par_Dummy_ExtendedParams_2(Parameter parameter) : 
                         base() {
                     this.ParentParameter = parameter;
-                    // First argument 0 with AddressAttribute.FromOtherParameter. This is the same
-                    // pair the extended page passes, and differs from the Absolute parameters
+                    // First argument 0 with AddressAttribute.NoAddress. This is the same
+                    // pair the extended page passes, and differs from the None-attribute parameters
                     // above.
-                    this.Initialize(0, AddressAttribute.FromOtherParameter, 1, 1, 0, 0, ParameterType.Dependent, Var_Dummy_ExtendedParams_2.Create(), 0, true, 0, "Text_ErweiterteParameterHelligkeits_Daemmerungsschwelle2", null);
+                    this.Initialize(0, AddressAttribute.NoAddress, 1, 1, 0, 0, ParameterType.Enum, Var_Dummy_ExtendedParams_2.Create(), 0, true, 0, "Text_ErweiterteParameterHelligkeits_Daemmerungsschwelle2", null);
                 }
                 
                 public static Par_Dummy_ExtendedParams_2 Create(Parameter parameter) {
@@ -367,7 +367,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // Passes null for the sixth argument and for the variable, with
                     // ParameterType.None, so the page holds no value of its own and only groups
                     // its child parameters.
-                    this.Initialize(0, AddressAttribute.FromOtherParameter, 1, 255, 0, null, ParameterType.None, null, 0, true, 0, "Text_ErweiterteParameter", null);
+                    this.Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.None, null, 0, true, 0, "Text_ErweiterteParameter", null);
                 }
                 
                 public static Pag_DawnThreshold_2_ExtendedParams Create(Parameter parameter) {
@@ -442,7 +442,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         this.ParentParameter = parameter;
                         // First argument 27, with 4 and 2 as the fourth and fifth arguments. It
                         // also passes a help key, which most parameters on this page do not.
-                        this.Initialize(27, AddressAttribute.Absolute, 1, 4, 2, 0, ParameterType.Dependent, Var_EnableDawnSwitchThreshold_2.Create(), 0, true, 0, "Text_ObjektEingangHelligkeits_Daemmerungsschwelle", "hlpTxt$App_Helligkeitsschalter$Par_EnableDawnSwitchThreshold");
+                        this.Initialize(27, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Enum, Var_EnableDawnSwitchThreshold_2.Create(), 0, true, 0, "Text_ObjektEingangHelligkeits_Daemmerungsschwelle", "hlpTxt$App_Helligkeitsschalter$Par_EnableDawnSwitchThreshold");
                     }
                     
                     public static Par_EnableDawnSwitchThreshold_2 Create(Parameter parameter) {
@@ -476,7 +476,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         this.ParentParameter = parameter;
                         // First argument 27, with 8 and 3 as the fourth and fifth arguments, which
                         // is a different pair from every other parameter using 27.
-                        this.Initialize(27, AddressAttribute.Absolute, 1, 8, 3, 0, ParameterType.Dependent, Var_EnableSetDawnSwitchThreshold_2.Create(), 0, true, 0, "Text_SchwelleueberBuseinlernbar", "hlpTxt$App_Helligkeitsschalter$Par_EnableSetDawnSwitchThreshold");
+                        this.Initialize(27, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Enum, Var_EnableSetDawnSwitchThreshold_2.Create(), 0, true, 0, "Text_SchwelleueberBuseinlernbar", "hlpTxt$App_Helligkeitsschalter$Par_EnableSetDawnSwitchThreshold");
                     }
                     
                     public static Par_EnableSetDawnSwitchThreshold_2 Create(Parameter parameter) {
@@ -511,7 +511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         this.ParentParameter = parameter;
                         // First argument 28, with 3 and 0 as the fourth and fifth arguments, and 0
                         // as the sixth.
-                        this.Initialize(28, AddressAttribute.Absolute, 1, 3, 0, 0, ParameterType.Dependent, Var_DawnSwitchSendConfig_2.Create(), 0, true, 0, "Text_Helligkeits_Daemmerungsschalterobjektsendet", null);
+                        this.Initialize(28, AddressAttribute.None, 1, 3, 0, 0, ParameterType.Enum, Var_DawnSwitchSendConfig_2.Create(), 0, true, 0, "Text_Helligkeits_Daemmerungsschalterobjektsendet", null);
                     }
                     
                     public static Par_DawnSwitchSendConfig_2 Create(Parameter parameter) {
@@ -545,7 +545,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         this.ParentParameter = parameter;
                         // First argument 27, with 224 and 5 as the fourth and fifth arguments. The
                         // sixth argument is 2, which is the stored value of the Text_30s option.
-                        this.Initialize(27, AddressAttribute.Absolute, 1, 224, 5, 2, ParameterType.Dependent, Var_DawnSwitchSendIntervall_2.Create(), 0, true, 0, "Text_Helligkeits_Daemmerungsschalterobjektsendetalle", null);
+                        this.Initialize(27, AddressAttribute.None, 1, 224, 5, 2, ParameterType.Enum, Var_DawnSwitchSendIntervall_2.Create(), 0, true, 0, "Text_Helligkeits_Daemmerungsschalterobjektsendetalle", null);
                     }
                     
                     public static Par_DawnSwitchSendIntervall_2 Create(Parameter parameter) {
@@ -612,7 +612,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         this.ParentParameter = parameter;
                         // The only parameter here with the first argument 29. Its fourth, fifth
                         // and sixth arguments are 3, 0 and 0.
-                        this.Initialize(29, AddressAttribute.Absolute, 1, 3, 0, 0, ParameterType.Dependent, Var_DawnSwitchOutputObjectType_2.Create(), 0, true, 0, "Text_ObjekttypHelligkeits_Daemmerungsschalter", null);
+                        this.Initialize(29, AddressAttribute.None, 1, 3, 0, 0, ParameterType.Enum, Var_DawnSwitchOutputObjectType_2.Create(), 0, true, 0, "Text_ObjekttypHelligkeits_Daemmerungsschalter", null);
                     }
                     
                     public static Par_DawnSwitchOutputObjectType_2 Create(Parameter parameter) {

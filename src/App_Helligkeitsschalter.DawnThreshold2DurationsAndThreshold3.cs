@@ -162,7 +162,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Offset 29, one byte. Mask 28 (binary 00011100) with shift 2 places the
                         // value in bits 2 to 4. For example, a stored byte 0x0C gives (0x0C & 28)
                         // >> 2 = 3. The default is option 2.
-                        base.Initialize(29, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1u, 28u, 2, 2, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_MinimumDurationFallBelowThreshold_2.Create(), 0, true, 0, "Text_MindestdauerderUnterschreitung", "hlpTxt$App_Helligkeitsschalter$Par_MinimumDurationFallBelowThreshold");
+                        base.Initialize(29, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 28u, 2, 2, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_MinimumDurationFallBelowThreshold_2.Create(), 0, true, 0, "Text_MindestdauerderUnterschreitung", "hlpTxt$App_Helligkeitsschalter$Par_MinimumDurationFallBelowThreshold");
                     }
 
                     public static Par_MinimumDurationFallBelowThreshold_2 Create(Parameter parameter)
@@ -225,7 +225,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Shares byte 29 with the fall-below duration. Mask 224 (binary 11100000)
                         // with shift 5 takes bits 5 to 7 and leaves bits 2 to 4 to the other
                         // setting, so the two masks must stay disjoint.
-                        base.Initialize(29, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1u, 224u, 5, 2, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_MinimumDurationPassOverThreshold_2.Create(), 0, true, 0, "Text_MindestdauerderUeberschreitung", "hlpTxt$App_Helligkeitsschalter$Par_MinimumDurationPassOverThreshold");
+                        base.Initialize(29, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 224u, 5, 2, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_MinimumDurationPassOverThreshold_2.Create(), 0, true, 0, "Text_MindestdauerderUeberschreitung", "hlpTxt$App_Helligkeitsschalter$Par_MinimumDurationPassOverThreshold");
                     }
 
                     public static Par_MinimumDurationPassOverThreshold_2 Create(Parameter parameter)
@@ -281,7 +281,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         this.ParentParameter = parameter;
                         // Offset 32, two bytes, full mask 65535 with no shift, so the selected
                         // option's number is stored as a whole 16-bit word.
-                        base.Initialize(32, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 2u, 65535u, 0, 2, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_BrightnessMeasurmentDelayOn_2.Create(), 0, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
+                        base.Initialize(32, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535u, 0, 2, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_BrightnessMeasurmentDelayOn_2.Create(), 0, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
                     }
 
                     public static Par_BrightnessMeasurmentDelayOn_2 Create(Parameter parameter)
@@ -337,7 +337,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Offset 34, directly after the two-byte word at 32, in a full 16-bit
                         // field. The default 300 is the top of the 1 to 300 range. With no Exists
                         // or Visible override, its presence follows the base class alone.
-                        base.Initialize(34, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 2u, 65535u, 0, 300, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_BrightnessMeasurmentDelayOff_2.Create(), 0, false, 0, "Text_AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOff");
+                        base.Initialize(34, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535u, 0, 300, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_BrightnessMeasurmentDelayOff_2.Create(), 0, false, 0, "Text_AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOff");
                     }
 
                     public static Par_BrightnessMeasurmentDelayOff_2 Create(Parameter parameter)
@@ -353,9 +353,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Pag_DawnThreshold_3(Application application)
             {
                 this.Application = application;
-                // NoAddress, the Special type and a null variable give this page no memory and no
+                // NoAddress, the None type and a null variable give this page no memory and no
                 // value of its own. Its settings live entirely in its children.
-                base.Initialize(0, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, 1, 255u, 0, null, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Special, null, 0, true, 0, "Text_ParameterHelligkeits_Daemmerungsschwelle3", null);
+                base.Initialize(0, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, 1, 255u, 0, null, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.None, null, 0, true, 0, "Text_ParameterHelligkeits_Daemmerungsschwelle3", null);
             }
 
             public static Pag_DawnThreshold_3 Create(Application application)
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Offset 40, one byte. Mask 128 with shift 7 is bit 7 alone, enough for the
                     // two options. The default is 0.
-                    base.Initialize(40, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1u, 128u, 7, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_ActivationBrightnessSensorOrDawnSwitch_3.Create(), 0, true, 0, "Text_Funktionsweiseeines", null);
+                    base.Initialize(40, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 128u, 7, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_ActivationBrightnessSensorOrDawnSwitch_3.Create(), 0, true, 0, "Text_Funktionsweiseeines", null);
                 }
 
                 public static Par_ActivationBrightnessSensorOrDawnSwitch_3 Create(Parameter parameter)
@@ -472,7 +472,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // A two-byte physical value at offset 36 with default 5. Par_DawnThreshold_3b
                     // writes the same two bytes, so the two classes are alternative views of one
                     // stored value.
-                    base.Initialize(36, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 2u, 65535u, 0, 5, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Physical, Var_DawnThreshold_3a.Create(), 0, true, 0, "Text_Helligkeits_DaemmerungsschwelleLux", "hlpTxt$App_Helligkeitsschalter$Par_DawnThreshold");
+                    base.Initialize(36, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535u, 0, 5, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Float, Var_DawnThreshold_3a.Create(), 0, true, 0, "Text_Helligkeits_DaemmerungsschwelleLux", "hlpTxt$App_Helligkeitsschalter$Par_DawnThreshold");
                 }
 
                 public static Par_DawnThreshold_3a Create(Parameter parameter)
@@ -518,7 +518,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Same offset 36 and width as the 0 to 1000 view. Only the range and the
                     // default of 20000 differ.
-                    base.Initialize(36, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 2u, 65535u, 0, 20000, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Physical, Var_DawnThreshold_3b.Create(), 0, true, 0, "Text_Helligkeits_DaemmerungsschwelleLux", "hlpTxt$App_Helligkeitsschalter$Par_DawnThreshold");
+                    base.Initialize(36, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2u, 65535u, 0, 20000, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Float, Var_DawnThreshold_3b.Create(), 0, true, 0, "Text_Helligkeits_DaemmerungsschwelleLux", "hlpTxt$App_Helligkeitsschalter$Par_DawnThreshold");
                 }
 
                 public static Par_DawnThreshold_3b Create(Parameter parameter)
@@ -566,7 +566,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Offset 38, one byte, full mask 255 with no shift, default 20. It exists
                     // whenever the page does, since there is no Exists override.
-                    base.Initialize(38, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1u, 255u, 0, 20, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.UnSigned, Var_Hysteresis_3.Create(), 0, true, 0, "Text_HystereseProzent", "hlpTxt$App_Helligkeitsschalter$Par_Hysteresis");
+                    base.Initialize(38, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 255u, 0, 20, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_Hysteresis_3.Create(), 0, true, 0, "Text_HystereseProzent", "hlpTxt$App_Helligkeitsschalter$Par_Hysteresis");
                 }
 
                 public static Par_Hysteresis_3 Create(Parameter parameter)
@@ -602,7 +602,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Offset 39, bit 0 (mask 1, shift 0), default 0. Byte 39 is shared with the
                     // two settings below at bits 1 and 4, so their masks must not overlap.
-                    base.Initialize(39, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1u, 1u, 0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_EnableEnableDawnSwitchObject_3.Create(), 0, true, 0, "Text_FreigabeobjektHelligkeits_Daemmerungsschalter", "hlpTxt$App_Helligkeitsschalter$Par_EnableEnableDawnSwitchObject");
+                    base.Initialize(39, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 1u, 0, 0, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_EnableEnableDawnSwitchObject_3.Create(), 0, true, 0, "Text_FreigabeobjektHelligkeits_Daemmerungsschalter", "hlpTxt$App_Helligkeitsschalter$Par_EnableEnableDawnSwitchObject");
                 }
 
                 public static Par_EnableEnableDawnSwitchObject_3 Create(Parameter parameter)
@@ -637,7 +637,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     this.ParentParameter = parameter;
                     // Byte 39, bit 1 (mask 2, shift 1), default 1.
-                    base.Initialize(39, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1u, 2u, 1, 1, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_EnableDawnSwitchConfig_3.Create(), 0, true, 0, "Text_Freigabemit", null);
+                    base.Initialize(39, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 2u, 1, 1, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_EnableDawnSwitchConfig_3.Create(), 0, true, 0, "Text_Freigabemit", null);
                 }
 
                 public static Par_EnableDawnSwitchConfig_3 Create(Parameter parameter)
@@ -667,7 +667,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
                     // Byte 39, bit 4 (mask 16, shift 4), default 1. It sits beside the bits 0 and
                     // 1 used by the settings above.
-                    base.Initialize(39, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Default, 1u, 16u, 4, 1, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_DawnSwitchEnableRestartState_3.Create(), 0, true, 0, "Text_Helligkeits_DaemmerungsschalteristnachBusspannungswiederkehr", null);
+                    base.Initialize(39, global::MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1u, 16u, 4, 1, global::MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_DawnSwitchEnableRestartState_3.Create(), 0, true, 0, "Text_Helligkeits_DaemmerungsschalteristnachBusspannungswiederkehr", null);
                 }
 
                 public static Par_DawnSwitchEnableRestartState_3 Create(Parameter parameter)

@@ -57,7 +57,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// First argument 28 differs from the 30 shared by the falling-below values
 						// and the 31 shared by the rising-above values. Unlike them, it also
 						// passes a second key for help text after the label key.
-						this.Initialize(28, AddressAttribute.Normal, 1, 12, 2, 2, ParameterType.Enumeration, Pag_DawnThreshold_2_ExtendedParams.Par_DawnSwitchThresholdSendConfig_2.Var_DawnSwitchThresholdSendConfig_2.Create(), 0, true, 0, "Text_AusgangHelligkeits_Daemmerungsschaltersendetbei","hlpTxt$App_Helligkeitsschalter$Par_DawnSwitchThresholdSendConfig");
+						this.Initialize(28, AddressAttribute.None, 1, 12, 2, 2, ParameterType.Enum, Pag_DawnThreshold_2_ExtendedParams.Par_DawnSwitchThresholdSendConfig_2.Var_DawnSwitchThresholdSendConfig_2.Create(), 0, true, 0, "Text_AusgangHelligkeits_Daemmerungsschaltersendetbei","hlpTxt$App_Helligkeitsschalter$Par_DawnSwitchThresholdSendConfig");
 					}
 
 					/// <summary>
@@ -122,7 +122,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The four falling-below variants all pass 30 as the first argument and
 						// differ in type, variable and label key; Exists lets at most one of them
 						// report true.
-						this.Initialize(30, AddressAttribute.Normal, 1, 255, 0, 100, ParameterType.Unsigned, Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MinThreshold_0_100_Prozent_2.Var_OutputValue4MinThreshold_0_100_Prozent_2.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleProzent");
+						this.Initialize(30, AddressAttribute.None, 1, 255, 0, 100, ParameterType.Unsigned, Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MinThreshold_0_100_Prozent_2.Var_OutputValue4MinThreshold_0_100_Prozent_2.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleProzent");
 					}
 
 					/// <summary>
@@ -206,7 +206,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 						// Same first argument 30 as the percent variant; its variable has no
 						// Factor, so the entered number spans 0–255 directly.
-						this.Initialize(30, AddressAttribute.Normal, 1, 255, 0, 255, ParameterType.Unsigned, Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MinThreshold_0_255_2.Var_OutputValue4MinThreshold_0_255_2.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle0_255");
+						this.Initialize(30, AddressAttribute.None, 1, 255, 0, 255, ParameterType.Unsigned, Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MinThreshold_0_255_2.Var_OutputValue4MinThreshold_0_255_2.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle0_255");
 					}
 
 					/// <summary>
@@ -284,7 +284,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 						// Enumeration type, unlike the Unsigned percent and 0–255 variants,
 						// because the value is picked from the 64 scene options.
-						this.Initialize(30, AddressAttribute.Normal, 1, 255, 0, 0, ParameterType.Enumeration, Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MinThreshold_Szene_1_64_2.Var_OutputValue4MinThreshold_Szene_1_64_2.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleLichtszene1_64");
+						this.Initialize(30, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MinThreshold_Szene_1_64_2.Var_OutputValue4MinThreshold_Szene_1_64_2.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleLichtszene1_64");
 					}
 
 					/// <summary>
@@ -431,7 +431,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 						// Enumeration with two options, sharing first argument 30 with the other
 						// falling-below variants.
-						this.Initialize(30, AddressAttribute.Normal, 1, 255, 0, 1, ParameterType.Enumeration, Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MinThreshold_1Bit_2.Var_OutputValue4MinThreshold_1Bit_2.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle");
+						this.Initialize(30, AddressAttribute.None, 1, 255, 0, 1, ParameterType.Enum, Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MinThreshold_1Bit_2.Var_OutputValue4MinThreshold_1Bit_2.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle");
 					}
 
 					/// <summary>
@@ -515,7 +515,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 						// The rising-above variants share first argument 31, one above the 30 of
 						// the falling-below group.
-						this.Initialize(31, AddressAttribute.Normal, 1, 255, 0, 0, ParameterType.Unsigned, Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MaxThreshold_0_100_Prozent_2.Var_OutputValue4MaxThreshold_0_100_Prozent_2.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleProzent");
+						this.Initialize(31, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MaxThreshold_0_100_Prozent_2.Var_OutputValue4MaxThreshold_0_100_Prozent_2.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleProzent");
 					}
 
 					/// <summary>
@@ -594,7 +594,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Stored before the getter needs it.
 						this.ParentParameter = parameter;
 						// First argument 31; no Factor on its variable.
-						this.Initialize(31, AddressAttribute.Normal, 1, 255, 0, 0, ParameterType.Unsigned, Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MaxThreshold_0_255_2.Var_OutputValue4MaxThreshold_0_255_2.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle0_255");
+						this.Initialize(31, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MaxThreshold_0_255_2.Var_OutputValue4MaxThreshold_0_255_2.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle0_255");
 					}
 
 					/// <summary>
@@ -670,7 +670,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 						// Enumeration type with first argument 31, the same as the other
 						// rising-above variants.
-						this.Initialize(31, AddressAttribute.Normal, 1, 255, 0, 0, ParameterType.Enumeration, Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MaxThreshold_Szene_1_64_2.Var_OutputValue4MaxThreshold_Szene_1_64_2.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleLichtszene1_64");
+						this.Initialize(31, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MaxThreshold_Szene_1_64_2.Var_OutputValue4MaxThreshold_Szene_1_64_2.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleLichtszene1_64");
 					}
 
 					/// <summary>
@@ -816,7 +816,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The parent reference is stored like in the other value parameters.
 						this.ParentParameter = parameter;
 						// Enumeration type with first argument 31.
-						this.Initialize(31, AddressAttribute.Normal, 1, 255, 0, 0, ParameterType.Enumeration, Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MaxThreshold_1Bit_2.Var_OutputValue4MaxThreshold_1Bit_2.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle");
+						this.Initialize(31, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MaxThreshold_1Bit_2.Var_OutputValue4MaxThreshold_1Bit_2.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle");
 					}
 
 					/// <summary>

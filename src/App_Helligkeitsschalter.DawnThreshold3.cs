@@ -82,12 +82,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 
 					this.Initialize(40,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Normal,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						1,
 						16,
 						4,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Comboboxparameter,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 						Var_DawnSwitchSendonEnable_3.Create(),
 						0,
 						true,
@@ -152,12 +152,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// bits allow values up to 3, which is enough for the three options 0 to 2. Bit
 					// 4 beside it belongs to the send-on-enable setting.
 					this.Initialize(40,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Normal,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 						1,
 						96,
 						5,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Comboboxparameter,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 						Var_DawnSwitchSendonDisable_3.Create(),
 						0,
 						true,
@@ -197,7 +197,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 			/// <summary>
 			/// Unlike the settings at bytes 39 to 42, this one is initialised with address 0,
-			/// AddressAttribute.FlashOnly and mask 1.
+			/// AddressAttribute.NoAddress and mask 1.
 			/// </summary>
 			public class Par_Dummy_ExtendedParams_3 : MELMENEX.jaltaLor.ProductData.Parameter 
 			{
@@ -206,12 +206,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					this.ParentParameter = parameter;
 						
 					this.Initialize(0,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.FlashOnly,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress,
 						1,
 						1,
 						0,
 						0,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Comboboxparameter,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 						Var_Dummy_ExtendedParams_3.Create(),
 						0,
 						true,
@@ -272,16 +272,16 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{						
 					this.ParentParameter = parameter;
 						
-					// Initialised as ParameterType.Tab with no value set and a null in the sixth
+					// Initialised as ParameterType.None with no value set and a null in the sixth
 					// argument, so the tab itself carries no option list. Its settings come from
 					// Parameters.
 					this.Initialize(0,
-						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.FlashOnly,
+						MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress,
 						1,
 						255,
 						0,
 						null,
-						MELMENEX.jaltaLor.PDBEnums.ParameterType.Tab,
+						MELMENEX.jaltaLor.PDBEnums.ParameterType.None,
 						null,
 						0,
 						true,
@@ -350,12 +350,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// 3 is the teach-in switch, and bits 5 to 7 hold the send interval, so the
 						// three do not overlap.
 						this.Initialize(39,
-							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Normal,
+							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 							1,
 							4,
 							2,
 							0,
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.Comboboxparameter,
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 							Var_EnableDawnSwitchThreshold_3.Create(),
 							0,
 							true,
@@ -397,12 +397,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Mask 8 (binary 1000) with shift 3 gives this setting bit 3 of byte 39,
 						// next to bit 2 used by Par_EnableDawnSwitchThreshold_3.
 						this.Initialize(39,
-							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Normal,
+							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 							1,
 							8,
 							3,
 							0,
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.Comboboxparameter,
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 							Var_EnableSetDawnSwitchThreshold_3.Create(),
 							0,
 							true,
@@ -447,12 +447,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						this.ParentParameter = parameter;
 
 						this.Initialize(40,
-							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Normal,
+							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 							1,
 							3,
 							0,
 							0,
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.Comboboxparameter,
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 							Var_DawnSwitchSendConfig_3.Create(),
 							0,
 							true,
@@ -531,12 +531,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// for 5 s up to 6 for 30 min. The sixth argument is 2 here, where most
 						// settings pass 0.
 						this.Initialize(39,
-							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Normal,
+							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 							1,
 							224,
 							5,
 							2,
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.Comboboxparameter,
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 							Var_DawnSwitchSendIntervall_3.Create(),
 							0,
 							true,
@@ -583,12 +583,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// which output-value variant applies. The percentage variant exists only
 						// for 2, "1 Byte 0–100 %".
 						this.Initialize(41,
-							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Normal,
+							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 							1,
 							3,
 							0,
 							0,
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.Comboboxparameter,
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 							Var_DawnSwitchOutputObjectType_3.Create(),
 							0,
 							true,
@@ -632,12 +632,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// setting thus fits between the send mode in bits 0 and 1 and the
 						// send-on-enable bit 4.
 						this.Initialize(40,
-							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Normal,
+							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 							1,
 							12,
 							2,
 							2,
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.Comboboxparameter,
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 							Var_DawnSwitchThresholdSendConfig_3.Create(),
 							0,
 							true,
@@ -722,12 +722,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// writes the same byte, so the existence rules are what keep the two from
 						// applying at once.
 						this.Initialize(42,
-							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Normal,
+							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 							1,
 							255,
 							0,
 							100,
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.ScalePrecentageparameter,
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned,
 							Var_OutputValue4MinThreshold_0_100_Prozent_3.Create(),
 							0,
 							true,
@@ -777,12 +777,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The Var_OutputValue4MinThreshold_0_255_3 value set named here is
 						// declared in another part of this partial class.
 						this.Initialize(42,
-							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Normal,
+							MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 							1,
 							255,
 							0,
 							255,
-							MELMENEX.jaltaLor.PDBEnums.ParameterType.ScalePrecentageparameter,
+							MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned,
 							Var_OutputValue4MinThreshold_0_255_3.Create(),
 							0,
 							true,

@@ -88,7 +88,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Shares the first argument 42 with the other below-threshold value
                         // parameters. ParameterType.Enum matches the 64-entry option list built by
                         // the nested variable class. The last string is the label text key.
-                        base.Initialize(42, AddressAttribute.AUTO, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MinThreshold_Szene_1_64_3.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleLichtszene1_64");
+                        base.Initialize(42, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MinThreshold_Szene_1_64_3.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleLichtszene1_64");
                     }
                     /// <summary>
                     /// Single construction path. The argument becomes ParentParameter, and that
@@ -220,7 +220,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
                         // Registered with the shared below-threshold argument 42 as an Enum whose
                         // variable offers only two options. The last string is the label text key.
-                        base.Initialize(42, AddressAttribute.AUTO, 1, 255, 0, 1, ParameterType.Enum, Var_OutputValue4MinThreshold_1Bit_3.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle");
+                        base.Initialize(42, AddressAttribute.None, 1, 255, 0, 1, ParameterType.Enum, Var_OutputValue4MinThreshold_1Bit_3.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle");
                     }
                     /// <summary>
                     /// Only entry point. The parent passed here is the one Exists checks before
@@ -281,7 +281,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // First argument 43 is shared by all above-threshold value parameters, as
                         // 42 is on the below-threshold side. The percentage type is paired with a
                         // 0..100 variable that carries a scaling Factor.
-                        base.Initialize(43, AddressAttribute.AUTO, 1, 255, 0, 0, ParameterType.PercentageC0100P0255, Var_OutputValue4MaxThreshold_0_100_Prozent_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleProzent");
+                        base.Initialize(43, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_100_Prozent_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleProzent");
                     }
                     public static Par_OutputValue4MaxThreshold_0_100_Prozent_3 Create(Parameter parameter)
                     {
@@ -337,7 +337,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
                         // Uses the shared above-threshold argument 43. The attached variable is
                         // bounded 0..255 with no Factor, unlike the 0..100 percent sibling.
-                        base.Initialize(43, AddressAttribute.AUTO, 1, 255, 0, 0, ParameterType.PercentageC0100P0255, Var_OutputValue4MaxThreshold_0_255_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle0_255");
+                        base.Initialize(43, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_255_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle0_255");
                     }
                     public static Par_OutputValue4MaxThreshold_0_255_3 Create(Parameter parameter)
                     {
@@ -391,7 +391,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
                         // Shares 43 with the other above-threshold value parameters. It is an Enum
                         // because its variable lists 64 numbered choices.
-                        base.Initialize(43, AddressAttribute.AUTO, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MaxThreshold_Szene_1_64_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleLichtszene1_64");
+                        base.Initialize(43, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MaxThreshold_Szene_1_64_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleLichtszene1_64");
                     }
                     public static Par_OutputValue4MaxThreshold_Szene_1_64_3 Create(Parameter parameter)
                     {
@@ -513,7 +513,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         base.ParentParameter = parameter;
                         // Uses 43 and an Enum with two options, like its below-threshold on/off
                         // counterpart under 42.
-                        base.Initialize(43, AddressAttribute.AUTO, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MaxThreshold_1Bit_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle");
+                        base.Initialize(43, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MaxThreshold_1Bit_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle");
                     }
                     public static Par_OutputValue4MaxThreshold_1Bit_3 Create(Parameter parameter)
                     {
@@ -569,7 +569,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Registered with first argument 41, the same value the pass-over duration
                         // uses, and with a help-text key as well as the label key. Its Enum
                         // variable supplies eight duration choices.
-                        base.Initialize(41, AddressAttribute.AUTO, 1, 28, 2, 2, ParameterType.Enum, Var_MinimumDurationFallBelowThreshold_3.Create(), 0, true, 0, "Text_MindestdauerderUnterschreitung", "hlpTxt$App_Helligkeitsschalter$Par_MinimumDurationFallBelowThreshold");
+                        base.Initialize(41, AddressAttribute.None, 1, 28, 2, 2, ParameterType.Enum, Var_MinimumDurationFallBelowThreshold_3.Create(), 0, true, 0, "Text_MindestdauerderUnterschreitung", "hlpTxt$App_Helligkeitsschalter$Par_MinimumDurationFallBelowThreshold");
                     }
                     public static Par_MinimumDurationFallBelowThreshold_3 Create(Parameter parameter)
                     {
@@ -635,7 +635,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Also uses first argument 41, but with different fourth and fifth
                         // arguments (224, 5) than the fall-below duration (28, 2). It has its own
                         // label and help-text keys.
-                        base.Initialize(41, AddressAttribute.AUTO, 1, 224, 5, 2, ParameterType.Enum, Var_MinimumDurationPassOverThreshold_3.Create(), 0, true, 0, "Text_MindestdauerderUeberschreitung", "hlpTxt$App_Helligkeitsschalter$Par_MinimumDurationPassOverThreshold");
+                        base.Initialize(41, AddressAttribute.None, 1, 224, 5, 2, ParameterType.Enum, Var_MinimumDurationPassOverThreshold_3.Create(), 0, true, 0, "Text_MindestdauerderUeberschreitung", "hlpTxt$App_Helligkeitsschalter$Par_MinimumDurationPassOverThreshold");
                     }
                     public static Par_MinimumDurationPassOverThreshold_3 Create(Parameter parameter)
                     {

@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		private App_Helligkeitsschalter(Channel channel)
 			{
 			Channel = channel;
-			Initialize(1, (AppType) 0, 45090, 80, "Text_Helligkeits_Daemmerungsschalter", "hlpTxt$App_Helligkeitsschalter");
+			Initialize(1, AppType.BASE_UNIT, 45090, 80, "Text_Helligkeits_Daemmerungsschalter", "hlpTxt$App_Helligkeitsschalter");
 			}
 
 		/// <summary>
@@ -250,11 +250,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				get
 					{
 					// Branch order does not affect the result, because all three tests compare one
-					// value with distinct constants. Value 2 gives Steering, 1 gives ByteValue and
+					// value with distinct constants. Value 2 gives Scaling, 1 gives ByteValue and
 					// 3 gives Scene.
 					if (Application.Parameters[2].Parameters[10].Parameters[4].Exists && Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[4].ParameterValue) == 2)
 						{
-						ObjectType returnVal = ObjectType.Steering;
+						ObjectType returnVal = ObjectType.Scaling;
 						// base.Type is used only when the chosen constant equals ObjectType.Any.
 						if (returnVal != ObjectType.Any)
 							{
@@ -410,7 +410,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				}
 
 			/// <summary>
-			/// Same mapping as for threshold 1 (2 gives Steering, 1 ByteValue, 3 Scene, anything
+			/// Same mapping as for threshold 1 (2 gives Scaling, 1 ByteValue, 3 Scene, anything
 			/// else Switch), but read from the second threshold page. A change to the mapping must
 			/// be made in all three copies.
 			/// </summary>
@@ -420,7 +420,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 					if (Application.Parameters[3].Parameters[10].Parameters[4].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[10].Parameters[4].ParameterValue) == 2)
 						{
-						ObjectType returnVal = ObjectType.Steering;
+						ObjectType returnVal = ObjectType.Scaling;
 						if (returnVal != ObjectType.Any)
 							{
 							return returnVal;
@@ -579,7 +579,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 					if (Application.Parameters[4].Parameters[10].Parameters[4].Exists && Convert.ToInt64(Application.Parameters[4].Parameters[10].Parameters[4].ParameterValue) == 2)
 						{
-						ObjectType returnVal = ObjectType.Steering;
+						ObjectType returnVal = ObjectType.Scaling;
 						if (returnVal != ObjectType.Any)
 							{
 							return returnVal;

@@ -20,14 +20,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
       /// <summary>
       /// Private, so the page comes only from Create. It keeps the owning application because its
       /// Exists check reaches the common page through Application.Parameters. Unlike the settings,
-      /// it passes ParameterType.Parameter, no Variable and a null help key, with
-      /// AddressAttribute.NONE and first argument 0.
+      /// it passes ParameterType.None, no Variable and a null help key, with
+      /// AddressAttribute.None and first argument 0.
       /// </summary>
       private Pag_TemperatureThreshold_1(Application application)
         : base()
       {
         this.Application = application;
-        base.Initialize(0, AddressAttribute.NONE, 1, 255, 0, null, ParameterType.Parameter, null, 0,
+        base.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.None, null, 0,
                         true, 0, "Text_ParameterTemperaturschwelle1", null);
       }
 
@@ -103,7 +103,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           this.ParentParameter = parameter;
           // Alone at first argument 12, as hysteresis is alone at 14, and it passes 0xFFFF where
           // single settings further on pass at most 0xFF.
-          base.Initialize(12, AddressAttribute.UNUSED, 2, 0xFFFFU, 0, 5, ParameterType.Float, Var_TemperatureThreshold_1.Create(), 0,
+          base.Initialize(12, AddressAttribute.None, 2, 0xFFFFU, 0, 5, ParameterType.Float, Var_TemperatureThreshold_1.Create(), 0,
                           true, 0, "Text_TemperaturschwelleC", "hlpTxt$App_Temperaturschalter$Par_TemperatureThreshold");
         }
 
@@ -138,7 +138,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           : base()
         {
           this.ParentParameter = parameter;
-          base.Initialize(14, AddressAttribute.UNUSED, 1, 255, 0, 10, ParameterType.UnSigned, Var_Hysteresis_1.Create(), 0,
+          base.Initialize(14, AddressAttribute.None, 1, 255, 0, 10, ParameterType.Unsigned, Var_Hysteresis_1.Create(), 0,
                           true, 0, "Text_Hysterese*01K", "hlpTxt$App_Temperaturschalter$Par_Hysteresis");
         }
 
@@ -176,7 +176,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // pair up as 1/0, 2/1 and 16/4, each fourth value being 1 shifted left by the fifth, and
           // no two fourth values share a set bit. Keep that pattern when adding or moving a
           // setting in this group.
-          base.Initialize(15, AddressAttribute.UNUSED, 1, 1, 0, 0, ParameterType.Enum, Var_EnableEnableTemperatureSwitchObject_1.Create(), 0,
+          base.Initialize(15, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_EnableEnableTemperatureSwitchObject_1.Create(), 0,
                           true, 0, "Text_FreigabeobjektTemperaturschalter", "hlpTxt$App_Temperaturschalter$Par_EnableEnableTemperatureSwitchObject");
         }
 
@@ -212,7 +212,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           // Its sixth argument, 1, is also the value of the Text_EIN_Telegramm option below.
-          base.Initialize(15, AddressAttribute.UNUSED, 1, 2, 1, 1, ParameterType.Enum, Var_EnableTemperatureSwitchConfig_1.Create(), 0,
+          base.Initialize(15, AddressAttribute.None, 1, 2, 1, 1, ParameterType.Enum, Var_EnableTemperatureSwitchConfig_1.Create(), 0,
                           true, 0, "Text_Freigabemit", null);
         }
 
@@ -262,7 +262,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           // Third member of the first-argument-15 group, using the pair 16/4.
-          base.Initialize(15, AddressAttribute.UNUSED, 1, 16, 4, 1, ParameterType.Enum, Var_TemperatureSwitchEnableRestartState_1.Create(), 0,
+          base.Initialize(15, AddressAttribute.None, 1, 16, 4, 1, ParameterType.Enum, Var_TemperatureSwitchEnableRestartState_1.Create(), 0,
                           true, 0, "Text_TemperaturschalteristnachBusspannungswiederkehr", null);
         }
 
@@ -314,7 +314,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Shares first argument 16 with the send-on-disable setting. The pairs 16/4 here and
           // 96/5 there share no set bit. 96 is binary 1100000, whose lowest set bit is bit 5,
           // matching its fifth argument just as 16 matches 4.
-          base.Initialize(16, AddressAttribute.UNUSED, 1, 16, 4, 0, ParameterType.Enum, Var_TemperatureSwitchSendonEnable_1.Create(), 0,
+          base.Initialize(16, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Enum, Var_TemperatureSwitchSendonEnable_1.Create(), 0,
                           true, 0, "Text_AusgangsendetbeiFreigabe", null);
         }
 
@@ -362,7 +362,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           : base()
         {
           this.ParentParameter = parameter;
-          base.Initialize(16, AddressAttribute.UNUSED, 1, 96, 5, 0, ParameterType.Enum, Var_TemperatureSwitchSendonDisable_1.Create(), 0,
+          base.Initialize(16, AddressAttribute.None, 1, 96, 5, 0, ParameterType.Enum, Var_TemperatureSwitchSendonDisable_1.Create(), 0,
                           true, 0, "Text_AusgangsendetbeimSperren", null);
         }
 
@@ -407,7 +407,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
       /// <summary>
       /// Toggle that drives the extended page's visibility. It passes first argument 0 and
-      /// AddressAttribute.No_address_needed, not UNUSED like the other settings, so it takes no place
+      /// AddressAttribute.NoAddress, not None like the other settings, so it takes no place
       /// in the device memory, and it has no Exists override.
       /// </summary>
       public class Par_Dummy_ExtendedParams_1 : Parameter
@@ -416,7 +416,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           : base()
         {
           this.ParentParameter = parameter;
-          base.Initialize(0, AddressAttribute.No_address_needed, 1, 1, 0, 0, ParameterType.Enum, Var_Dummy_ExtendedParams_1.Create(), 0,
+          base.Initialize(0, AddressAttribute.NoAddress, 1, 1, 0, 0, ParameterType.Enum, Var_Dummy_ExtendedParams_1.Create(), 0,
                           true, 0, "Text_ErweiterteParameterTemperaturschwelle1", null);
         }
 
@@ -455,7 +455,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           : base()
         {
           this.ParentParameter = parameter;
-          base.Initialize(0, AddressAttribute.NONE, 1, 255, 0, null, ParameterType.Parameter, null, 0,
+          base.Initialize(0, AddressAttribute.None, 1, 255, 0, null, ParameterType.None, null, 0,
                           true, 0, "Text_ErweiterteParameter", null);
         }
 
@@ -570,7 +570,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // Shares first argument 7 with the threshold-count and overwrite settings. Their fourth
           // and fifth pairs, 16/4, 96/5 and 1/0, share no set bit, so a new member of this group
           // must avoid bits 0, 4, 5 and 6.
-          base.Initialize(7, AddressAttribute.UNUSED, 1, 16, 4, 0, ParameterType.Enum, Var_TemperatureSwitchExternIntern.Create(), 0,
+          base.Initialize(7, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Enum, Var_TemperatureSwitchExternIntern.Create(), 0,
                           true, 0, "Text_Temperaturserfassung", "hlpTxt$App_Temperaturschalter$Par_TemperatureSwitchExternIntern");
         }
 
@@ -607,7 +607,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           : base()
         {
           this.ParentParameter = parameter;
-          base.Initialize(8, AddressAttribute.UNUSED, 1, 0xFF, 0, 0, ParameterType.Signed, Var_TemperatureOffset.Create(), 0,
+          base.Initialize(8, AddressAttribute.None, 1, 0xFF, 0, 0, ParameterType.Signed, Var_TemperatureOffset.Create(), 0,
                           true, 0, "Text_Temperaturkorrektur*01K", null);
         }
 
@@ -658,7 +658,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
           this.ParentParameter = parameter;
           // The sixth argument, 1, is one of the option values below.
-          base.Initialize(7, AddressAttribute.UNUSED, 1, 96, 5, 1, ParameterType.Enum, Var_NumberOfTemperatureThresholds.Create(), 0,
+          base.Initialize(7, AddressAttribute.None, 1, 96, 5, 1, ParameterType.Enum, Var_NumberOfTemperatureThresholds.Create(), 0,
                           true, 0, "Text_AnzahlderTemperaturschwellen", "hlpTxt$App_Temperaturschalter$Par_NumberOfTemperatureThresholds");
         }
 
@@ -698,7 +698,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           : base()
         {
           this.ParentParameter = parameter;
-          base.Initialize(7, AddressAttribute.UNUSED, 1, 1, 0, 1, ParameterType.Enum, Var_OverwriteSettingsAfterDownload.Create(), 0,
+          base.Initialize(7, AddressAttribute.None, 1, 1, 0, 1, ParameterType.Enum, Var_OverwriteSettingsAfterDownload.Create(), 0,
                           true, 0, "Text_EinstellungenbeiDownloadueberschreiben", "hlpTxt$App_Temperaturschalter$Par_OverwriteSettingsAfterDownload");
         }
 

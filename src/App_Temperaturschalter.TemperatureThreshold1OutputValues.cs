@@ -70,7 +70,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					/// </summary>
 					private Par_EnableTemperatureSwitchThreshold_1(Parameter parameter) {
 						ParentParameter = parameter;
-						Initialize(15, AddressAttribute.NONE, 1, 4, 2, 0, ParameterType.DEFAULT, Var_EnableTemperatureSwitchThreshold_1.Create(), 0, true, 0, "Text_ObjektEingangTemperaturschwelle", "hlpTxt$App_Temperaturschalter$Par_EnableTemperatureSwitchThreshold");
+						Initialize(15, AddressAttribute.None, 1, 4, 2, 0, ParameterType.Enum, Var_EnableTemperatureSwitchThreshold_1.Create(), 0, true, 0, "Text_ObjektEingangTemperaturschwelle", "hlpTxt$App_Temperaturschalter$Par_EnableTemperatureSwitchThreshold");
 					}
 					public static Par_EnableTemperatureSwitchThreshold_1 Create(Parameter parameter) {
 						return new Par_EnableTemperatureSwitchThreshold_1(parameter);
@@ -98,7 +98,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public class Par_EnableSetTemperatureSwitchThreshold_1 : Parameter {
 					private Par_EnableSetTemperatureSwitchThreshold_1(Parameter parameter) {
 						ParentParameter = parameter;
-						Initialize(15, AddressAttribute.NONE, 1, 8, 3, 0, ParameterType.DEFAULT, Var_EnableSetTemperatureSwitchThreshold_1.Create(), 0, true, 0, "Text_SchwelleueberBuseinlernbar", "hlpTxt$App_Temperaturschalter$Par_EnableSetTemperatureSwitchThreshold");
+						Initialize(15, AddressAttribute.None, 1, 8, 3, 0, ParameterType.Enum, Var_EnableSetTemperatureSwitchThreshold_1.Create(), 0, true, 0, "Text_SchwelleueberBuseinlernbar", "hlpTxt$App_Temperaturschalter$Par_EnableSetTemperatureSwitchThreshold");
 					}
 					public static Par_EnableSetTemperatureSwitchThreshold_1 Create(Parameter parameter) {
 						return new Par_EnableSetTemperatureSwitchThreshold_1(parameter);
@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public class Par_TemperatureSwitchSendConfig_1 : Parameter {
 					private Par_TemperatureSwitchSendConfig_1(Parameter parameter) {
 						ParentParameter = parameter;
-						Initialize(16, AddressAttribute.NONE, 1, 3, 0, 0, ParameterType.DEFAULT, Var_TemperatureSwitchSendConfig_1.Create(), 0, true, 0, "Text_Temperaturschalterobjektsendet", null);
+						Initialize(16, AddressAttribute.None, 1, 3, 0, 0, ParameterType.Enum, Var_TemperatureSwitchSendConfig_1.Create(), 0, true, 0, "Text_Temperaturschalterobjektsendet", null);
 					}
 					public static Par_TemperatureSwitchSendConfig_1 Create(Parameter parameter) {
 						return new Par_TemperatureSwitchSendConfig_1(parameter);
@@ -148,7 +148,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public class Par_TemperatureSwitchSendIntervall_1 : Parameter {
 					private Par_TemperatureSwitchSendIntervall_1(Parameter parameter) {
 						ParentParameter = parameter;
-						Initialize(15, AddressAttribute.NONE, 1, 224, 5, 2, ParameterType.DEFAULT, Var_TemperatureSwitchSendIntervall_1.Create(), 0, true, 0, "Text_Temperaturschalterobjektsendetalle", null);
+						Initialize(15, AddressAttribute.None, 1, 224, 5, 2, ParameterType.Enum, Var_TemperatureSwitchSendIntervall_1.Create(), 0, true, 0, "Text_Temperaturschalterobjektsendetalle", null);
 					}
 					public static Par_TemperatureSwitchSendIntervall_1 Create(Parameter parameter) {
 						return new Par_TemperatureSwitchSendIntervall_1(parameter);
@@ -209,7 +209,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public class Par_TemperatureSwitchOutputObjectType_1 : Parameter {
 					private Par_TemperatureSwitchOutputObjectType_1(Parameter parameter) {
 						ParentParameter = parameter;
-						Initialize(17, AddressAttribute.NONE, 1, 3, 0, 0, ParameterType.DEFAULT, Var_TemperatureSwitchOutputObjectType_1.Create(), 0, true, 0, "Text_ObjekttypTemperaturschalter", null);
+						Initialize(17, AddressAttribute.None, 1, 3, 0, 0, ParameterType.Enum, Var_TemperatureSwitchOutputObjectType_1.Create(), 0, true, 0, "Text_ObjekttypTemperaturschalter", null);
 					}
 					public static Par_TemperatureSwitchOutputObjectType_1 Create(Parameter parameter) {
 						return new Par_TemperatureSwitchOutputObjectType_1(parameter);
@@ -236,7 +236,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public class Par_TemperatureSwitchThresholdSendConfig_1 : Parameter {
 					private Par_TemperatureSwitchThresholdSendConfig_1(Parameter parameter) {
 						ParentParameter = parameter;
-						Initialize(16, AddressAttribute.NONE, 1, 12, 2, 2, ParameterType.DEFAULT, Var_TemperatureSwitchThresholdSendConfig_1.Create(), 0, true, 0, "Text_AusgangTemperaturschaltersendetbei", "hlpTxt$App_Temperaturschalter$Par_TemperatureSwitchThresholdSendConfig");
+						Initialize(16, AddressAttribute.None, 1, 12, 2, 2, ParameterType.Enum, Var_TemperatureSwitchThresholdSendConfig_1.Create(), 0, true, 0, "Text_AusgangTemperaturschaltersendetbei", "hlpTxt$App_Temperaturschalter$Par_TemperatureSwitchThresholdSendConfig");
 					}
 					public static Par_TemperatureSwitchThresholdSendConfig_1 Create(Parameter parameter) {
 						return new Par_TemperatureSwitchThresholdSendConfig_1(parameter);
@@ -261,7 +261,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public class Par_OutputValue4MinThreshold_0_100_Prozent_1 : Parameter {
 					private Par_OutputValue4MinThreshold_0_100_Prozent_1(Parameter parameter) {
 						ParentParameter = parameter;
-						Initialize(18, AddressAttribute.NONE, 1, 255, 0, 0, ParameterType.MaxMin, Var_OutputValue4MinThreshold_0_100_Prozent_1.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleProzent", null);
+						Initialize(18, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_OutputValue4MinThreshold_0_100_Prozent_1.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleProzent", null);
 					}
 					public static Par_OutputValue4MinThreshold_0_100_Prozent_1 Create(Parameter parameter) {
 						return new Par_OutputValue4MinThreshold_0_100_Prozent_1(parameter);
@@ -317,7 +317,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public class Par_OutputValue4MinThreshold_0_255_1 : Parameter {
 					private Par_OutputValue4MinThreshold_0_255_1(Parameter parameter) {
 						ParentParameter = parameter;
-						Initialize(18, AddressAttribute.NONE, 1, 255, 0, 0, ParameterType.MaxMin, Var_OutputValue4MinThreshold_0_255_1.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle0_255", null);
+						Initialize(18, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Unsigned, Var_OutputValue4MinThreshold_0_255_1.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle0_255", null);
 					}
 					public static Par_OutputValue4MinThreshold_0_255_1 Create(Parameter parameter) {
 						return new Par_OutputValue4MinThreshold_0_255_1(parameter);
@@ -360,7 +360,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public class Par_OutputValue4MinThreshold_Szene_1_64_1 : Parameter {
 					private Par_OutputValue4MinThreshold_Szene_1_64_1(Parameter parameter) {
 						ParentParameter = parameter;
-						Initialize(18, AddressAttribute.NONE, 1, 255, 0, 0, ParameterType.DEFAULT, Var_OutputValue4MinThreshold_Szene_1_64_1.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleSzene1_64", null);
+						Initialize(18, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MinThreshold_Szene_1_64_1.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleSzene1_64", null);
 					}
 					public static Par_OutputValue4MinThreshold_Szene_1_64_1 Create(Parameter parameter) {
 						return new Par_OutputValue4MinThreshold_Szene_1_64_1(parameter);
@@ -470,9 +470,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					private Par_OutputValue4MinThreshold_1Bit_1(Parameter parameter) {
 						ParentParameter = parameter;
 						// Passes the same leading arguments as the other minimum-threshold value
-						// parameters, with ParameterType.DEFAULT like the scene variant rather
-						// than MaxMin like the numeric ones.
-						Initialize(18, AddressAttribute.NONE, 1, 255, 0, 0, ParameterType.DEFAULT, Var_OutputValue4MinThreshold_1Bit_1.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle", null);
+						// parameters, with ParameterType.Enum like the scene variant rather
+						// than Unsigned like the numeric ones.
+						Initialize(18, AddressAttribute.None, 1, 255, 0, 0, ParameterType.Enum, Var_OutputValue4MinThreshold_1Bit_1.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelle", null);
 					}
 				}
 			}

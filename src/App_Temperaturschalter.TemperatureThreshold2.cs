@@ -51,7 +51,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // overlap-free.
                     base.Initialize(
                         23u,
-                        AddressAttribute.GroupAddress,
+                        AddressAttribute.None,
                         1u,
                         1ul,
                         0,
@@ -102,7 +102,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // is within the option values 0 and 1 defined below.
                     base.Initialize(
                         23u,
-                        AddressAttribute.GroupAddress,
+                        AddressAttribute.None,
                         1u,
                         2ul,
                         1,
@@ -164,7 +164,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // argument; the sixth argument is 1, one of the two option values below.
                     base.Initialize(
                         23u,
-                        AddressAttribute.GroupAddress,
+                        AddressAttribute.None,
                         1u,
                         16ul,
                         4,
@@ -223,7 +223,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // and the fifth argument is 4.
                     base.Initialize(
                         24u,
-                        AddressAttribute.GroupAddress,
+                        AddressAttribute.None,
                         1u,
                         16ul,
                         4,
@@ -281,7 +281,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     // and 2 below.
                     base.Initialize(
                         24u,
-                        AddressAttribute.GroupAddress,
+                        AddressAttribute.None,
                         1u,
                         96ul,
                         5,
@@ -338,11 +338,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             public class Par_Dummy_ExtendedParams_2 : MELMENEX.jaltaLor.ProductData.Parameter {
                 private Par_Dummy_ExtendedParams_2(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     base.ParentParameter = parameter;
-                    // Uses 0 as the first argument and AddressAttribute.NoAssignment, unlike the
-                    // enabling-object siblings, which use GroupAddress and 23 or 24.
+                    // Uses 0 as the first argument and AddressAttribute.NoAddress, unlike the
+                    // enabling-object siblings, which use None and 23 or 24.
                     base.Initialize(
                         0u,
-                        AddressAttribute.NoAssignment,
+                        AddressAttribute.NoAddress,
                         1u,
                         1ul,
                         0,
@@ -381,16 +381,16 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 /// </summary>
                 private Pag_TemperatureThreshold_2_ExtendedParams(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
                     base.ParentParameter = parameter;
-                    // Declared as ParameterType.Container with a null variable and a null sixth
+                    // Declared as ParameterType.None with a null variable and a null sixth
                     // argument; mask 255 covers all eight bits from shift 0.
                     base.Initialize(
                         0u,
-                        AddressAttribute.NoAssignment,
+                        AddressAttribute.NoAddress,
                         1u,
                         255ul,
                         0,
                         null,
-                        ParameterType.Container,
+                        ParameterType.None,
                         null,
                         0,
                         true,
@@ -471,7 +471,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // argument is 0, the Text_deaktiviert value.
                         base.Initialize(
                             23u,
-                            AddressAttribute.GroupAddress,
+                            AddressAttribute.None,
                             1u,
                             4ul,
                             2,
@@ -513,7 +513,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // next to the bit-2 mask of the preceding child.
                         base.Initialize(
                             23u,
-                            AddressAttribute.GroupAddress,
+                            AddressAttribute.None,
                             1u,
                             8ul,
                             3,
@@ -556,7 +556,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // to 2.
                         base.Initialize(
                             24u,
-                            AddressAttribute.GroupAddress,
+                            AddressAttribute.None,
                             1u,
                             3ul,
                             0,
@@ -603,7 +603,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // argument 2 is one of them.
                         base.Initialize(
                             23u,
-                            AddressAttribute.GroupAddress,
+                            AddressAttribute.None,
                             1u,
                             224ul,
                             5,
@@ -682,7 +682,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // fifth type would not fit.
                         base.Initialize(
                             25u,
-                            AddressAttribute.GroupAddress,
+                            AddressAttribute.None,
                             1u,
                             3ul,
                             0,
@@ -729,7 +729,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // parameter has a help key.
                         base.Initialize(
                             24u,
-                            AddressAttribute.GroupAddress,
+                            AddressAttribute.None,
                             1u,
                             12ul,
                             2,

@@ -57,7 +57,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // no bit in common, and 28 shifted right by 2 gives 7, the largest option
                         // value below. Changing the option set or these numbers should keep both
                         // relations intact.
-                        Initialize(25, AddressAttribute.IncreaseSize, 1, 28, 2, 2, ParameterType.Enum, Var_MinimumDurationFallBelowThreshold_2.Create(), 0, true, 0, "Text_MindestdauerderUnterschreitung", "hlpTxt$App_Temperaturschalter$Par_MinimumDurationFallBelowThreshold");
+                        Initialize(25, AddressAttribute.None, 1, 28, 2, 2, ParameterType.Enum, Var_MinimumDurationFallBelowThreshold_2.Create(), 0, true, 0, "Text_MindestdauerderUnterschreitung", "hlpTxt$App_Temperaturschalter$Par_MinimumDurationFallBelowThreshold");
                     }
 
                     /// <summary>
@@ -146,7 +146,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // This uses the same first argument, 25, as the fall-below setting. Here
                         // 224 shifted right by 5 gives 7, matching the highest option value below.
-                        Initialize(25, AddressAttribute.IncreaseSize, 1, 224, 5, 2, ParameterType.Enum, Var_MinimumDurationPassOverThreshold_2.Create(), 0, true, 0, "Text_MindestdauerderUeberschreitung", "hlpTxt$App_Temperaturschalter$Par_MinimumDurationPassOverThreshold");
+                        Initialize(25, AddressAttribute.None, 1, 224, 5, 2, ParameterType.Enum, Var_MinimumDurationPassOverThreshold_2.Create(), 0, true, 0, "Text_MindestdauerderUeberschreitung", "hlpTxt$App_Temperaturschalter$Par_MinimumDurationPassOverThreshold");
                     }
 
                     public static Par_MinimumDurationPassOverThreshold_2 Create(Parameter parameter)
@@ -271,9 +271,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Pag_TemperatureThreshold_3(Application application)
             {
                 Application = application;
-                // A Group entry passes null for the variable and the help key, so it holds no
+                // A None-type entry passes null for the variable and the help key, so it holds no
                 // value of its own and serves only to hold child parameters.
-                Initialize(0, AddressAttribute.InceasedAddress, 1, 255, 0, null, ParameterType.Group, null, 0, true, 0, "Text_ParameterTemperaturschwelle3", null);
+                Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.None, null, 0, true, 0, "Text_ParameterTemperaturschwelle3", null);
             }
 
             /// <summary>
@@ -349,7 +349,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The help key carries no threshold number, so this entry is shared with the
                     // other threshold pages. The third argument is 2 here, while its neighbours
                     // pass 1.
-                    Initialize(28, AddressAttribute.IncreaseSize, 2, 65535, 0, 5, ParameterType.Floating, Var_TemperatureThreshold_3.Create(), 0, true, 0, "Text_TemperaturschwelleC", "hlpTxt$App_Temperaturschalter$Par_TemperatureThreshold");
+                    Initialize(28, AddressAttribute.None, 2, 65535, 0, 5, ParameterType.Float, Var_TemperatureThreshold_3.Create(), 0, true, 0, "Text_TemperaturschwelleC", "hlpTxt$App_Temperaturschalter$Par_TemperatureThreshold");
                 }
 
                 public static Par_TemperatureThreshold_3 Create(Parameter parameter)
@@ -383,7 +383,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // The text key and help key are again unnumbered and shared with the other
                     // thresholds. This parameter defines no Exists override, so it uses the base
                     // class rule.
-                    Initialize(30, AddressAttribute.IncreaseSize, 1, 255, 0, 10, ParameterType.UnSigned, Var_Hysteresis_3.Create(), 0, true, 0, "Text_Hysterese*01K", "hlpTxt$App_Temperaturschalter$Par_Hysteresis");
+                    Initialize(30, AddressAttribute.None, 1, 255, 0, 10, ParameterType.Unsigned, Var_Hysteresis_3.Create(), 0, true, 0, "Text_Hysterese*01K", "hlpTxt$App_Temperaturschalter$Par_Hysteresis");
                 }
 
                 public static Par_Hysteresis_3 Create(Parameter parameter)
@@ -417,7 +417,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // This passes 31 together with 1 and 0, while the config and restart-state
                     // parameters pass 31 with 2 and 1, and with 16 and 4. These three numbers
                     // share no bits.
-                    Initialize(31, AddressAttribute.IncreaseSize, 1, 1, 0, 0, ParameterType.Enum, Var_EnableEnableTemperatureSwitchObject_3.Create(), 0, true, 0, "Text_FreigabeobjektTemperaturschalter", "hlpTxt$App_Temperaturschalter$Par_EnableEnableTemperatureSwitchObject");
+                    Initialize(31, AddressAttribute.None, 1, 1, 0, 0, ParameterType.Enum, Var_EnableEnableTemperatureSwitchObject_3.Create(), 0, true, 0, "Text_FreigabeobjektTemperaturschalter", "hlpTxt$App_Temperaturschalter$Par_EnableEnableTemperatureSwitchObject");
                 }
 
                 public static Par_EnableEnableTemperatureSwitchObject_3 Create(Parameter parameter)
@@ -456,7 +456,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Here 2 shifted right by 1 gives 1, which covers the two option values 0 and
                     // 1 below. Without a help key, the tool has no help entry for this setting.
-                    Initialize(31, AddressAttribute.IncreaseSize, 1, 2, 1, 1, ParameterType.Enum, Var_EnableTemperatureSwitchConfig_3.Create(), 0, true, 0, "Text_Freigabemit", null);
+                    Initialize(31, AddressAttribute.None, 1, 2, 1, 1, ParameterType.Enum, Var_EnableTemperatureSwitchConfig_3.Create(), 0, true, 0, "Text_Freigabemit", null);
                 }
 
                 public static Par_EnableTemperatureSwitchConfig_3 Create(Parameter parameter)
@@ -511,7 +511,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Here 16 shifted right by 4 gives 1, which fits the two options gesperrt and
                     // freigegeben.
-                    Initialize(31, AddressAttribute.IncreaseSize, 1, 16, 4, 1, ParameterType.Enum, Var_TemperatureSwitchEnableRestartState_3.Create(), 0, true, 0, "Text_TemperaturschalteristnachBusspannungswiederkehr", null);
+                    Initialize(31, AddressAttribute.None, 1, 16, 4, 1, ParameterType.Enum, Var_TemperatureSwitchEnableRestartState_3.Create(), 0, true, 0, "Text_TemperaturschalteristnachBusspannungswiederkehr", null);
                 }
 
                 public static Par_TemperatureSwitchEnableRestartState_3 Create(Parameter parameter)
@@ -562,7 +562,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // This passes 32 together with 16 and 4, while send-on-disable passes 32 with
                     // 96 and 5. The numbers 16 and 96 have no bits in common.
-                    Initialize(32, AddressAttribute.IncreaseSize, 1, 16, 4, 0, ParameterType.Enum, Var_TemperatureSwitchSendonEnable_3.Create(), 0, true, 0, "Text_AusgangsendetbeiFreigabe", null);
+                    Initialize(32, AddressAttribute.None, 1, 16, 4, 0, ParameterType.Enum, Var_TemperatureSwitchSendonEnable_3.Create(), 0, true, 0, "Text_AusgangsendetbeiFreigabe", null);
                 }
 
                 public static Par_TemperatureSwitchSendonEnable_3 Create(Parameter parameter)
@@ -613,7 +613,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     ParentParameter = parameter;
                     // Here 96 shifted right by 5 gives 3, enough for the three option values 0 to
                     // 2 below.
-                    Initialize(32, AddressAttribute.IncreaseSize, 1, 96, 5, 0, ParameterType.Enum, Var_TemperatureSwitchSendonDisable_3.Create(), 0, true, 0, "Text_AusgangsendetbeimSperren", null);
+                    Initialize(32, AddressAttribute.None, 1, 96, 5, 0, ParameterType.Enum, Var_TemperatureSwitchSendonDisable_3.Create(), 0, true, 0, "Text_AusgangsendetbeimSperren", null);
                 }
 
                 public static Par_TemperatureSwitchSendonDisable_3 Create(Parameter parameter)
@@ -666,9 +666,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Par_Dummy_ExtendedParams_3(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // Like the page groups, this passes 0 with InceasedAddress. Its value is read
+                    // Like the page groups, this passes 0 with NoAddress. Its value is read
                     // at index 7 by the extended page's Visible getter.
-                    Initialize(0, AddressAttribute.InceasedAddress, 1, 1, 0, 0, ParameterType.Enum, Var_Dummy_ExtendedParams_3.Create(), 0, true, 0, "Text_ErweiterteParameterTemperaturschwelle3", null);
+                    Initialize(0, AddressAttribute.NoAddress, 1, 1, 0, 0, ParameterType.Enum, Var_Dummy_ExtendedParams_3.Create(), 0, true, 0, "Text_ErweiterteParameterTemperaturschwelle3", null);
                 }
 
                 public static Par_Dummy_ExtendedParams_3 Create(Parameter parameter)
@@ -703,9 +703,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Pag_TemperatureThreshold_3_ExtendedParams(Parameter parameter)
                 {
                     ParentParameter = parameter;
-                    // This is set up as a Group with a null variable, like the page above it, so
+                    // This is set up as a None-type entry with a null variable, like the page above it, so
                     // it serves only as a container.
-                    Initialize(0, AddressAttribute.InceasedAddress, 1, 255, 0, null, ParameterType.Group, null, 0, true, 0, "Text_ErweiterteParameter", null);
+                    Initialize(0, AddressAttribute.NoAddress, 1, 255, 0, null, ParameterType.None, null, 0, true, 0, "Text_ErweiterteParameter", null);
                 }
 
                 public static Pag_TemperatureThreshold_3_ExtendedParams Create(Parameter parameter)

@@ -117,12 +117,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// parameter's name without the _3 suffix.
 						this.Initialize(
 							(uint)31,
-							(AddressAttribute)0,
+							AddressAttribute.None,
 							(uint)1,
 							(ulong)4,
 							(byte)2,
 							(object)0,
-							(ParameterType)1,
+							ParameterType.Enum,
 							Var_EnableTemperatureSwitchThreshold_3.Create(),
 							(byte)0,
 							true,
@@ -218,12 +218,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// argument, 31, is the same in both.
 						this.Initialize(
 							(uint)31,
-							(AddressAttribute)0,
+							AddressAttribute.None,
 							(uint)1,
 							(ulong)8,
 							(byte)3,
 							(object)0,
-							(ParameterType)1,
+							ParameterType.Enum,
 							Var_EnableSetTemperatureSwitchThreshold_3.Create(),
 							(byte)0,
 							true,
@@ -312,12 +312,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// argument is 32 where they pass 31.
 						this.Initialize(
 							(uint)32,
-							(AddressAttribute)0,
+							AddressAttribute.None,
 							(uint)1,
 							(ulong)3,
 							(byte)0,
 							(object)0,
-							(ParameterType)1,
+							ParameterType.Enum,
 							Var_TemperatureSwitchSendConfig_3.Create(),
 							(byte)0,
 							true,
@@ -414,12 +414,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// argument, 224, is larger than the 4 and 8 passed by the on-off settings.
 						this.Initialize(
 							(uint)31,
-							(AddressAttribute)0,
+							AddressAttribute.None,
 							(uint)1,
 							(ulong)224,
 							(byte)5,
 							(object)2,
-							(ParameterType)1,
+							ParameterType.Enum,
 							Var_TemperatureSwitchSendIntervall_3.Create(),
 							(byte)0,
 							true,
@@ -560,12 +560,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// settings above. The help key is null.
 						this.Initialize(
 							(uint)33,
-							(AddressAttribute)0,
+							AddressAttribute.None,
 							(uint)1,
 							(ulong)3,
 							(byte)0,
 							(object)0,
-							(ParameterType)1,
+							ParameterType.Enum,
 							Var_TemperatureSwitchOutputObjectType_3.Create(),
 							(byte)0,
 							true,
@@ -659,12 +659,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// without the _3 suffix.
 						this.Initialize(
 							(uint)32,
-							(AddressAttribute)0,
+							AddressAttribute.None,
 							(uint)1,
 							(ulong)12,
 							(byte)2,
 							(object)2,
-							(ParameterType)1,
+							ParameterType.Enum,
 							Var_TemperatureSwitchThresholdSendConfig_3.Create(),
 							(byte)0,
 							true,
@@ -759,12 +759,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// unsigned-range variables, and option-list variables are paired with 1.
 						this.Initialize(
 							(uint)34,
-							(AddressAttribute)0,
+							AddressAttribute.None,
 							(uint)1,
 							(ulong)255,
 							(byte)0,
 							(object)0,
-							(ParameterType)4,
+							ParameterType.Unsigned,
 							Var_OutputValue4MinThreshold_0_100_Prozent_3.Create(),
 							(byte)0,
 							true,
@@ -899,12 +899,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// text key, including ParameterType 4.
 						this.Initialize(
 							(uint)34,
-							(AddressAttribute)0,
+							AddressAttribute.None,
 							(uint)1,
 							(ulong)255,
 							(byte)0,
 							(object)0,
-							(ParameterType)4,
+							ParameterType.Unsigned,
 							Var_OutputValue4MinThreshold_0_255_3.Create(),
 							(byte)0,
 							true,
@@ -1029,12 +1029,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// value is picked from the scene options rather than typed within a range.
 						this.Initialize(
 							(uint)34,
-							(AddressAttribute)0,
+							AddressAttribute.None,
 							(uint)1,
 							(ulong)255,
 							(byte)0,
 							(object)0,
-							(ParameterType)1,
+							ParameterType.Enum,
 							Var_OutputValue4MinThreshold_Szene_1_64_3.Create(),
 							(byte)0,
 							true,
@@ -1232,12 +1232,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// ParameterType 1.
 						this.Initialize(
 							(uint)34,
-							(AddressAttribute)0,
+							AddressAttribute.None,
 							(uint)1,
 							(ulong)255,
 							(byte)0,
 							(object)0,
-							(ParameterType)1,
+							ParameterType.Enum,
 							Var_OutputValue4MinThreshold_1Bit_3.Create(),
 							(byte)0,
 							true,

@@ -97,7 +97,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				// Its first Initialize argument (0) matches its position in CommunicationObjects,
 				// but that does not hold for the other objects. For example,
 				// Obj_TemperatureSwitch_1 passes 5 while sitting at position 2.
-				base.Initialize(0, true, false, true, false, false, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.EIS5__KNX_DataPoint__16_bit__1_2_Byte_float_value, 0, "Text_AusgangTemperatur", null);
+				base.Initialize(0, true, false, true, false, false, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Value, 0, "Text_AusgangTemperatur", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_Temperature Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -126,7 +126,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_ExternalTemperature(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(1, true, true, true, false, true, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.EIS5__KNX_DataPoint__16_bit__1_2_Byte_float_value, 1, "Text_EingangExterneTemperatur", null);
+				base.Initialize(1, true, true, true, false, true, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Value, 1, "Text_EingangExterneTemperatur", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_ExternalTemperature Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -155,7 +155,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_TemperatureSwitch_1(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(5, true, false, true, false, false, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch__1_Bit___B1__, 2, "Text_AusgangTemperaturschwelle1", null);
+				base.Initialize(5, true, false, true, false, false, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 2, "Text_AusgangTemperaturschwelle1", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_TemperatureSwitch_1 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -184,15 +184,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             
             /// <summary>
             /// Picks the data type from the value at Parameters[2].Parameters[8].Parameters[4] on
-            /// threshold page 1. Value 2 selects DPT_Scaling, 1 selects Window_Door, 3 selects
+            /// threshold page 1. Value 2 selects Scaling, 1 selects ByteValue, 3 selects
             /// Scene. If the value is anything else, or that parameter does not exist, the result
             /// is the 1-bit switch type, the same type the constructor sets.
             /// </summary>
             public override MELMENEX.jaltaLor.PDBEnums.ObjectType Type {				
                 get {
                     if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[2].Parameters[8].Parameters[4]).Exists && System.Convert.ToInt64(base.Application.Parameters[2].Parameters[8].Parameters[4].ParameterValue) == 2L) {
-						MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType1 = MELMENEX.jaltaLor.PDBEnums.ObjectType.DPT_Scaling;
-                        if ((temp_ObjectType1 != MELMENEX.jaltaLor.PDBEnums.ObjectType.VDI___S_Interface_Avago) 
+						MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType1 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;
+                        if ((temp_ObjectType1 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
 							return temp_ObjectType1;
 						}
@@ -203,11 +203,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					else {
 							// Reached when the value is not 2 or the parameter is hidden. For
 							// example, a stored value of 1 on an existing parameter gives
-							// Window_Door here.
+							// ByteValue here.
 							if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[2].Parameters[8].Parameters[4]).Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[2].Parameters[8].Parameters[4].ParameterValue) == 1L) {
-							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType2 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Window_Door;
-							if ((temp_ObjectType2 != MELMENEX.jaltaLor.PDBEnums.ObjectType.VDI___S_Interface_Avago) 
+							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType2 = MELMENEX.jaltaLor.PDBEnums.ObjectType.ByteValue;
+							if ((temp_ObjectType2 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
 								return temp_ObjectType2;
 							}
@@ -221,7 +221,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 								if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[2].Parameters[8].Parameters[4]).Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[2].Parameters[8].Parameters[4].ParameterValue) == 3L) {
 							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType3 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scene;
-							if ((temp_ObjectType3 != MELMENEX.jaltaLor.PDBEnums.ObjectType.VDI___S_Interface_Avago) 
+							if ((temp_ObjectType3 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
 								return temp_ObjectType3;
 							}
@@ -232,7 +232,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
     							else {
     								// Fallback for a hidden parameter or an unlisted value such as
     								// 0: the plain 1-bit switch type.
-    								return MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch__1_Bit___B1__;
+    								return MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch;
 								}		
 							}		
 					}																									
@@ -247,7 +247,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_Enable_1(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(2, true, true, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch__1_Bit___B1__, 3, "Text_FreigabeTemperaturschwelle1", null);
+				base.Initialize(2, true, true, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 3, "Text_FreigabeTemperaturschwelle1", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_Enable_1 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -275,7 +275,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_TemperatureThreshold_1(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(8, true, true, true, false, true, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.EIS5__KNX_DataPoint__16_bit__1_2_Byte_float_value, 4, "Text_EingangTemperaturschwelle1", null);
+				base.Initialize(8, true, true, true, false, true, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Value, 4, "Text_EingangTemperaturschwelle1", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_TemperatureThreshold_1 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -302,7 +302,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_SetTemperatureThreshold_1(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(11, true, false, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch__1_Bit___B1__, 5, "Text_EingangTemperaturschwelle1lernen", null);
+				base.Initialize(11, true, false, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 5, "Text_EingangTemperaturschwelle1lernen", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_SetTemperatureThreshold_1 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -330,7 +330,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_TemperatureSwitch_2(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(6, true, false, true, false, false, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch__1_Bit___B1__, 6, "Text_AusgangTemperaturschwelle2", null);
+				base.Initialize(6, true, false, true, false, false, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 6, "Text_AusgangTemperaturschwelle2", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_TemperatureSwitch_2 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -355,14 +355,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			}
             /// <summary>
             /// Same value-to-type mapping as switch 1, read from threshold page 2: 2 gives
-            /// DPT_Scaling, 1 gives Window_Door, 3 gives Scene, otherwise the 1-bit switch type.
+            /// Scaling, 1 gives ByteValue, 3 gives Scene, otherwise the 1-bit switch type.
             /// Changing page 1 never affects this object's type.
             /// </summary>
             public override MELMENEX.jaltaLor.PDBEnums.ObjectType Type {				
                 get {
                     if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[3].Parameters[8].Parameters[4]).Exists && System.Convert.ToInt64(base.Application.Parameters[3].Parameters[8].Parameters[4].ParameterValue) == 2L) {
-						MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType1 = MELMENEX.jaltaLor.PDBEnums.ObjectType.DPT_Scaling;
-                        if ((temp_ObjectType1 != MELMENEX.jaltaLor.PDBEnums.ObjectType.VDI___S_Interface_Avago) 
+						MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType1 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;
+                        if ((temp_ObjectType1 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
 							return temp_ObjectType1;
 						}
@@ -372,11 +372,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					}
 					else {
 							// Reached when page 2's value is not 2 or the parameter is hidden;
-							// value 1 gives Window_Door.
+							// value 1 gives ByteValue.
 							if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[3].Parameters[8].Parameters[4]).Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[3].Parameters[8].Parameters[4].ParameterValue) == 1L) {
-							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType2 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Window_Door;
-							if ((temp_ObjectType2 != MELMENEX.jaltaLor.PDBEnums.ObjectType.VDI___S_Interface_Avago) 
+							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType2 = MELMENEX.jaltaLor.PDBEnums.ObjectType.ByteValue;
+							if ((temp_ObjectType2 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
 								return temp_ObjectType2;
 							}
@@ -390,7 +390,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 								if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[3].Parameters[8].Parameters[4]).Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[3].Parameters[8].Parameters[4].ParameterValue) == 3L) {
 							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType3 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scene;
-							if ((temp_ObjectType3 != MELMENEX.jaltaLor.PDBEnums.ObjectType.VDI___S_Interface_Avago) 
+							if ((temp_ObjectType3 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
 								return temp_ObjectType3;
 							}
@@ -399,7 +399,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 							}
 						}
     							else {
-    								return MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch__1_Bit___B1__;
+    								return MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch;
 								}		
 							}		
 					}																									
@@ -414,7 +414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_Enable_2(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(3, true, true, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch__1_Bit___B1__, 7, "Text_FreigabeTemperaturschwelle2", null);
+				base.Initialize(3, true, true, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 7, "Text_FreigabeTemperaturschwelle2", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_Enable_2 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -440,7 +440,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_TemperatureThreshold_2(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(9, true, true, true, false, true, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.EIS5__KNX_DataPoint__16_bit__1_2_Byte_float_value, 8, "Text_EingangTemperaturschwelle2", null);
+				base.Initialize(9, true, true, true, false, true, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Value, 8, "Text_EingangTemperaturschwelle2", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_TemperatureThreshold_2 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -465,7 +465,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_SetTemperatureThreshold_2(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(12, true, false, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch__1_Bit___B1__, 9, "Text_EingangTemperaturschwelle2lernen", null);
+				base.Initialize(12, true, false, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 9, "Text_EingangTemperaturschwelle2lernen", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_SetTemperatureThreshold_2 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -490,7 +490,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_TemperatureSwitch_3(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(7, true, false, true, false, false, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch__1_Bit___B1__, 10, "Text_AusgangTemperaturschwelle3", null);
+				base.Initialize(7, true, false, true, false, false, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 10, "Text_AusgangTemperaturschwelle3", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_TemperatureSwitch_3 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -510,14 +510,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				}
 			}
             /// <summary>
-            /// Same mapping as the other switches, read from threshold page 3: 2 gives DPT_Scaling,
-            /// 1 gives Window_Door, 3 gives Scene, and anything else gives the 1-bit switch type.
+            /// Same mapping as the other switches, read from threshold page 3: 2 gives Scaling,
+            /// 1 gives ByteValue, 3 gives Scene, and anything else gives the 1-bit switch type.
             /// </summary>
             public override MELMENEX.jaltaLor.PDBEnums.ObjectType Type {				
                 get {
                     if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[4].Parameters[8].Parameters[4]).Exists && System.Convert.ToInt64(base.Application.Parameters[4].Parameters[8].Parameters[4].ParameterValue) == 2L) {
-						MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType1 = MELMENEX.jaltaLor.PDBEnums.ObjectType.DPT_Scaling;
-                        if ((temp_ObjectType1 != MELMENEX.jaltaLor.PDBEnums.ObjectType.VDI___S_Interface_Avago) 
+						MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType1 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;
+                        if ((temp_ObjectType1 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
 							return temp_ObjectType1;
 						}
@@ -527,11 +527,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					}
 					else {
 							// Reached when page 3's value is not 2 or the parameter is hidden;
-							// value 1 gives Window_Door.
+							// value 1 gives ByteValue.
 							if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[4].Parameters[8].Parameters[4]).Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[4].Parameters[8].Parameters[4].ParameterValue) == 1L) {
-							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType2 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Window_Door;
-							if ((temp_ObjectType2 != MELMENEX.jaltaLor.PDBEnums.ObjectType.VDI___S_Interface_Avago) 
+							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType2 = MELMENEX.jaltaLor.PDBEnums.ObjectType.ByteValue;
+							if ((temp_ObjectType2 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
 								return temp_ObjectType2;
 							}
@@ -545,7 +545,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 								if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[4].Parameters[8].Parameters[4]).Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[4].Parameters[8].Parameters[4].ParameterValue) == 3L) {
 							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType3 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scene;
-							if ((temp_ObjectType3 != MELMENEX.jaltaLor.PDBEnums.ObjectType.VDI___S_Interface_Avago) 
+							if ((temp_ObjectType3 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
 								return temp_ObjectType3;
 							}
@@ -554,7 +554,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 							}
 						}
     							else {
-    								return MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch__1_Bit___B1__;
+    								return MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch;
 								}		
 							}		
 					}																									
@@ -569,7 +569,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_Enable_3(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(4, true, true, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch__1_Bit___B1__, 11, "Text_FreigabeTemperaturschwelle3", null);
+				base.Initialize(4, true, true, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 11, "Text_FreigabeTemperaturschwelle3", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_Enable_3 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -595,7 +595,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_TemperatureThreshold_3(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(10, true, true, true, false, true, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.EIS5__KNX_DataPoint__16_bit__1_2_Byte_float_value, 12, "Text_EingangTemperaturschwelle3", null);
+				base.Initialize(10, true, true, true, false, true, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Value, 12, "Text_EingangTemperaturschwelle3", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_TemperatureThreshold_3 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -621,7 +621,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_SetTemperatureThreshold_3(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(13, true, false, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch__1_Bit___B1__, 13, "Text_EingangTemperaturschwelle3lernen", null);
+				base.Initialize(13, true, false, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 13, "Text_EingangTemperaturschwelle3lernen", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_SetTemperatureThreshold_3 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -649,7 +649,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				base.Application = application;
 				// Its 65535 matches the upper bound of Var_SizeOfStructure, so the field and its
 				// variable accept the same largest value.
-				base.Initialize((uint)5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address_area___increments_by_1, (uint)2, (ulong)65535, (byte)0, 38, MELMENEX.jaltaLor.PDBEnums.ParameterType.Hidden_parameter_field, Var_SizeOfStructure.Create(), (byte)0, false, 0, "Text_Sizeofstructure", null);
+				base.Initialize((uint)5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)2, (ulong)65535, (byte)0, 38, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_SizeOfStructure.Create(), (byte)0, false, 0, "Text_Sizeofstructure", null);
 			}
 			
 			public static App_Temperaturschalter.Par_SizeOfStructure Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -674,12 +674,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 		public partial class Pag_Common : MELMENEX.jaltaLor.ProductData.Parameter {
 			
 			/// <summary>
-			/// A Paragraph-type parameter that holds no value of its own (its variable is null); it
+			/// A None-type parameter that holds no value of its own (its variable is null); it
 			/// only groups the common settings below.
 			/// </summary>
 			private Pag_Common(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize((uint)0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.No_address_needed, (uint)1, (ulong)255, (byte)0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.Paragraph, null, (byte)0, true, 0, "Text_AllgemeineParameter", null);
+				base.Initialize((uint)0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)255, (byte)0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.None, null, (byte)0, true, 0, "Text_AllgemeineParameter", null);
 			}
 			
 			public static App_Temperaturschalter.Pag_Common Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -720,7 +720,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				
 				private Par_EnableTemperatureObject(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 					base.ParentParameter = parameter;
-					base.Initialize((uint)7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address_area___increments_by_1, (uint)1, (ulong)2, (byte)1, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter_field, Var_EnableTemperatureObject.Create(), (byte)0, true, 0, "Text_ObjektAusgangTemperaturC", null);
+					base.Initialize((uint)7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)1, (ulong)2, (byte)1, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_EnableTemperatureObject.Create(), (byte)0, true, 0, "Text_ObjektAusgangTemperaturC", null);
 				}
 				
 				/// <summary>
@@ -758,7 +758,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				
 				private Par_TemperatureSendConfig(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 					base.ParentParameter = parameter;
-					base.Initialize((uint)7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address_area___increments_by_1, (uint)1, (ulong)12, (byte)2, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter_field, Var_TemperatureSendConfig.Create(), (byte)0, true, 0, "Text_Temperatursenden", null);
+					base.Initialize((uint)7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)1, (ulong)12, (byte)2, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_TemperatureSendConfig.Create(), (byte)0, true, 0, "Text_Temperatursenden", null);
 				}
 				
 				public static App_Temperaturschalter.Pag_Common.Par_TemperatureSendConfig Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -805,7 +805,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				
 				private Par_TemperatureSendIntervall(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 					base.ParentParameter = parameter;
-					base.Initialize((uint)9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address_area___increments_by_1, (uint)1, (ulong)7, (byte)0, 3, MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter_field, Var_TemperatureSendIntervall.Create(), (byte)0, true, 0, "Text_Temperaturwirdgesendetalle", null);
+					base.Initialize((uint)9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)1, (ulong)7, (byte)0, 3, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_TemperatureSendIntervall.Create(), (byte)0, true, 0, "Text_Temperaturwirdgesendetalle", null);
 				}
 				
 				public static App_Temperaturschalter.Pag_Common.Par_TemperatureSendIntervall Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -867,7 +867,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				/// </summary>
 				private Par_TemperatureChange4SendingThreshold(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 					base.ParentParameter = parameter;
-					base.Initialize((uint)9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.Address_area___increments_by_1, (uint)1, (ulong)120, (byte)3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Parameter_field, Var_TemperatureChange4SendingThreshold.Create(), (byte)0, true, 0, "Text_UmgebungstemperaturwirdgesendetbeieinerAenderunggroeßerK", null);
+					base.Initialize((uint)9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)1, (ulong)120, (byte)3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_TemperatureChange4SendingThreshold.Create(), (byte)0, true, 0, "Text_UmgebungstemperaturwirdgesendetbeieinerAenderunggroeßerK", null);
 				}
 			}
 		}

@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // apart from the downward group's 0x1A. The sixth argument, 100, is the
                         // top of this variable's range, whereas the downward percent setting
                         // passes 0.
-                        Initialize (0x1B, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 1U, 0xFFL, 0x00, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.ObjectValue, Var_OutputValue4MaxThreshold_0_100_Prozent_2.Create (), 0x00, true, 0, "Text_WertfuerUeberschreitenderSchwelleProzent", null);
+                        Initialize (0x1B, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 0xFFL, 0x00, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_100_Prozent_2.Create (), 0x00, true, 0, "Text_WertfuerUeberschreitenderSchwelleProzent", null);
                     }
                     public static Par_OutputValue4MaxThreshold_0_100_Prozent_2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {

@@ -23,7 +23,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // the downward 0..255 setting passes 0. Otherwise the arguments match
                         // those of the upward percent sibling, except for the label and the
                         // variable.
-                        Initialize (0x1B, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 1U, 0xFFL, 0x00, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.ObjectValue, Var_OutputValue4MaxThreshold_0_255_2.Create (), 0x00, true, 0, "Text_WertfuerUeberschreitenderSchwelle0_255", null);
+                        Initialize (0x1B, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 0xFFL, 0x00, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_255_2.Create (), 0x00, true, 0, "Text_WertfuerUeberschreitenderSchwelle0_255", null);
                     }
                     public static Par_OutputValue4MaxThreshold_0_255_2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {

@@ -22,7 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The sixth argument, 1, is the higher of the two stored values, whereas
                         // the downward switching setting passes 0. The leading 0x1B groups this
                         // parameter with the other upward settings.
-                        Initialize (0x1B, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 1U, 0xFFL, 0x00, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_OutputValue4MaxThreshold_1Bit_2.Create (), 0x00, true, 0, "Text_WertfuerUeberschreitenderSchwelle", null);
+                        Initialize (0x1B, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 0xFFL, 0x00, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_OutputValue4MaxThreshold_1Bit_2.Create (), 0x00, true, 0, "Text_WertfuerUeberschreitenderSchwelle", null);
                     }
                     public static Par_OutputValue4MaxThreshold_1Bit_2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {

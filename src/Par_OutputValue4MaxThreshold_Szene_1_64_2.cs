@@ -24,7 +24,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // This passes the Enumeration type with a leading 0x1B. The sixth argument
                         // is 0, the first stored scene value, as in the downward scene setting.
-                        Initialize (0x1B, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 1U, 0xFFL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_OutputValue4MaxThreshold_Szene_1_64_2.Create (), 0x00, true, 0, "Text_WertfuerUeberschreitenderSchwelleSzene1_64", null);
+                        Initialize (0x1B, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 0xFFL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_OutputValue4MaxThreshold_Szene_1_64_2.Create (), 0x00, true, 0, "Text_WertfuerUeberschreitenderSchwelleSzene1_64", null);
                     }
                     /// <summary>
                     /// This is the sole factory; the private constructor keeps other code from

@@ -24,7 +24,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // All four downward value settings pass 0x1A first. Their Exists getters
                         // demand different Parameters[4] values, so at most one of them is shown
                         // at a time.
-                        Initialize (0x1A, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 1U, 0xFFL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ObjectValue, Var_OutputValue4MinThreshold_0_100_Prozent_2.Create (), 0x00, true, 0, "Text_WertfuerUnterschreitenderSchwelleProzent", null);
+                        Initialize (0x1A, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 0xFFL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_OutputValue4MinThreshold_0_100_Prozent_2.Create (), 0x00, true, 0, "Text_WertfuerUnterschreitenderSchwelleProzent", null);
                     }
                     /// <summary>
                     /// This is the only way to build the parameter, since the constructor is

@@ -21,7 +21,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         ParentParameter = parameter;
                         // Apart from the variable and the label key, these arguments match those
                         // of the percent downward sibling, including the leading 0x1A.
-                        Initialize (0x1A, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 1U, 0xFFL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.ObjectValue, Var_OutputValue4MinThreshold_0_255_2.Create (), 0x00, true, 0, "Text_WertfuerUnterschreitenderSchwelle0_255", null);
+                        Initialize (0x1A, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 0xFFL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_OutputValue4MinThreshold_0_255_2.Create (), 0x00, true, 0, "Text_WertfuerUnterschreitenderSchwelle0_255", null);
                     }
                     public static Par_OutputValue4MinThreshold_0_255_2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {

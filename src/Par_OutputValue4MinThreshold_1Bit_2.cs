@@ -22,7 +22,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // This passes the Enumeration type with a leading 0x1A, like the scene
                         // sibling. The sixth argument is 0, the lower of the two stored values,
                         // whereas the upward switching parameter passes 1.
-                        Initialize (0x1A, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 1U, 0xFFL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_OutputValue4MinThreshold_1Bit_2.Create (), 0x00, true, 0, "Text_WertfuerUnterschreitenderSchwelle", null);
+                        Initialize (0x1A, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 0xFFL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_OutputValue4MinThreshold_1Bit_2.Create (), 0x00, true, 0, "Text_WertfuerUnterschreitenderSchwelle", null);
                     }
                     public static Par_OutputValue4MinThreshold_1Bit_2 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter)
                     {

@@ -22,10 +22,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // Stores the parent whose visibility gates this parameter; Exists reads it
                         // before any sibling.
                         ParentParameter = parameter;
-                        // ParameterType.Enumeration is passed here, as for the switching sibling,
-                        // whereas the percent and 0..255 siblings pass ObjectValue. The leading
+                        // ParameterType.Enum is passed here, as for the switching sibling,
+                        // whereas the percent and 0..255 siblings pass Unsigned. The leading
                         // 0x1A is shared with all three downward siblings.
-                        Initialize (0x1A, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NONE, 1U, 0xFFL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enumeration, Var_OutputValue4MinThreshold_Szene_1_64_2.Create (), 0x00, true, 0, "Text_WertfuerUnterschreitenderSchwelleSzene1_64", null);
+                        Initialize (0x1A, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1U, 0xFFL, 0x00, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_OutputValue4MinThreshold_Szene_1_64_2.Create (), 0x00, true, 0, "Text_WertfuerUnterschreitenderSchwelleSzene1_64", null);
                     }
                     /// <summary>
                     /// This is the only way to build the parameter, since its constructor is

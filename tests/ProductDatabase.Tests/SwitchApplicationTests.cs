@@ -162,7 +162,7 @@ public class SwitchApplicationTests
     {
         Switch application = Open(name);
         application[1, 6].ParameterValue = 3;
-        ObjectType[] types = { ObjectType.Switch, ObjectType.ByteValue, ObjectType.DPT_Scaling, ObjectType.Scene };
+        ObjectType[] types = { ObjectType.Switch, ObjectType.ByteValue, ObjectType.Scaling, ObjectType.Scene };
         int[] values = { 3, 1, 0, 2 };   // 1 bit, 0-255, 0-100 %, scene: offsets among the four value parameters
 
         for (int n = 1; n <= 3; n++)
