@@ -50,7 +50,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		            // is evaluated as a unit, and the existence check short-circuits the
 		            // conversion. Example: value 5 matches the fifth disjunct and returns true; 0
 		            // or 9 match none and return false.
-		            if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[7]).Exists && Convert.ToInt64((base.Application.Parameters[1].Parameters[7].ParameterValue))==1 || ((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[7]).Exists && Convert.ToInt64((base.Application.Parameters[1].Parameters[7].ParameterValue))==2 || ((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[7]).Exists && Convert.ToInt64((base.Application.Parameters[1].Parameters[7].ParameterValue))==3 || ((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[7]).Exists && Convert.ToInt64((base.Application.Parameters[1].Parameters[7].ParameterValue))==4 || ((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[7]).Exists && Convert.ToInt64((base.Application.Parameters[1].Parameters[7].ParameterValue))==5 || ((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[7]).Exists && Convert.ToInt64((base.Application.Parameters[1].Parameters[7].ParameterValue))==6 || ((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[7]).Exists && Convert.ToInt64((base.Application.Parameters[1].Parameters[7].ParameterValue))==7 || ((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[7]).Exists && Convert.ToInt64((base.Application.Parameters[1].Parameters[7].ParameterValue))==8) 
+		            if (base.Application.Parameters[1].Parameters[7].Exists && Convert.ToInt64((base.Application.Parameters[1].Parameters[7].ParameterValue))==1 || base.Application.Parameters[1].Parameters[7].Exists && Convert.ToInt64((base.Application.Parameters[1].Parameters[7].ParameterValue))==2 || base.Application.Parameters[1].Parameters[7].Exists && Convert.ToInt64((base.Application.Parameters[1].Parameters[7].ParameterValue))==3 || base.Application.Parameters[1].Parameters[7].Exists && Convert.ToInt64((base.Application.Parameters[1].Parameters[7].ParameterValue))==4 || base.Application.Parameters[1].Parameters[7].Exists && Convert.ToInt64((base.Application.Parameters[1].Parameters[7].ParameterValue))==5 || base.Application.Parameters[1].Parameters[7].Exists && Convert.ToInt64((base.Application.Parameters[1].Parameters[7].ParameterValue))==6 || base.Application.Parameters[1].Parameters[7].Exists && Convert.ToInt64((base.Application.Parameters[1].Parameters[7].ParameterValue))==7 || base.Application.Parameters[1].Parameters[7].Exists && Convert.ToInt64((base.Application.Parameters[1].Parameters[7].ParameterValue))==8) 
                     {
 		                return true;
 		            }
@@ -98,7 +98,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    // the page a distinct value. Warm-up settings pass Enum, 2 in
 				    // sixth position and true, where cool-down settings pass None, 300 and
 				    // false.
-				    base.Initialize( 48, AddressAttribute.None, 2, (ulong)65535,  0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOnA1.Create(), 0,  true,  0, "Text_Aktor1AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOn");
+				    base.Initialize( 48, AddressAttribute.None, 2, 65535,  0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOnA1.Create(), 0,  true,  0, "Text_Aktor1AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOn");
 			    }
 			    /// <summary>
 			    /// Same factory pattern as the page: hides the base Create and returns the concrete
@@ -153,9 +153,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         : base()
 				    {
 					    Options options = new Options();
-                        options["Text_GluehlampeHalogenLED2s"] = (long)2;
-                        options["Text_Energiesparlampe150s"] = (long)150;
-                        options["Text_Leuchtstoffroehre300s"] = (long)300;
+                        options["Text_GluehlampeHalogenLED2s"] = 2;
+                        options["Text_Energiesparlampe150s"] = 150;
+                        options["Text_Leuchtstoffroehre300s"] = 300;
 					    // The options go to the base only after all three entries are added. The
 					    // same keys and values are repeated for every output, so changing the list
 					    // means editing each copy.
@@ -189,7 +189,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    this.ParentParameter = parameter;
 				    // 50 follows 48 in the step of 2. The 300 in sixth position equals the upper
 				    // number given to this setting's variable below.
-				    base.Initialize( 50, AddressAttribute.None, 2, (ulong)65535,  0, 300, ParameterType.None, Var_BrightnessMeasurmentDelayOffA1.Create(), 0,  false,  0, "Text_Aktor1AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOff");
+				    base.Initialize( 50, AddressAttribute.None, 2, 65535,  0, 300, ParameterType.None, Var_BrightnessMeasurmentDelayOffA1.Create(), 0,  false,  0, "Text_Aktor1AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOff");
 			    }
 			    public static new Par_BrightnessMeasurmentDelayOffA1 Create(Parameter parameter)
 			    {
@@ -263,7 +263,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    {
 				    this.ParentParameter = parameter;
 				    // 52 continues the step of 2 after output 1's cool-down at 50.
-				    base.Initialize( 52, AddressAttribute.None, 2, (ulong)65535,  0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOnA2.Create(), 0,  true,  0, "Text_Aktor2AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOn");
+				    base.Initialize( 52, AddressAttribute.None, 2, 65535,  0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOnA2.Create(), 0,  true,  0, "Text_Aktor2AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOn");
 			    }
 			    public static new Par_BrightnessMeasurmentDelayOnA2 Create(Parameter parameter)
 			    {
@@ -307,9 +307,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         : base()
 				    {
 					    Options options = new Options();
-                        options["Text_GluehlampeHalogenLED2s"] = (long)2;
-                        options["Text_Energiesparlampe150s"] = (long)150;
-                        options["Text_Leuchtstoffroehre300s"] = (long)300;
+                        options["Text_GluehlampeHalogenLED2s"] = 2;
+                        options["Text_Energiesparlampe150s"] = 150;
+                        options["Text_Leuchtstoffroehre300s"] = 300;
 					    base.Initialize( options);
 				    }
 				    public static Var_BrightnessMeasurmentDelayOnA2 Create()
@@ -340,7 +340,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    this.ParentParameter = parameter;
 				    // 54 continues the sequence, with the same 300 and 65535 arguments as the
 				    // other cool-down settings.
-				    base.Initialize( 54, AddressAttribute.None, 2, (ulong)65535,  0, 300, ParameterType.None, Var_BrightnessMeasurmentDelayOffA2.Create(), 0,  false,  0, "Text_Aktor2AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOff");
+				    base.Initialize( 54, AddressAttribute.None, 2, 65535,  0, 300, ParameterType.None, Var_BrightnessMeasurmentDelayOffA2.Create(), 0,  false,  0, "Text_Aktor2AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOff");
 			    }
 			    public static new Par_BrightnessMeasurmentDelayOffA2 Create(Parameter parameter)
 			    {
@@ -408,7 +408,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    {
 				    this.ParentParameter = parameter;
 				    // 56 continues the step of 2 after 54.
-				    base.Initialize( 56, AddressAttribute.None, 2, (ulong)65535,  0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOnA3.Create(), 0,  true,  0, "Text_Aktor3AufwaermzeitdesLeuchtmittelss", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOn");
+				    base.Initialize( 56, AddressAttribute.None, 2, 65535,  0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOnA3.Create(), 0,  true,  0, "Text_Aktor3AufwaermzeitdesLeuchtmittelss", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOn");
 			    }
 			    public static new Par_BrightnessMeasurmentDelayOnA3 Create(Parameter parameter)
 			    {
@@ -452,9 +452,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         : base()
 				    {
 					    Options options = new Options();
-                        options["Text_GluehlampeHalogenLED2s"] = (long)2;
-                        options["Text_Energiesparlampe150s"] = (long)150;
-                        options["Text_Leuchtstoffroehre300s"] = (long)300;
+                        options["Text_GluehlampeHalogenLED2s"] = 2;
+                        options["Text_Energiesparlampe150s"] = 150;
+                        options["Text_Leuchtstoffroehre300s"] = 300;
 					    base.Initialize( options);
 				    }
 				    public static Var_BrightnessMeasurmentDelayOnA3 Create()
@@ -483,7 +483,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    {
 				    this.ParentParameter = parameter;
 				    // 58 continues the sequence after the warm-up's 56.
-				    base.Initialize( 58, AddressAttribute.None, 2, (ulong)65535,  0, 300, ParameterType.None, Var_BrightnessMeasurmentDelayOffA3.Create(), 0,  false,  0, "Text_Aktor3AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOff");
+				    base.Initialize( 58, AddressAttribute.None, 2, 65535,  0, 300, ParameterType.None, Var_BrightnessMeasurmentDelayOffA3.Create(), 0,  false,  0, "Text_Aktor3AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOff");
 			    }
 			    public static new Par_BrightnessMeasurmentDelayOffA3 Create(Parameter parameter)
 			    {
@@ -551,7 +551,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 			    {
 				    this.ParentParameter = parameter;
 				    // 60 continues the step of 2 after 58.
-				    base.Initialize( 60, AddressAttribute.None, 2, (ulong)65535,  0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOnA4.Create(), 0,  true,  0, "Text_Aktor4AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOn");
+				    base.Initialize( 60, AddressAttribute.None, 2, 65535,  0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOnA4.Create(), 0,  true,  0, "Text_Aktor4AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOn");
 			    }
 			    public static new Par_BrightnessMeasurmentDelayOnA4 Create(Parameter parameter)
 			    {
@@ -595,9 +595,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         : base()
 				    {
 					    Options options = new Options();
-                        options["Text_GluehlampeHalogenLED2s"] = (long)2;
-                        options["Text_Energiesparlampe150s"] = (long)150;
-                        options["Text_Leuchtstoffroehre300s"] = (long)300;
+                        options["Text_GluehlampeHalogenLED2s"] = 2;
+                        options["Text_Energiesparlampe150s"] = 150;
+                        options["Text_Leuchtstoffroehre300s"] = 300;
 					    base.Initialize( options);
 				    }
 				    public static Var_BrightnessMeasurmentDelayOnA4 Create()
@@ -627,7 +627,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				    this.ParentParameter = parameter;
 				    // 62 continues the sequence after the warm-up's 60, with the same 300 and
 				    // false as the other cool-down settings.
-				    base.Initialize( 62, AddressAttribute.None, 2, (ulong)65535,  0, 300, ParameterType.None, Var_BrightnessMeasurmentDelayOffA4.Create(), 0,  false,  0, "Text_Aktor4AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOff");
+				    base.Initialize( 62, AddressAttribute.None, 2, 65535,  0, 300, ParameterType.None, Var_BrightnessMeasurmentDelayOffA4.Create(), 0,  false,  0, "Text_Aktor4AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOff");
 			    }
 			    public static new Par_BrightnessMeasurmentDelayOffA4 Create(Parameter parameter)
 			    {

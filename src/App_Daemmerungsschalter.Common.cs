@@ -38,7 +38,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Var_SizeOfStructure()
                 {
-                    Initialize((UInt64)0, (UInt64)65535);
+                    Initialize(0, 65535);
                 }
                 /// <summary>
                 /// Factory used by the parameter constructor, so each parameter instance gets its
@@ -245,7 +245,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 private Var_BrightnessChange4SendingThreshold()
                 {
-                    Initialize((UInt64)0, (UInt64)100);
+                    Initialize(0, 100);
                     // Pairs with the 0 to 100 range: 100 × 2.55 = 255, the same 255 the parameter
                     // passes to its Initialize. Changing the range or the factor alone would break
                     // that match, so change them together.

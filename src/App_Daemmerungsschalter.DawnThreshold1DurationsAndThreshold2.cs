@@ -160,11 +160,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						jaltaLor_Defs.AddressAttribute.None,
 						1, 
 						255,
-						(byte)0,
-						(object)0,
+						0,
+						0,
 						jaltaLor_Defs.ParameterType.Enum,
 						Var_OutputValue4MaxThreshold_1Bit_1.Create(),
-						(byte) 0,
+						0,
 						true /* visible */,
 						0 /* uiHexDisplayFormatFlag */,
 						@"Text_WertfuerUeberschreitenderSchwelle"
@@ -281,11 +281,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						jaltaLor_Defs.AddressAttribute.None,
 						1, 
 						28,
-						(byte)2,
-						(object)2,
+						2,
+						2,
 						jaltaLor_Defs.ParameterType.Enum,
 						Var_MinimumDurationFallBelowThreshold_1.Create(),
-						(byte) 0,
+						0,
 						true /* visible */,
 						0 /* uiHexDisplayFormatFlag */,
 						@"Text_MindestdauerderUnterschreitung"
@@ -387,11 +387,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						jaltaLor_Defs.AddressAttribute.None,
 						1, 
 						224,
-						(byte)5,
-						(object)2,
+						5,
+						2,
 						jaltaLor_Defs.ParameterType.Enum,
 						Var_MinimumDurationPassOverThreshold_1.Create(),
-						(byte) 0,
+						0,
 						true /* visible */,
 						0 /* uiHexDisplayFormatFlag */,
 						@"Text_MindestdauerderUeberschreitung"
@@ -487,11 +487,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						jaltaLor_Defs.AddressAttribute.None,
 						2, 
 						65535,
-						(byte)0,
-						(object)2,
+						0,
+						2,
 						jaltaLor_Defs.ParameterType.Enum,
 						Var_BrightnessMeasurmentDelayOn_1.Create(),
-						(byte) 0,
+						0,
 						true /* visible */,
 						0 /* uiHexDisplayFormatFlag */,
 						@"Text_AufwaermzeitdesLeuchtmittels"
@@ -589,11 +589,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						jaltaLor_Defs.AddressAttribute.None,
 						2, 
 						65535,
-						(byte)0,
-						(object)300,
+						0,
+						300,
 						jaltaLor_Defs.ParameterType.Unsigned,
 						Var_BrightnessMeasurmentDelayOff_1.Create(),
-						(byte) 0,
+						0,
 						false /* visible */,
 						0 /* uiHexDisplayFormatFlag */,
 						@"Text_AbkuehlzeitdesLeuchtmittelss"
@@ -622,7 +622,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						{
 							// Limits the stored value to 1 through 300; the initial value 300
 							// given in the parameter's constructor is the top of this range.
-							base.Initialize((int)1, (int)300);
+							base.Initialize(1, 300);
 
 				}
 
@@ -742,11 +742,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						jaltaLor_Defs.AddressAttribute.None,
 						1, 
 						128,
-						(byte)7,
-						(object)0,
+						7,
+						0,
 						jaltaLor_Defs.ParameterType.Enum,
 						Var_ActivationBrightnessSensorOrDawnSwitch_2.Create(),
-						(byte) 0,
+						0,
 						false /* visible */,
 						0 /* uiHexDisplayFormatFlag */,
 						@"Text_Funktionsweiseeines"
@@ -813,11 +813,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						jaltaLor_Defs.AddressAttribute.None,
 						2, 
 						65535,
-						(byte)0,
-						(object)5,
+						0,
+						5,
 						jaltaLor_Defs.ParameterType.Float,
 						Var_DawnThreshold_2.Create(),
-						(byte) 0,
+						0,
 						true /* visible */,
 						0 /* uiHexDisplayFormatFlag */,
 						@"Text_DaemmerungsschwelleLux"
@@ -844,7 +844,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						private Var_DawnThreshold_2() 
 						{
-							base.Initialize((float)0, (float)1000);
+							base.Initialize(0, 1000);
 				}
 
 						public static Var_DawnThreshold_2 Create()
@@ -878,11 +878,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						jaltaLor_Defs.AddressAttribute.None,
 						1, 
 						255,
-						(byte)0,
-						(object)20,
+						0,
+						20,
 						jaltaLor_Defs.ParameterType.Unsigned,
 						Var_Hysteresis_2.Create(),
-						(byte) 0,
+						0,
 						true /* visible */,
 						0 /* uiHexDisplayFormatFlag */,
 						@"Text_HystereseProzent"
@@ -912,7 +912,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							// The allowed range is 5 to 50. The factor 2.55 is 255 divided by 100,
 							// so it relates this range to a 0 to 255 scale: 5 corresponds to 12.75
 							// and 50 to 127.5.
-							base.Initialize((int)5, (int)50);
+							base.Initialize(5, 50);
 				base.Factor = (float)2.55;
 				}
 
@@ -947,11 +947,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						jaltaLor_Defs.AddressAttribute.None,
 						1, 
 						1,
-						(byte)0,
-						(object)0,
+						0,
+						0,
 						jaltaLor_Defs.ParameterType.Enum,
 						Var_EnableEnableDawnSwitchObject_2.Create(),
-						(byte) 0,
+						0,
 						true /* visible */,
 						0 /* uiHexDisplayFormatFlag */,
 						@"Text_FreigabeobjektDaemmerungsschalter"
@@ -1018,11 +1018,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						jaltaLor_Defs.AddressAttribute.None,
 						1, 
 						2,
-						(byte)1,
-						(object)1,
+						1,
+						1,
 						jaltaLor_Defs.ParameterType.Enum,
 						Var_EnableDawnSwitchConfig_2.Create(),
-						(byte) 0,
+						0,
 						true /* visible */,
 						0 /* uiHexDisplayFormatFlag */,
 						@"Text_Freigabemit"
@@ -1075,11 +1075,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						jaltaLor_Defs.AddressAttribute.NoAddress,
 						1, 
 						255,
-						(byte)0,
+						0,
 						null,
 						jaltaLor_Defs.ParameterType.None,
 						null,
-						(byte) 0,
+						0,
 						true /* visible */,
 						0 /* uiHexDisplayFormatFlag */,
 						@"Text_ParameterDaemmerungsschwelle2"

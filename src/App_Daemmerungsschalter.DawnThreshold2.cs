@@ -11,8 +11,6 @@
 using System;
 using MELMENEX.jaltaLor.PDBEnums;
 using MELMENEX.jaltaLor.ProductData;
-using curParam = MELMENEX.jaltaLor.ProductData.Parameter;
-using curVar = MELMENEX.jaltaLor.ProductData.Variable;
 
 namespace MELMENEX.jaltaLor.ProductDatabase
 {
@@ -52,7 +50,7 @@ public class Par_DawnSwitchEnableRestartState_2 : MELMENEX.jaltaLor.ProductData.
 		// Mask 16 is bit 4 alone, and the shift 4 is that bit's position, so this field holds 0 or
 		// 1, exactly the two options of its enum. The sixth argument, 1, is the option value keyed
 		// Text_freigegeben.
-		this.Initialize(27u, AddressAttribute.None, 1u, 16ul, (byte)4, 1, ParameterType.Enum, Pag_DawnThreshold_2.Par_DawnSwitchEnableRestartState_2.Var_DawnSwitchEnableRestartState_2.Create(), 0, true, 0, "Text_DaemmerungsschalteristnachBusspannungswiederkehr", (string)null);
+		this.Initialize(27u, AddressAttribute.None, 1u, 16ul, 4, 1, ParameterType.Enum, Pag_DawnThreshold_2.Par_DawnSwitchEnableRestartState_2.Var_DawnSwitchEnableRestartState_2.Create(), 0, true, 0, "Text_DaemmerungsschalteristnachBusspannungswiederkehr", null);
 	}
     public static Pag_DawnThreshold_2.Par_DawnSwitchEnableRestartState_2 Create(Parameter parameter)
 		{
@@ -93,7 +91,7 @@ public class Par_DawnSwitchSendonEnable_2 : MELMENEX.jaltaLor.ProductData.Parame
 		// Like the restart setting, this uses mask 16 with shift 4, but under 28u rather than 27u.
 		// Under 28u the masks in this file are 3, 12, 16 and 96, which cover disjoint bits.
 		// Keeping new fields disjoint avoids two settings overlapping.
-		this.Initialize(28u, AddressAttribute.None, 1u, 16ul, (byte)4, 0, ParameterType.Enum, Pag_DawnThreshold_2.Par_DawnSwitchSendonEnable_2.Var_DawnSwitchSendonEnable_2.Create(), 0, true, 0, "Text_AusgangsendetbeiFreigabe", (string)null);
+		this.Initialize(28u, AddressAttribute.None, 1u, 16ul, 4, 0, ParameterType.Enum, Pag_DawnThreshold_2.Par_DawnSwitchSendonEnable_2.Var_DawnSwitchSendonEnable_2.Create(), 0, true, 0, "Text_AusgangsendetbeiFreigabe", null);
 	}
     public static Pag_DawnThreshold_2.Par_DawnSwitchSendonEnable_2 Create(Parameter parameter)
 		{
@@ -132,7 +130,7 @@ public class Par_DawnSwitchSendonDisable_2 : MELMENEX.jaltaLor.ProductData.Param
 		this.ParentParameter = parameter;
 		// Mask 96 is bits 5 and 6, and the shift 5 is the lower bit's position, so the field can
 		// hold 0 to 3. The enum defines only 0 to 2, so 3 has no option.
-		this.Initialize(28u, AddressAttribute.None, 1u, 96ul, (byte)5, 0, ParameterType.Enum, Pag_DawnThreshold_2.Par_DawnSwitchSendonDisable_2.Var_DawnSwitchSendonDisable_2.Create(), 0, true, 0, "Text_AusgangsendetbeimSperren", (string)null);
+		this.Initialize(28u, AddressAttribute.None, 1u, 96ul, 5, 0, ParameterType.Enum, Pag_DawnThreshold_2.Par_DawnSwitchSendonDisable_2.Var_DawnSwitchSendonDisable_2.Create(), 0, true, 0, "Text_AusgangsendetbeimSperren", null);
 	}
     public static Pag_DawnThreshold_2.Par_DawnSwitchSendonDisable_2 Create(Parameter parameter)
 		{
@@ -171,7 +169,7 @@ public class Par_Dummy_ExtendedParams_2 : MELMENEX.jaltaLor.ProductData.Paramete
 		this.ParentParameter = parameter;
 		// This is the only parameter here created with AddressAttribute.NoAddress together with 0u
 		// and mask 1; all the other leaf parameters in this file use AddressAttribute.None.
-		this.Initialize(0u, AddressAttribute.NoAddress, 1u, 1ul, (byte)0, 0, ParameterType.Enum, Pag_DawnThreshold_2.Par_Dummy_ExtendedParams_2.Var_Dummy_ExtendedParams_2.Create(), 0, true, 0, "Text_ErweiterteParameterDaemmerungsschwelle2", (string)null);
+		this.Initialize(0u, AddressAttribute.NoAddress, 1u, 1ul, 0, 0, ParameterType.Enum, Pag_DawnThreshold_2.Par_Dummy_ExtendedParams_2.Var_Dummy_ExtendedParams_2.Create(), 0, true, 0, "Text_ErweiterteParameterDaemmerungsschwelle2", null);
 	}
     public static Pag_DawnThreshold_2.Par_Dummy_ExtendedParams_2 Create(Parameter parameter)
 		{
@@ -197,7 +195,7 @@ public partial class Pag_DawnThreshold_2_ExtendedParams : MELMENEX.jaltaLor.Prod
 		this.ParentParameter = parameter;
 		// A None-type entry with no variable and no sixth-argument value; it serves as a
 		// container, and its children come from the Parameters getter below.
-		this.Initialize(0u, AddressAttribute.NoAddress, 1u, 255ul, (byte)0, (object)null, ParameterType.None, (curVar)null, 0, true, 0, "Text_ErweiterteParameter", (string)null);
+		this.Initialize(0u, AddressAttribute.NoAddress, 1u, 255ul, 0, null, ParameterType.None, null, 0, true, 0, "Text_ErweiterteParameter", null);
 	}
     public static Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams Create(Parameter parameter)
 		{
@@ -256,7 +254,7 @@ public partial class Pag_DawnThreshold_2_ExtendedParams : MELMENEX.jaltaLor.Prod
 		// Under 27u the masks are 4 (bit 2, shift 2), 8 (bit 3), 16 (bit 4) and 224 (bits 5 to 7),
 		// so the fields do not overlap. Each single-bit mask holds exactly the two options 0 and
 		// 1.
-		this.Initialize(27u, AddressAttribute.None, 1u, 4ul, (byte)2, 0, ParameterType.Enum, Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_EnableDawnSwitchThreshold_2.Var_EnableDawnSwitchThreshold_2.Create(), 0, true, 0, "Text_ObjektEingangDaemmerungsschwelle", "hlpTxt$App_Daemmerungsschalter$Par_EnableDawnSwitchThreshold");
+		this.Initialize(27u, AddressAttribute.None, 1u, 4ul, 2, 0, ParameterType.Enum, Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_EnableDawnSwitchThreshold_2.Var_EnableDawnSwitchThreshold_2.Create(), 0, true, 0, "Text_ObjektEingangDaemmerungsschwelle", "hlpTxt$App_Daemmerungsschalter$Par_EnableDawnSwitchThreshold");
 	}
     public static Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_EnableDawnSwitchThreshold_2 Create(Parameter parameter)
 		{
@@ -282,7 +280,7 @@ public class Par_EnableSetDawnSwitchThreshold_2 : MELMENEX.jaltaLor.ProductData.
 		this.ParentParameter = parameter;
 		// Same single-bit layout as the previous entry, using bit 3; it also carries a help-text
 		// key in the last argument.
-		this.Initialize(27u, AddressAttribute.None, 1u, 8ul, (byte)3, 0, ParameterType.Enum, Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_EnableSetDawnSwitchThreshold_2.Var_EnableSetDawnSwitchThreshold_2.Create(), 0, true, 0, "Text_SchwelleueberBuseinlernbar", "hlpTxt$App_Daemmerungsschalter$Par_EnableSetDawnSwitchThreshold");
+		this.Initialize(27u, AddressAttribute.None, 1u, 8ul, 3, 0, ParameterType.Enum, Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_EnableSetDawnSwitchThreshold_2.Var_EnableSetDawnSwitchThreshold_2.Create(), 0, true, 0, "Text_SchwelleueberBuseinlernbar", "hlpTxt$App_Daemmerungsschalter$Par_EnableSetDawnSwitchThreshold");
 	}
     public static Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_EnableSetDawnSwitchThreshold_2 Create(Parameter parameter)
 		{
@@ -307,7 +305,7 @@ public class Par_DawnSwitchSendConfig_2 : MELMENEX.jaltaLor.ProductData.Paramete
     private Par_DawnSwitchSendConfig_2(Parameter parameter): base() {
 		this.ParentParameter = parameter;
 		// Mask 3 covers bits 0 and 1 with shift 0, giving room for 0 to 3. The enum uses 0 to 2.
-		this.Initialize(28u, AddressAttribute.None, 1u, 3ul, (byte)0, 0, ParameterType.Enum, Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_DawnSwitchSendConfig_2.Var_DawnSwitchSendConfig_2.Create(), 0, true, 0, "Text_Daemmerungsschalterobjektsendet", (string)null);
+		this.Initialize(28u, AddressAttribute.None, 1u, 3ul, 0, 0, ParameterType.Enum, Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_DawnSwitchSendConfig_2.Var_DawnSwitchSendConfig_2.Create(), 0, true, 0, "Text_Daemmerungsschalterobjektsendet", null);
 	}
     public static Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_DawnSwitchSendConfig_2 Create(Parameter parameter)
 		{
@@ -339,7 +337,7 @@ public class Par_DawnSwitchSendIntervall_2 : MELMENEX.jaltaLor.ProductData.Param
 		this.ParentParameter = parameter;
 		// Mask 224 covers bits 5 to 7 with shift 5, so the field holds 0 to 7. The enum defines 0
 		// to 6, so 7 has no option. The sixth argument, 2, is the option keyed Text_30s.
-		this.Initialize(27u, AddressAttribute.None, 1u, 224ul, (byte)5, 2, ParameterType.Enum, Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_DawnSwitchSendIntervall_2.Var_DawnSwitchSendIntervall_2.Create(), 0, true, 0, "Text_Daemmerungsschalterobjektsendetalle", (string)null);
+		this.Initialize(27u, AddressAttribute.None, 1u, 224ul, 5, 2, ParameterType.Enum, Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_DawnSwitchSendIntervall_2.Var_DawnSwitchSendIntervall_2.Create(), 0, true, 0, "Text_Daemmerungsschalterobjektsendetalle", null);
 	}
     public static Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_DawnSwitchSendIntervall_2 Create(Parameter parameter)
 		{
@@ -391,7 +389,7 @@ public class Par_DawnSwitchOutputObjectType_2 : MELMENEX.jaltaLor.ProductData.Pa
 		this.ParentParameter = parameter;
 		// Under 29u, mask 3 with shift 0 gives exactly four values, and all four are used by the
 		// enum.
-		this.Initialize(29u, AddressAttribute.None, 1u, 3ul, (byte)0, 0, ParameterType.Enum, Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_DawnSwitchOutputObjectType_2.Var_DawnSwitchOutputObjectType_2.Create(), 0, true, 0, "Text_ObjekttypDaemmerungsschalter", (string)null);
+		this.Initialize(29u, AddressAttribute.None, 1u, 3ul, 0, 0, ParameterType.Enum, Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_DawnSwitchOutputObjectType_2.Var_DawnSwitchOutputObjectType_2.Create(), 0, true, 0, "Text_ObjekttypDaemmerungsschalter", null);
 	}
     public static Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_DawnSwitchOutputObjectType_2 Create(Parameter parameter)
 		{
@@ -423,7 +421,7 @@ public class Par_DawnSwitchThresholdSendConfig_2 : MELMENEX.jaltaLor.ProductData
 		this.ParentParameter = parameter;
 		// Mask 12 covers bits 2 and 3 with shift 2, holding 0 to 3; the enum uses 0 to 2. The
 		// sixth argument, 2, is the option keyed Text_UnterschreitenUeberschreiten.
-		this.Initialize(28u, AddressAttribute.None, 1u, 12ul, (byte)2, 2, ParameterType.Enum, Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_DawnSwitchThresholdSendConfig_2.Var_DawnSwitchThresholdSendConfig_2.Create(), 0, true, 0, "Text_AusgangDaemmerungsschaltersendetbei", "hlpTxt$App_Daemmerungsschalter$Par_DawnSwitchThresholdSendConfig");
+		this.Initialize(28u, AddressAttribute.None, 1u, 12ul, 2, 2, ParameterType.Enum, Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_DawnSwitchThresholdSendConfig_2.Var_DawnSwitchThresholdSendConfig_2.Create(), 0, true, 0, "Text_AusgangDaemmerungsschaltersendetbei", "hlpTxt$App_Daemmerungsschalter$Par_DawnSwitchThresholdSendConfig");
 	}
     public static Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_DawnSwitchThresholdSendConfig_2 Create(Parameter parameter)
 		{
@@ -450,7 +448,7 @@ public partial class Par_OutputValue4MinThreshold_0_100_Prozent_2 : MELMENEX.jal
 		this.ParentParameter = parameter;
 		// An Unsigned-type parameter under 30u with mask 255, so it uses the whole field. The sixth
 		// argument is 100, the top of the variable's range.
-		this.Initialize(30u, AddressAttribute.None, 1u, 255ul, (byte)0, 100, ParameterType.Unsigned, Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MinThreshold_0_100_Prozent_2.Var_OutputValue4MinThreshold_0_100_Prozent_2.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleProzent", (string)null);
+		this.Initialize(30u, AddressAttribute.None, 1u, 255ul, 0, 100, ParameterType.Unsigned, Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MinThreshold_0_100_Prozent_2.Var_OutputValue4MinThreshold_0_100_Prozent_2.Create(), 0, true, 0, "Text_WertfuerUnterschreitenderSchwelleProzent", null);
 	}
     public static Pag_DawnThreshold_2.Pag_DawnThreshold_2_ExtendedParams.Par_OutputValue4MinThreshold_0_100_Prozent_2 Create(Parameter parameter)
 		{

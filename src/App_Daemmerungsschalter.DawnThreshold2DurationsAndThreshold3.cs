@@ -31,7 +31,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						base.ParentParameter = parameter;
 			
-						base.Initialize(0x1d, 0, 1, (UInt64)0xE0, 5, 2, ParameterType.Enum, Var_MinimumDurationPassOverThreshold_2.Create(), 0, true, 0, "Text_MindestdauerderUeberschreitung", "hlpTxt$App_Daemmerungsschalter$Par_MinimumDurationPassOverThreshold");
+						base.Initialize(0x1d, 0, 1, 0xE0, 5, 2, ParameterType.Enum, Var_MinimumDurationPassOverThreshold_2.Create(), 0, true, 0, "Text_MindestdauerderUeberschreitung", "hlpTxt$App_Daemmerungsschalter$Par_MinimumDurationPassOverThreshold");
 						
 					}
 					
@@ -135,7 +135,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						base.ParentParameter = parameter;
 			
-						base.Initialize(0x20, 0, 2, (UInt64)0xFFFF, 0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOn_2.Create(), 0, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOn");
+						base.Initialize(0x20, 0, 2, 0xFFFF, 0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOn_2.Create(), 0, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOn");
 						
 					}
 					
@@ -222,7 +222,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						base.ParentParameter = parameter;
 			
-						base.Initialize(0x22, 0, 2, (UInt64)0xFFFF, 0, 300, ParameterType.Unsigned, Var_BrightnessMeasurmentDelayOff_2.Create(), 0, false, 0, "Text_AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOff");
+						base.Initialize(0x22, 0, 2, 0xFFFF, 0, 300, ParameterType.Unsigned, Var_BrightnessMeasurmentDelayOff_2.Create(), 0, false, 0, "Text_AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Daemmerungsschalter$Par_BrightnessMeasurmentDelayOff");
 						
 					}
 					
@@ -374,8 +374,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					// rebuilt.
 					if(this.parameters == null)
 					{
-						Pag_DawnThreshold_3 curParameter = this;
-						curParameter.parameters = new MELMENEX.jaltaLor.ProductData.Parameter[]
+						this.parameters = new MELMENEX.jaltaLor.ProductData.Parameter[]
 						{
 							global::MELMENEX.jaltaLor.ProductDatabase.App_Daemmerungsschalter.Pag_DawnThreshold_3.Par_ActivationBrightnessSensorOrDawnSwitch_3.Create(this),
 							global::MELMENEX.jaltaLor.ProductDatabase.App_Daemmerungsschalter.Pag_DawnThreshold_3.Par_DawnThreshold_3.Create(this),

@@ -29,8 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						/// </summary>
 						public static Var_OutputValue4MinThreshold_0_100_Prozent_2 Create()
 						{
-							var variable = new Var_OutputValue4MinThreshold_0_100_Prozent_2();
-							return variable;
+							return new Var_OutputValue4MinThreshold_0_100_Prozent_2();
 						}
 					}
 				}
@@ -61,8 +60,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					/// </summary>
 					public static Par_OutputValue4MinThreshold_0_255_2 Create(Parameter parameter)
 					{
-						var parameter_ = new Par_OutputValue4MinThreshold_0_255_2(parameter);
-						return parameter_;
+						return new Par_OutputValue4MinThreshold_0_255_2(parameter);
 					}
 					
 					public override bool Exists
@@ -110,8 +108,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						public static Var_OutputValue4MinThreshold_0_255_2 Create()
 						{
-							var variable = new Var_OutputValue4MinThreshold_0_255_2();
-							return variable;
+							return new Var_OutputValue4MinThreshold_0_255_2();
 						}
 					}
 				}
@@ -132,8 +129,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					public static Par_OutputValue4MinThreshold_Szene_1_64_2 Create(Parameter parameter)
 					{
-						var parameter_ = new Par_OutputValue4MinThreshold_Szene_1_64_2(parameter);
-						return parameter_;
+						return new Par_OutputValue4MinThreshold_Szene_1_64_2(parameter);
 					}
 					
 					public override bool Exists
@@ -242,8 +238,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						public static Var_OutputValue4MinThreshold_Szene_1_64_2 Create()
 						{
-							var variable = new Var_OutputValue4MinThreshold_Szene_1_64_2();
-							return variable;
+							return new Var_OutputValue4MinThreshold_Szene_1_64_2();
 						}
 					}
 				}
@@ -263,8 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					public static Par_OutputValue4MinThreshold_1Bit_2 Create(Parameter parameter)
 					{
-						var parameter_ = new Par_OutputValue4MinThreshold_1Bit_2(parameter);
-						return parameter_;
+						return new Par_OutputValue4MinThreshold_1Bit_2(parameter);
 					}
 					
 					public override bool Exists
@@ -306,8 +300,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						public static Var_OutputValue4MinThreshold_1Bit_2 Create()
 						{
-							var variable = new Var_OutputValue4MinThreshold_1Bit_2();
-							return variable;
+							return new Var_OutputValue4MinThreshold_1Bit_2();
 						}
 					}
 				}
@@ -328,8 +321,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					public static Par_OutputValue4MaxThreshold_0_100_Prozent_2 Create(Parameter parameter)
 					{
-						var parameter_ = new Par_OutputValue4MaxThreshold_0_100_Prozent_2(parameter);
-						return parameter_;
+						return new Par_OutputValue4MaxThreshold_0_100_Prozent_2(parameter);
 					}
 					
 					public override bool Exists
@@ -373,8 +365,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						public static Var_OutputValue4MaxThreshold_0_100_Prozent_2 Create()
 						{
-							var variable = new Var_OutputValue4MaxThreshold_0_100_Prozent_2();
-							return variable;
+							return new Var_OutputValue4MaxThreshold_0_100_Prozent_2();
 						}
 					}
 				}
@@ -391,8 +382,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					public static Par_OutputValue4MaxThreshold_0_255_2 Create(Parameter parameter)
 					{
-						var parameter_ = new Par_OutputValue4MaxThreshold_0_255_2(parameter);
-						return parameter_;
+						return new Par_OutputValue4MaxThreshold_0_255_2(parameter);
 					}
 					
 					public override bool Exists
@@ -433,8 +423,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						public static Var_OutputValue4MaxThreshold_0_255_2 Create()
 						{
-							var variable = new Var_OutputValue4MaxThreshold_0_255_2();
-							return variable;
+							return new Var_OutputValue4MaxThreshold_0_255_2();
 						}
 					}
 				}
@@ -452,8 +441,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					public static Par_OutputValue4MaxThreshold_Szene_1_64_2 Create(Parameter parameter)
 					{
-						var parameter_ = new Par_OutputValue4MaxThreshold_Szene_1_64_2(parameter);
-						return parameter_;
+						return new Par_OutputValue4MaxThreshold_Szene_1_64_2(parameter);
 					}
 					
 					public override bool Exists
@@ -557,8 +545,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						public static Var_OutputValue4MaxThreshold_Szene_1_64_2 Create()
 						{
-							var variable = new Var_OutputValue4MaxThreshold_Szene_1_64_2();
-							return variable;
+							return new Var_OutputValue4MaxThreshold_Szene_1_64_2();
 						}
 					}
 				}
@@ -576,8 +563,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					public static Par_OutputValue4MaxThreshold_1Bit_2 Create(Parameter parameter)
 					{
-						var parameter_ = new Par_OutputValue4MaxThreshold_1Bit_2(parameter);
-						return parameter_;
+						return new Par_OutputValue4MaxThreshold_1Bit_2(parameter);
 					}
 					
 					public override bool Exists
@@ -617,8 +603,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						public static Var_OutputValue4MaxThreshold_1Bit_2 Create()
 						{
-							var variable = new Var_OutputValue4MaxThreshold_1Bit_2();
-							return variable;
+							return new Var_OutputValue4MaxThreshold_1Bit_2();
 						}
 					}
 				}
@@ -639,8 +624,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 					public static Par_MinimumDurationFallBelowThreshold_2 Create(Parameter parameter)
 					{
-						var parameter_ = new Par_MinimumDurationFallBelowThreshold_2(parameter);
-						return parameter_;
+						return new Par_MinimumDurationFallBelowThreshold_2(parameter);
 					}
 					
 					public override bool Exists
@@ -688,8 +672,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
 						public static Var_MinimumDurationFallBelowThreshold_2 Create()
 						{
-							var variable = new Var_MinimumDurationFallBelowThreshold_2();
-							return variable;
+							return new Var_MinimumDurationFallBelowThreshold_2();
 						}
 					}
 				}

@@ -32,7 +32,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The && stops at Exists, so ParameterValue is never converted for a
 						// parameter that does not exist. Convert.ToInt64 lets the value be
 						// compared however it is boxed.
-						if (((Parameter) Application.Parameters[4].Parameters[8]).Exists && Convert.ToInt64(Application.Parameters[4].Parameters[8].ParameterValue) == 1) {
+						if (Application.Parameters[4].Parameters[8].Exists && Convert.ToInt64(Application.Parameters[4].Parameters[8].ParameterValue) == 1) {
 							return true;
 						}
 						return false;
@@ -221,14 +221,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						{
 							// If the page is hidden, the interval is hidden too, whatever the send
 							// mode is.
-							if (!((Element) ParentParameter).Visible) {
+							if (!ParentParameter.Visible) {
 								return false;
 							}
 							// Reads Parameters[4].Parameters[9].Parameters[2], the slot the send
 							// mode holds in this page's array. For example, a value of 0 returns
 							// false, while 1 or 2 returns true. Both branches repeat the Exists
 							// test, so a missing parameter is never converted.
-							if (((Parameter) Application.Parameters[4].Parameters[9].Parameters[2]).Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[2].ParameterValue) == 1 || ((Parameter) Application.Parameters[4].Parameters[9].Parameters[2]).Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[2].ParameterValue) == 2) {
+							if (Application.Parameters[4].Parameters[9].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[2].ParameterValue) == 1 || Application.Parameters[4].Parameters[9].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[2].ParameterValue) == 2) {
 								return true;
 							}
 							return false;
@@ -389,13 +389,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						{
 							// A parent that does not exist removes this setting before any sibling
 							// values are read.
-							if (!((Element) ParentParameter).Exists) {
+							if (!ParentParameter.Exists) {
 								return false;
 							}
 							// Requires the object type at position 4 to be 2 (percent) and the
 							// threshold send choice at position 5 to be 0 or 2. For example, type
 							// 2 with send choice 1 (rising above only) gives false.
-							if (((Parameter) Application.Parameters[4].Parameters[9].Parameters[4]).Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[4].ParameterValue) == 2 && (((Parameter) Application.Parameters[4].Parameters[9].Parameters[5]).Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[5].ParameterValue) == 2 || ((Parameter) Application.Parameters[4].Parameters[9].Parameters[5]).Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[5].ParameterValue) == 0)) {
+							if (Application.Parameters[4].Parameters[9].Parameters[4].Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[4].ParameterValue) == 2 && (Application.Parameters[4].Parameters[9].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[5].ParameterValue) == 2 || Application.Parameters[4].Parameters[9].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[5].ParameterValue) == 0)) {
 								return true;
 							}
 							return false;
@@ -440,12 +440,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						get
 						{
-							if (!((Element) ParentParameter).Exists) {
+							if (!ParentParameter.Exists) {
 								return false;
 							}
 							// Object type must be 1 and threshold send must be 0 or 2. With object
 							// type 2 this returns false and the percent variant exists instead.
-							if (((Parameter) Application.Parameters[4].Parameters[9].Parameters[4]).Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[4].ParameterValue) == 1 && (((Parameter) Application.Parameters[4].Parameters[9].Parameters[5]).Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[5].ParameterValue) == 2 || ((Parameter) Application.Parameters[4].Parameters[9].Parameters[5]).Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[5].ParameterValue) == 0)) {
+							if (Application.Parameters[4].Parameters[9].Parameters[4].Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[4].ParameterValue) == 1 && (Application.Parameters[4].Parameters[9].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[5].ParameterValue) == 2 || Application.Parameters[4].Parameters[9].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[5].ParameterValue) == 0)) {
 								return true;
 							}
 							return false;
@@ -487,12 +487,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						get
 						{
-							if (!((Element) ParentParameter).Exists) {
+							if (!ParentParameter.Exists) {
 								return false;
 							}
 							// Object type must be 3 and the threshold send choice 0 or 2. Scene
 							// type with send choice 1 leaves this setting absent.
-							if (((Parameter) Application.Parameters[4].Parameters[9].Parameters[4]).Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[4].ParameterValue) == 3 && (((Parameter) Application.Parameters[4].Parameters[9].Parameters[5]).Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[5].ParameterValue) == 2 || ((Parameter) Application.Parameters[4].Parameters[9].Parameters[5]).Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[5].ParameterValue) == 0)) {
+							if (Application.Parameters[4].Parameters[9].Parameters[4].Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[4].ParameterValue) == 3 && (Application.Parameters[4].Parameters[9].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[5].ParameterValue) == 2 || Application.Parameters[4].Parameters[9].Parameters[5].Exists && Convert.ToInt64(Application.Parameters[4].Parameters[9].Parameters[5].ParameterValue) == 0)) {
 								return true;
 							}
 							return false;

@@ -28,8 +28,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
       base.Initialize(
         1, // Id
         AppType.BASE_UNIT, // Type
-        (UInt16) 45090, // MaskVersion
-        (UInt16) 80, // ModuleNumber
+        45090, // MaskVersion
+        80, // ModuleNumber
         "Text_Daemmerungsschalter", // NameOrFunctionText
         "hlpTxt$App_Daemmerungsschalter" // Helptext
       );
@@ -41,8 +41,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
     /// application with its own, still unbuilt object and parameter arrays.
     /// </summary>
     public static App_Daemmerungsschalter Create(Channel channel) {
-      App_Daemmerungsschalter instance = new App_Daemmerungsschalter(channel);
-      return instance;
+      return new App_Daemmerungsschalter(channel);
     }
 
     #region CommunicationObjects
@@ -127,9 +126,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           false, // UpdateFlag
           true, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Value, // Type
-          (Int32) 0, // Number
+          0, // Number
           "Text_AusgangNatuerlicheUmgebungshelligkeit", // NameOrFunctionText
           null // Helptext
         );
@@ -169,9 +168,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // UpdateFlag
           true, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Value, // Type
-          (Int32) 1, // Number
+          1, // Number
           "Text_EingangExterneHelligkeit_0", // NameOrFunctionText
           null // Helptext
         );
@@ -205,9 +204,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           false, // UpdateFlag
           true, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Value, // Type
-          (Int32) 2, // Number
+          2, // Number
           "Text_AusgangGesamthelligkeit", // NameOrFunctionText
           null // Helptext
         );
@@ -241,9 +240,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           false, // UpdateFlag
           true, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Switch, // Type
-          (Int32) 3, // Number
+          3, // Number
           "Text_AusgangDaemmerungsschwelle1", // NameOrFunctionText
           null // Helptext
         );
@@ -318,9 +317,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // UpdateFlag
           false, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Switch, // Type
-          (Int32) 4, // Number
+          4, // Number
           "Text_FreigabeDaemmerungsschwelle1", // NameOrFunctionText
           null // Helptext
         );
@@ -357,9 +356,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // UpdateFlag
           true, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Value, // Type
-          (Int32) 5, // Number
+          5, // Number
           "Text_EingangDaemmerungsschwelle1", // NameOrFunctionText
           null // Helptext
         );
@@ -397,9 +396,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // UpdateFlag
           false, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Switch, // Type
-          (Int32) 6, // Number
+          6, // Number
           "Text_EingangDaemmerungsschwelle1lernen", // NameOrFunctionText
           null // Helptext
         );
@@ -436,9 +435,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           false, // UpdateFlag
           true, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Switch, // Type
-          (Int32) 7, // Number
+          7, // Number
           "Text_AusgangDaemmerungsschwelle2", // NameOrFunctionText
           null // Helptext
         );
@@ -506,9 +505,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // UpdateFlag
           false, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Switch, // Type
-          (Int32) 8, // Number
+          8, // Number
           "Text_FreigabeDaemmerungsschwelle2", // NameOrFunctionText
           null // Helptext
         );
@@ -545,9 +544,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // UpdateFlag
           true, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Value, // Type
-          (Int32) 9, // Number
+          9, // Number
           "Text_EingangDaemmerungsschwelle2", // NameOrFunctionText
           null // Helptext
         );
@@ -585,9 +584,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // UpdateFlag
           false, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Switch, // Type
-          (Int32) 10, // Number
+          10, // Number
           "Text_EingangDaemmerungsschwelle2lernen", // NameOrFunctionText
           null // Helptext
         );
@@ -623,9 +622,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           false, // UpdateFlag
           true, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Switch, // Type
-          (Int32) 11, // Number
+          11, // Number
           "Text_AusgangDaemmerungsschwelle3", // NameOrFunctionText
           null // Helptext
         );
@@ -691,9 +690,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // UpdateFlag
           false, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Switch, // Type
-          (Int32) 12, // Number
+          12, // Number
           "Text_FreigabeDaemmerungsschwelle3", // NameOrFunctionText
           null // Helptext
         );
@@ -730,9 +729,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // UpdateFlag
           true, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Value, // Type
-          (Int32) 13, // Number
+          13, // Number
           "Text_EingangDaemmerungsschwelle3", // NameOrFunctionText
           null // Helptext
         );
@@ -770,9 +769,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // UpdateFlag
           false, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Switch, // Type
-          (Int32) 14, // Number
+          14, // Number
           "Text_EingangDaemmerungsschwelle3lernen", // NameOrFunctionText
           null // Helptext
         );
@@ -808,9 +807,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // UpdateFlag
           false, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Switch, // Type
-          (Int32) 15, // Number
+          15, // Number
           "Text_EingangAktorStatus1", // NameOrFunctionText
           null // Helptext
         );
@@ -854,9 +853,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // UpdateFlag
           false, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Switch, // Type
-          (Int32) 16, // Number
+          16, // Number
           "Text_EingangAktorStatus2", // NameOrFunctionText
           null // Helptext
         );
@@ -897,9 +896,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // UpdateFlag
           false, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Switch, // Type
-          (Int32) 17, // Number
+          17, // Number
           "Text_EingangAktorStatus3", // NameOrFunctionText
           null // Helptext
         );
@@ -943,9 +942,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
           true, // UpdateFlag
           false, // ReadOnInitFlag
           true, // Enabled
-          (Byte) 3, // Priority
+          3, // Priority
           ObjectType.Switch, // Type
-          (Int32) 18, // Number
+          18, // Number
           "Text_EingangAktorStatus4", // NameOrFunctionText
           null // Helptext
         );

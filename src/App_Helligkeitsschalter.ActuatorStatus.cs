@@ -40,7 +40,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  Initialize(
 					Id: (System.UInt32)(58),
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
-					AddressSize: (uint)(2),
+					AddressSize: 2,
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 300,
@@ -126,7 +126,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  Initialize(
 					Id: (System.UInt32)(60),
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
-					AddressSize: (uint)(2),
+					AddressSize: 2,
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 2,
@@ -208,7 +208,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  Initialize(
 					Id: (System.UInt32)(62),
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
-					AddressSize: (uint)(2),
+					AddressSize: 2,
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 300,
@@ -279,7 +279,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  Initialize(
 					Id: (System.UInt32)(64),
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
-					AddressSize: (uint)(2),
+					AddressSize: 2,
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 2,
@@ -351,7 +351,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  Initialize(
 					Id: (System.UInt32)(66),
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
-					AddressSize: (uint)(2),
+					AddressSize: 2,
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 300,
@@ -418,7 +418,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  Initialize(
 					Id: (System.UInt32)(68),
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
-					AddressSize: (uint)(2),
+					AddressSize: 2,
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 2,
@@ -488,7 +488,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  Initialize(
 					Id: (System.UInt32)(70),
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
-					AddressSize: (uint)(2),
+					AddressSize: 2,
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 300,
@@ -554,7 +554,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  Initialize(
 					Id: (System.UInt32)(72),
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
-					AddressSize: (uint)(2),
+					AddressSize: 2,
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 2,
@@ -622,7 +622,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  Initialize(
 					Id: (System.UInt32)(74),
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
-					AddressSize: (uint)(2),
+					AddressSize: 2,
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 300,
@@ -688,7 +688,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  Initialize(
 					Id: (System.UInt32)(76),
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
-					AddressSize: (uint)(2),
+					AddressSize: 2,
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 2,
@@ -756,7 +756,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  Initialize(
 					Id: (System.UInt32)(78),
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
-					AddressSize: (uint)(2),
+					AddressSize: 2,
 					AddressEndValue: (System.UInt64)(65535),
 					AddressBlockLength: (System.Byte)(0),
 					DefaultParameterValue: 300,

@@ -86,7 +86,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // entries.
                     this.Initialize(16, AddressAttribute.None, 1, 128, 7, 0, ParameterType.Enum,
                         Var_ActivationBrightnessSensorOrDawnSwitch_1.Create(),
-                        AddressOffset: (byte)0, UseType: true, PortId: 0, PlainName: "Text_Funktionsweiseeines", HelpTextIdString: null);
+                        AddressOffset: 0, UseType: true, PortId: 0, PlainName: "Text_Funktionsweiseeines", HelpTextIdString: null);
                 }
                 /// <summary>
                 /// The private constructor allows creation only through this factory, which the

@@ -115,70 +115,70 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						{
 							Options options = new Options();
 							#region Options
-							options["Text_1"] = (long) 0;
-							options["Text_2"] = (long) 1;
-							options["Text_3"] = (long) 2;
-							options["Text_4"] = (long) 3;
-							options["Text_5"] = (long) 4;
-							options["Text_6"] = (long) 5;
-							options["Text_7"] = (long) 6;
-							options["Text_8"] = (long) 7;
-							options["Text_9"] = (long) 8;
-							options["Text_10"] = (long) 9;
-							options["Text_11"] = (long) 10;
-							options["Text_12"] = (long) 11;
-							options["Text_13"] = (long) 12;
-							options["Text_14"] = (long) 13;
-							options["Text_15"] = (long) 14;
-							options["Text_16"] = (long) 15;
-							options["Text_17"] = (long) 16;
-							options["Text_18"] = (long) 17;
-							options["Text_19"] = (long) 18;
-							options["Text_20"] = (long) 19;
-							options["Text_21"] = (long) 20;
-							options["Text_22"] = (long) 21;
-							options["Text_23"] = (long) 22;
-							options["Text_24"] = (long) 23;
-							options["Text_25"] = (long) 24;
-							options["Text_26"] = (long) 25;
-							options["Text_27"] = (long) 26;
-							options["Text_28"] = (long) 27;
-							options["Text_29"] = (long) 28;
-							options["Text_30"] = (long) 29;
-							options["Text_31"] = (long) 30;
-							options["Text_32"] = (long) 31;
-							options["Text_33"] = (long) 32;
-							options["Text_34"] = (long) 33;
-							options["Text_35"] = (long) 34;
-							options["Text_36"] = (long) 35;
-							options["Text_37"] = (long) 36;
-							options["Text_38"] = (long) 37;
-							options["Text_39"] = (long) 38;
-							options["Text_40"] = (long) 39;
-							options["Text_41"] = (long) 40;
-							options["Text_42"] = (long) 41;
-							options["Text_43"] = (long) 42;
-							options["Text_44"] = (long) 43;
-							options["Text_45"] = (long) 44;
-							options["Text_46"] = (long) 45;
-							options["Text_47"] = (long) 46;
-							options["Text_48"] = (long) 47;
-							options["Text_49"] = (long) 48;
-							options["Text_50"] = (long) 49;
-							options["Text_51"] = (long) 50;
-							options["Text_52"] = (long) 51;
-							options["Text_53"] = (long) 52;
-							options["Text_54"] = (long) 53;
-							options["Text_55"] = (long) 54;
-							options["Text_56"] = (long) 55;
-							options["Text_57"] = (long) 56;
-							options["Text_58"] = (long) 57;
-							options["Text_59"] = (long) 58;
-							options["Text_60"] = (long) 59;
-							options["Text_61"] = (long) 60;
-							options["Text_62"] = (long) 61;
-							options["Text_63"] = (long) 62;
-							options["Text_64"] = (long) 63;
+							options["Text_1"] = 0;
+							options["Text_2"] = 1;
+							options["Text_3"] = 2;
+							options["Text_4"] = 3;
+							options["Text_5"] = 4;
+							options["Text_6"] = 5;
+							options["Text_7"] = 6;
+							options["Text_8"] = 7;
+							options["Text_9"] = 8;
+							options["Text_10"] = 9;
+							options["Text_11"] = 10;
+							options["Text_12"] = 11;
+							options["Text_13"] = 12;
+							options["Text_14"] = 13;
+							options["Text_15"] = 14;
+							options["Text_16"] = 15;
+							options["Text_17"] = 16;
+							options["Text_18"] = 17;
+							options["Text_19"] = 18;
+							options["Text_20"] = 19;
+							options["Text_21"] = 20;
+							options["Text_22"] = 21;
+							options["Text_23"] = 22;
+							options["Text_24"] = 23;
+							options["Text_25"] = 24;
+							options["Text_26"] = 25;
+							options["Text_27"] = 26;
+							options["Text_28"] = 27;
+							options["Text_29"] = 28;
+							options["Text_30"] = 29;
+							options["Text_31"] = 30;
+							options["Text_32"] = 31;
+							options["Text_33"] = 32;
+							options["Text_34"] = 33;
+							options["Text_35"] = 34;
+							options["Text_36"] = 35;
+							options["Text_37"] = 36;
+							options["Text_38"] = 37;
+							options["Text_39"] = 38;
+							options["Text_40"] = 39;
+							options["Text_41"] = 40;
+							options["Text_42"] = 41;
+							options["Text_43"] = 42;
+							options["Text_44"] = 43;
+							options["Text_45"] = 44;
+							options["Text_46"] = 45;
+							options["Text_47"] = 46;
+							options["Text_48"] = 47;
+							options["Text_49"] = 48;
+							options["Text_50"] = 49;
+							options["Text_51"] = 50;
+							options["Text_52"] = 51;
+							options["Text_53"] = 52;
+							options["Text_54"] = 53;
+							options["Text_55"] = 54;
+							options["Text_56"] = 55;
+							options["Text_57"] = 56;
+							options["Text_58"] = 57;
+							options["Text_59"] = 58;
+							options["Text_60"] = 59;
+							options["Text_61"] = 60;
+							options["Text_62"] = 61;
+							options["Text_63"] = 62;
+							options["Text_64"] = 63;
 							#endregion
 							Initialize(options);
 						}
@@ -252,8 +252,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							Options options = new Options();
 							#region Options
 							// Two states, stored as 0 and 1.
-							options["Text_Aus"] = (long) 0;
-							options["Text_Ein"] = (long) 1;
+							options["Text_Aus"] = 0;
+							options["Text_Ein"] = 1;
 							#endregion
 							Initialize(options);
 						}
@@ -316,14 +316,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						{
 							Options options = new Options();
 							#region Options
-							options["Text_keine"] = (long) 0;
-							options["Text_5s_0"] = (long) 1;
-							options["Text_10s_0"] = (long) 2;
-							options["Text_30s_0"] = (long) 3;
-							options["Text_1min_0"] = (long) 4;
-							options["Text_5min_0"] = (long) 5;
-							options["Text_10min_0"] = (long) 6;
-							options["Text_30min_0"] = (long) 7;
+							options["Text_keine"] = 0;
+							options["Text_5s_0"] = 1;
+							options["Text_10s_0"] = 2;
+							options["Text_30s_0"] = 3;
+							options["Text_1min_0"] = 4;
+							options["Text_5min_0"] = 5;
+							options["Text_10min_0"] = 6;
+							options["Text_30min_0"] = 7;
 							#endregion
 							Initialize(options);
 						}
@@ -387,14 +387,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						{
 							Options options = new Options();
 							#region Options
-							options["Text_keine"] = (long) 0;
-							options["Text_5s_0"] = (long) 1;
-							options["Text_10s_0"] = (long) 2;
-							options["Text_30s_0"] = (long) 3;
-							options["Text_1min_0"] = (long) 4;
-							options["Text_5min_0"] = (long) 5;
-							options["Text_10min_0"] = (long) 6;
-							options["Text_30min_0"] = (long) 7;
+							options["Text_keine"] = 0;
+							options["Text_5s_0"] = 1;
+							options["Text_10s_0"] = 2;
+							options["Text_30s_0"] = 3;
+							options["Text_1min_0"] = 4;
+							options["Text_5min_0"] = 5;
+							options["Text_10min_0"] = 6;
+							options["Text_30min_0"] = 7;
 							#endregion
 							Initialize(options);
 						}
@@ -456,9 +456,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 							#region Options
 							// Stored values here are not zero-based positions: each option stores
 							// the number that appears in its key, 2, 150 or 300.
-							options["Text_GluehlampeHalogenLED2s"] = (long) 2;
-							options["Text_Energiesparlampe150s"] = (long) 150;
-							options["Text_Leuchtstoffroehre300s"] = (long) 300;
+							options["Text_GluehlampeHalogenLED2s"] = 2;
+							options["Text_Energiesparlampe150s"] = 150;
+							options["Text_Leuchtstoffroehre300s"] = 300;
 							#endregion
 							Initialize(options);
 						}
@@ -643,8 +643,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						#region Options
 						// Stored values 0 and 1 are the two values the threshold rules compare
 						// against.
-						options["Text_Daemmerungsschalters"] = (long) 0;
-						options["Text_Helligkeitsschalters"] = (long) 1;
+						options["Text_Daemmerungsschalters"] = 0;
+						options["Text_Helligkeitsschalters"] = 1;
 						#endregion
 						Initialize(options);
 					}

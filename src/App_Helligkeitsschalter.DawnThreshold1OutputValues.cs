@@ -47,9 +47,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Var_DawnSwitchSendConfig_1()
             {
               MELMENEX.jaltaLor.ProductData.Options Options = new MELMENEX.jaltaLor.ProductData.Options();
-              Options["Text_BeiAenderung"]=(long)0;
-              Options["Text_Zyklisch"]=(long)1;
-              Options["Text_BeiAenderungundzyklisch"]=(long)2;
+              Options["Text_BeiAenderung"]=0;
+              Options["Text_Zyklisch"]=1;
+              Options["Text_BeiAenderungundzyklisch"]=2;
               // The filled collection is handed to the base enumeration only after every option
               // has been added.
               base.Initialize(Options);
@@ -69,7 +69,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             ParentParameter = parameter;
             // Enumeration parameter over the three send modes above. The last argument is null
             // because no help key is given, unlike the threshold send setting further down.
-            Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, (byte)0x0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_DawnSwitchSendConfig_1.Create(), 0x00, true,0, "Text_Daemmerungs_Helligkeitsschalterobjektsendet", null);
+            Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, 0x0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_DawnSwitchSendConfig_1.Create(), 0x00, true,0, "Text_Daemmerungs_Helligkeitsschalterobjektsendet", null);
           }
           public static Par_DawnSwitchSendConfig_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_DawnSwitchSendConfig_1(parameter); }
 
@@ -90,13 +90,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Var_DawnSwitchSendIntervall_1()
             {
               MELMENEX.jaltaLor.ProductData.Options Options = new MELMENEX.jaltaLor.ProductData.Options();
-              Options["Text_5s"]=(long)0;
-              Options["Text_10s"]=(long)1;
-              Options["Text_30s"]=(long)2;
-              Options["Text_1min"]=(long)3;
-              Options["Text_5min"]=(long)4;
-              Options["Text_10min"]=(long)5;
-              Options["Text_30min"]=(long)6;
+              Options["Text_5s"]=0;
+              Options["Text_10s"]=1;
+              Options["Text_30s"]=2;
+              Options["Text_1min"]=3;
+              Options["Text_5min"]=4;
+              Options["Text_10min"]=5;
+              Options["Text_30min"]=6;
               base.Initialize(Options);
             }
             public static Var_DawnSwitchSendIntervall_1 Create()
@@ -112,7 +112,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_DawnSwitchSendIntervall_1(MELMENEX.jaltaLor.ProductData.Parameter parameter)
           {
             ParentParameter = parameter;
-            Initialize(15, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 224, (byte)0x5, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_DawnSwitchSendIntervall_1.Create(), 0x00, true,0, "Text_Helligkeits_Daemmerungsschalterobjektsendetalle", null);
+            Initialize(15, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 224, 0x5, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_DawnSwitchSendIntervall_1.Create(), 0x00, true,0, "Text_Helligkeits_Daemmerungsschalterobjektsendetalle", null);
           }
 
           public override Boolean Visible
@@ -123,7 +123,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // reading anything else. The form !(x==false) is the same as x. Exists is tested
             // first, so ParameterValue is only converted for a present parameter; Convert.ToInt64
             // throws if that value is not numeric.
-            get { return !(ParentParameter.Visible==false) ? (Boolean) ((((Application.Parameters[2].Parameters[10].Parameters[2].Exists) && (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[2].ParameterValue) == 1)) || ((Application.Parameters[2].Parameters[10].Parameters[2].Exists) && (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[2].ParameterValue) == 2))) ? true : false) : (Boolean)false; }
+            get { return !(ParentParameter.Visible==false) ? ((((Application.Parameters[2].Parameters[10].Parameters[2].Exists) && (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[2].ParameterValue) == 1)) || ((Application.Parameters[2].Parameters[10].Parameters[2].Exists) && (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[2].ParameterValue) == 2))) ? true : false) : false; }
           }
 
           public static Par_DawnSwitchSendIntervall_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_DawnSwitchSendIntervall_1(parameter); }
@@ -141,10 +141,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Var_DawnSwitchOutputObjectType_1()
             {
               MELMENEX.jaltaLor.ProductData.Options Options = new MELMENEX.jaltaLor.ProductData.Options();
-              Options["Text_1Bit"]=(long)0;
-              Options["Text_1Byte0_255"]=(long)1;
-              Options["Text_1Byte0_100Prozent"]=(long)2;
-              Options["Text_1ByteLichtszene1_64"]=(long)3;
+              Options["Text_1Bit"]=0;
+              Options["Text_1Byte0_255"]=1;
+              Options["Text_1Byte0_100Prozent"]=2;
+              Options["Text_1ByteLichtszene1_64"]=3;
               base.Initialize(Options);
             }
             public static Var_DawnSwitchOutputObjectType_1 Create()
@@ -160,7 +160,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_DawnSwitchOutputObjectType_1(MELMENEX.jaltaLor.ProductData.Parameter parameter)
           {
             ParentParameter = parameter;
-            Initialize(17, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, (byte)0x0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_DawnSwitchOutputObjectType_1.Create(), 0x00, true,0, "Text_ObjekttypHelligkeits_Daemmerungsschalter", null);
+            Initialize(17, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 3, 0x0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_DawnSwitchOutputObjectType_1.Create(), 0x00, true,0, "Text_ObjekttypHelligkeits_Daemmerungsschalter", null);
           }
           public static Par_DawnSwitchOutputObjectType_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_DawnSwitchOutputObjectType_1(parameter); }
 
@@ -176,9 +176,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Var_DawnSwitchThresholdSendConfig_1()
             {
               MELMENEX.jaltaLor.ProductData.Options Options = new MELMENEX.jaltaLor.ProductData.Options();
-              Options["Text_Unterschreiten"]=(long)0;
-              Options["Text_Ueberschreiten"]=(long)1;
-              Options["Text_UnterschreitenUeberschreiten"]=(long)2;
+              Options["Text_Unterschreiten"]=0;
+              Options["Text_Ueberschreiten"]=1;
+              Options["Text_UnterschreitenUeberschreiten"]=2;
               base.Initialize(Options);
             }
             public static Var_DawnSwitchThresholdSendConfig_1 Create()
@@ -191,7 +191,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           {
             ParentParameter = parameter;
             // The only parameter here that passes a help key as its last argument instead of null.
-            Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 12, (byte)0x2, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_DawnSwitchThresholdSendConfig_1.Create(), 0x00, true,0, "Text_AusgangHelligkeits_Daemmerungsschaltersendetbei", "hlpTxt$App_Helligkeitsschalter$Par_DawnSwitchThresholdSendConfig");
+            Initialize(16, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 12, 0x2, 2, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_DawnSwitchThresholdSendConfig_1.Create(), 0x00, true,0, "Text_AusgangHelligkeits_Daemmerungsschaltersendetbei", "hlpTxt$App_Helligkeitsschalter$Par_DawnSwitchThresholdSendConfig");
           }
 
           public static Par_DawnSwitchThresholdSendConfig_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_DawnSwitchThresholdSendConfig_1(parameter); }
@@ -226,7 +226,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_OutputValue4MinThreshold_0_100_Prozent_1(MELMENEX.jaltaLor.ProductData.Parameter parameter)
           {
             ParentParameter = parameter;
-            Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, (byte)0x0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_OutputValue4MinThreshold_0_100_Prozent_1.Create(), 0x00, true,0, "Text_WertfuerUnterschreitenderSchwelleProzent", null);
+            Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x0, 100, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_OutputValue4MinThreshold_0_100_Prozent_1.Create(), 0x00, true,0, "Text_WertfuerUnterschreitenderSchwelleProzent", null);
           }
 
           public override Boolean Exists
@@ -237,7 +237,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // below-threshold variants test 0, 1, 2 and 3 at Parameters[4], so at most one of them
             // exists at a time. The && order ensures each value is converted only after its Exists
             // check passes.
-            get { return !(ParentParameter.Exists==false) ? (Boolean) ((((Application.Parameters[2].Parameters[10].Parameters[4].Exists) && (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[4].ParameterValue) == 2)) && ((Application.Parameters[2].Parameters[10].Parameters[5].Exists) && ((Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 2) || (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 0)))) ? true : false) : (Boolean)false; }
+            get { return !(ParentParameter.Exists==false) ? ((((Application.Parameters[2].Parameters[10].Parameters[4].Exists) && (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[4].ParameterValue) == 2)) && ((Application.Parameters[2].Parameters[10].Parameters[5].Exists) && ((Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 2) || (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 0)))) ? true : false) : false; }
           }
 
           public static Par_OutputValue4MinThreshold_0_100_Prozent_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_OutputValue4MinThreshold_0_100_Prozent_1(parameter); }
@@ -266,13 +266,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             ParentParameter = parameter;
             // Passes 18 as the first argument, as all four below-threshold variants do; their
             // distinct Exists rules keep them from existing together.
-            Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, (byte)0x0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_OutputValue4MinThreshold_0_255_1.Create(), 0x00, true,0, "Text_WertfuerUnterschreitenderSchwelle0_255", null);
+            Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x0, 255, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_OutputValue4MinThreshold_0_255_1.Create(), 0x00, true,0, "Text_WertfuerUnterschreitenderSchwelle0_255", null);
           }
 
           public override Boolean Exists
           {
             // Same rule as the percent variant, but selected when Parameters[4] holds 1.
-            get { return !(ParentParameter.Exists==false) ? (Boolean) ((((Application.Parameters[2].Parameters[10].Parameters[4].Exists) && (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[4].ParameterValue) == 1)) && ((Application.Parameters[2].Parameters[10].Parameters[5].Exists) && ((Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 2) || (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 0)))) ? true : false) : (Boolean)false; }
+            get { return !(ParentParameter.Exists==false) ? ((((Application.Parameters[2].Parameters[10].Parameters[4].Exists) && (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[4].ParameterValue) == 1)) && ((Application.Parameters[2].Parameters[10].Parameters[5].Exists) && ((Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 2) || (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 0)))) ? true : false) : false; }
           }
 
           public static Par_OutputValue4MinThreshold_0_255_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_OutputValue4MinThreshold_0_255_1(parameter); }
@@ -293,70 +293,70 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Var_OutputValue4MinThreshold_Szene_1_64_1()
             {
               MELMENEX.jaltaLor.ProductData.Options Options = new MELMENEX.jaltaLor.ProductData.Options();
-              Options["Text_1"]=(long)0;
-              Options["Text_2"]=(long)1;
-              Options["Text_3"]=(long)2;
-              Options["Text_4"]=(long)3;
-              Options["Text_5"]=(long)4;
-              Options["Text_6"]=(long)5;
-              Options["Text_7"]=(long)6;
-              Options["Text_8"]=(long)7;
-              Options["Text_9"]=(long)8;
-              Options["Text_10"]=(long)9;
-              Options["Text_11"]=(long)10;
-              Options["Text_12"]=(long)11;
-              Options["Text_13"]=(long)12;
-              Options["Text_14"]=(long)13;
-              Options["Text_15"]=(long)14;
-              Options["Text_16"]=(long)15;
-              Options["Text_17"]=(long)16;
-              Options["Text_18"]=(long)17;
-              Options["Text_19"]=(long)18;
-              Options["Text_20"]=(long)19;
-              Options["Text_21"]=(long)20;
-              Options["Text_22"]=(long)21;
-              Options["Text_23"]=(long)22;
-              Options["Text_24"]=(long)23;
-              Options["Text_25"]=(long)24;
-              Options["Text_26"]=(long)25;
-              Options["Text_27"]=(long)26;
-              Options["Text_28"]=(long)27;
-              Options["Text_29"]=(long)28;
-              Options["Text_30"]=(long)29;
-              Options["Text_31"]=(long)30;
-              Options["Text_32"]=(long)31;
-              Options["Text_33"]=(long)32;
-              Options["Text_34"]=(long)33;
-              Options["Text_35"]=(long)34;
-              Options["Text_36"]=(long)35;
-              Options["Text_37"]=(long)36;
-              Options["Text_38"]=(long)37;
-              Options["Text_39"]=(long)38;
-              Options["Text_40"]=(long)39;
-              Options["Text_41"]=(long)40;
-              Options["Text_42"]=(long)41;
-              Options["Text_43"]=(long)42;
-              Options["Text_44"]=(long)43;
-              Options["Text_45"]=(long)44;
-              Options["Text_46"]=(long)45;
-              Options["Text_47"]=(long)46;
-              Options["Text_48"]=(long)47;
-              Options["Text_49"]=(long)48;
-              Options["Text_50"]=(long)49;
-              Options["Text_51"]=(long)50;
-              Options["Text_52"]=(long)51;
-              Options["Text_53"]=(long)52;
-              Options["Text_54"]=(long)53;
-              Options["Text_55"]=(long)54;
-              Options["Text_56"]=(long)55;
-              Options["Text_57"]=(long)56;
-              Options["Text_58"]=(long)57;
-              Options["Text_59"]=(long)58;
-              Options["Text_60"]=(long)59;
-              Options["Text_61"]=(long)60;
-              Options["Text_62"]=(long)61;
-              Options["Text_63"]=(long)62;
-              Options["Text_64"]=(long)63;
+              Options["Text_1"]=0;
+              Options["Text_2"]=1;
+              Options["Text_3"]=2;
+              Options["Text_4"]=3;
+              Options["Text_5"]=4;
+              Options["Text_6"]=5;
+              Options["Text_7"]=6;
+              Options["Text_8"]=7;
+              Options["Text_9"]=8;
+              Options["Text_10"]=9;
+              Options["Text_11"]=10;
+              Options["Text_12"]=11;
+              Options["Text_13"]=12;
+              Options["Text_14"]=13;
+              Options["Text_15"]=14;
+              Options["Text_16"]=15;
+              Options["Text_17"]=16;
+              Options["Text_18"]=17;
+              Options["Text_19"]=18;
+              Options["Text_20"]=19;
+              Options["Text_21"]=20;
+              Options["Text_22"]=21;
+              Options["Text_23"]=22;
+              Options["Text_24"]=23;
+              Options["Text_25"]=24;
+              Options["Text_26"]=25;
+              Options["Text_27"]=26;
+              Options["Text_28"]=27;
+              Options["Text_29"]=28;
+              Options["Text_30"]=29;
+              Options["Text_31"]=30;
+              Options["Text_32"]=31;
+              Options["Text_33"]=32;
+              Options["Text_34"]=33;
+              Options["Text_35"]=34;
+              Options["Text_36"]=35;
+              Options["Text_37"]=36;
+              Options["Text_38"]=37;
+              Options["Text_39"]=38;
+              Options["Text_40"]=39;
+              Options["Text_41"]=40;
+              Options["Text_42"]=41;
+              Options["Text_43"]=42;
+              Options["Text_44"]=43;
+              Options["Text_45"]=44;
+              Options["Text_46"]=45;
+              Options["Text_47"]=46;
+              Options["Text_48"]=47;
+              Options["Text_49"]=48;
+              Options["Text_50"]=49;
+              Options["Text_51"]=50;
+              Options["Text_52"]=51;
+              Options["Text_53"]=52;
+              Options["Text_54"]=53;
+              Options["Text_55"]=54;
+              Options["Text_56"]=55;
+              Options["Text_57"]=56;
+              Options["Text_58"]=57;
+              Options["Text_59"]=58;
+              Options["Text_60"]=59;
+              Options["Text_61"]=60;
+              Options["Text_62"]=61;
+              Options["Text_63"]=62;
+              Options["Text_64"]=63;
               // All 64 options must be added before this call, because the base enumeration
               // receives the collection only once.
               base.Initialize(Options);
@@ -372,14 +372,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             ParentParameter = parameter;
             // Declared as Enumeration, not Unsigned, so the value comes from the scene options
             // above.
-            Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, (byte)0x0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_OutputValue4MinThreshold_Szene_1_64_1.Create(), 0x00, true,0, "Text_WertfuerUnterschreitenderSchwelleLichtszene1_64", null);
+            Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_OutputValue4MinThreshold_Szene_1_64_1.Create(), 0x00, true,0, "Text_WertfuerUnterschreitenderSchwelleLichtszene1_64", null);
           }
 
           public override Boolean Exists
           {
             // Selected when Parameters[4] holds 3, with the same 0-or-2 test on Parameters[5] as
             // the other below-threshold values.
-            get { return !(ParentParameter.Exists==false) ? (Boolean) ((((Application.Parameters[2].Parameters[10].Parameters[4].Exists) && (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[4].ParameterValue) == 3)) && ((Application.Parameters[2].Parameters[10].Parameters[5].Exists) && ((Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 2) || (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 0)))) ? true : false) : (Boolean)false; }
+            get { return !(ParentParameter.Exists==false) ? ((((Application.Parameters[2].Parameters[10].Parameters[4].Exists) && (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[4].ParameterValue) == 3)) && ((Application.Parameters[2].Parameters[10].Parameters[5].Exists) && ((Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 2) || (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 0)))) ? true : false) : false; }
           }
 
           public static Par_OutputValue4MinThreshold_Szene_1_64_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_OutputValue4MinThreshold_Szene_1_64_1(parameter); }
@@ -395,8 +395,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Var_OutputValue4MinThreshold_1Bit_1()
             {
               MELMENEX.jaltaLor.ProductData.Options Options = new MELMENEX.jaltaLor.ProductData.Options();
-              Options["Text_Aus"]=(long)0;
-              Options["Text_Ein"]=(long)1;
+              Options["Text_Aus"]=0;
+              Options["Text_Ein"]=1;
               base.Initialize(Options);
             }
             public static Var_OutputValue4MinThreshold_1Bit_1 Create()
@@ -410,13 +410,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             ParentParameter = parameter;
             // Enumeration over the two switch states, again with first argument 18 like the other
             // below-threshold values.
-            Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, (byte)0x0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_OutputValue4MinThreshold_1Bit_1.Create(), 0x00, true,0, "Text_WertfuerUnterschreitenderSchwelle", null);
+            Initialize(18, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x0, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_OutputValue4MinThreshold_1Bit_1.Create(), 0x00, true,0, "Text_WertfuerUnterschreitenderSchwelle", null);
           }
 
           public override Boolean Exists
           {
             // Selected when Parameters[4] holds 0; Parameters[5] must still exist and hold 0 or 2.
-            get { return !(ParentParameter.Exists==false) ? (Boolean) ((((Application.Parameters[2].Parameters[10].Parameters[4].Exists) && (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[4].ParameterValue) == 0)) && ((Application.Parameters[2].Parameters[10].Parameters[5].Exists) && ((Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 2) || (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 0)))) ? true : false) : (Boolean)false; }
+            get { return !(ParentParameter.Exists==false) ? ((((Application.Parameters[2].Parameters[10].Parameters[4].Exists) && (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[4].ParameterValue) == 0)) && ((Application.Parameters[2].Parameters[10].Parameters[5].Exists) && ((Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 2) || (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 0)))) ? true : false) : false; }
           }
 
           public static Par_OutputValue4MinThreshold_1Bit_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_OutputValue4MinThreshold_1Bit_1(parameter); }
@@ -448,7 +448,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_OutputValue4MaxThreshold_0_100_Prozent_1(MELMENEX.jaltaLor.ProductData.Parameter parameter)
           {
             ParentParameter = parameter;
-            Initialize(19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, (byte)0x0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_100_Prozent_1.Create(), 0x00, true,0, "Text_WertfuerUeberschreitenderSchwelleProzent", null);
+            Initialize(19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_100_Prozent_1.Create(), 0x00, true,0, "Text_WertfuerUeberschreitenderSchwelleProzent", null);
           }
 
           public override Boolean Exists
@@ -456,7 +456,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Unlike the below-threshold rules, Parameters[5] must hold 1 or 2 here. With
             // Parameters[4] at 2 and Parameters[5] at 2, both this and the below-threshold percent
             // value exist together. With Parameters[5] at 0, only the below-threshold one exists.
-            get { return !(ParentParameter.Exists==false) ? (Boolean) ((((Application.Parameters[2].Parameters[10].Parameters[4].Exists) && (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[4].ParameterValue) == 2)) && ((Application.Parameters[2].Parameters[10].Parameters[5].Exists) && ((Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 2) || (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 1)))) ? true : false) : (Boolean)false; }
+            get { return !(ParentParameter.Exists==false) ? ((((Application.Parameters[2].Parameters[10].Parameters[4].Exists) && (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[4].ParameterValue) == 2)) && ((Application.Parameters[2].Parameters[10].Parameters[5].Exists) && ((Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 2) || (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 1)))) ? true : false) : false; }
           }
 
           public static Par_OutputValue4MaxThreshold_0_100_Prozent_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_OutputValue4MaxThreshold_0_100_Prozent_1(parameter); }
@@ -480,14 +480,14 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           private Par_OutputValue4MaxThreshold_0_255_1(MELMENEX.jaltaLor.ProductData.Parameter parameter)
           {
             ParentParameter = parameter;
-            Initialize(19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, (byte)0x0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_255_1.Create(), 0x00, true,0, "Text_WertfuerUeberschreitenderSchwelle0_255", null);
+            Initialize(19, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 255, 0x0, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_255_1.Create(), 0x00, true,0, "Text_WertfuerUeberschreitenderSchwelle0_255", null);
           }
 
           public override Boolean Exists
           {
             // Selected when Parameters[4] holds 1. When Parameters[4] holds 0 or 3, neither
             // above-threshold class shown here has a matching rule, so neither exists.
-            get { return !(ParentParameter.Exists==false) ? (Boolean) ((((Application.Parameters[2].Parameters[10].Parameters[4].Exists) && (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[4].ParameterValue) == 1)) && ((Application.Parameters[2].Parameters[10].Parameters[5].Exists) && ((Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 2) || (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 1)))) ? true : false) : (Boolean)false; }
+            get { return !(ParentParameter.Exists==false) ? ((((Application.Parameters[2].Parameters[10].Parameters[4].Exists) && (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[4].ParameterValue) == 1)) && ((Application.Parameters[2].Parameters[10].Parameters[5].Exists) && ((Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 2) || (Convert.ToInt64(Application.Parameters[2].Parameters[10].Parameters[5].ParameterValue) == 1)))) ? true : false) : false; }
           }
 
           public static Par_OutputValue4MaxThreshold_0_255_1 Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) { return new Par_OutputValue4MaxThreshold_0_255_1(parameter); }

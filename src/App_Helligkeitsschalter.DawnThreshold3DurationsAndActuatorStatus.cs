@@ -89,7 +89,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // actuator page. The type is Enum, and the offered values come
                         // from the enum variable below. The help key at the end is shared by every
                         // on-delay parameter in this document.
-                        base.Initialize(44U, AddressAttribute.None, 2U, 65535UL, (byte)0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOn_3.Create(), (byte)0x00, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
+                        base.Initialize(44U, AddressAttribute.None, 2U, 65535UL, 0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOn_3.Create(), 0x00, true, 0, "Text_AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
                     }
                     /// <summary>
                     /// Erstellt und Initialisiert ein Objekt der Klasse Par_BrightnessMeasurmentDelayOn_3.
@@ -185,7 +185,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // The first argument is 46, two above the on delay's 44. The 300 in sixth
                         // place equals the variable's upper bound, where the on delay passes 2.
                         // The Boolean argument is false here and true for the on delay.
-                        base.Initialize(46U, AddressAttribute.None, 2U, 65535UL, (byte)0, 300, ParameterType.Unsigned, Var_BrightnessMeasurmentDelayOff_3.Create(), (byte)0x00, false, 0, "Text_AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOff");
+                        base.Initialize(46U, AddressAttribute.None, 2U, 65535UL, 0, 300, ParameterType.Unsigned, Var_BrightnessMeasurmentDelayOff_3.Create(), 0x00, false, 0, "Text_AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOff");
                     }
                     /// <summary>
                     /// Erstellt und Initialisiert ein Objekt der Klasse Par_BrightnessMeasurmentDelayOff_3.
@@ -292,7 +292,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // The first argument is 0, the address attribute is NoAddress, the type is None,
                 // and both the default and the variable are null. The children, by contrast, each
                 // pass AddressAttribute.None and a variable of their own.
-                this.Initialize(0U, AddressAttribute.NoAddress, 1U, 255UL, (byte)0, null, ParameterType.None, null, (byte)0x00, true, 0, "Text_ParameterAktorstatuseingaenge", null);
+                this.Initialize(0U, AddressAttribute.NoAddress, 1U, 255UL, 0, null, ParameterType.None, null, 0x00, true, 0, "Text_ParameterAktorstatuseingaenge", null);
             }
 
             /// <summary>
@@ -400,7 +400,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The first argument is 48. The label key names actuator 1, and the help key
                     // is the one shared by every on delay.
-                    base.Initialize(48U, AddressAttribute.None, 2U, 65535UL, (byte)0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOnA1.Create(), (byte)0x00, true, 0, "Text_Aktor1AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
+                    base.Initialize(48U, AddressAttribute.None, 2U, 65535UL, 0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOnA1.Create(), 0x00, true, 0, "Text_Aktor1AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
                 }
                 /// <summary>
                 /// Erstellt und Initialisiert ein Objekt der Klasse Par_BrightnessMeasurmentDelayOnA1.
@@ -489,7 +489,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The first argument is 50. As with the dawn-page off delay, 300 sits in sixth
                     // place and the Boolean is false.
-                    base.Initialize(50U, AddressAttribute.None, 2U, 65535UL, (byte)0, 300, ParameterType.Unsigned, Var_BrightnessMeasurmentDelayOffA1.Create(), (byte)0x00, false, 0, "Text_Aktor1AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOff");
+                    base.Initialize(50U, AddressAttribute.None, 2U, 65535UL, 0, 300, ParameterType.Unsigned, Var_BrightnessMeasurmentDelayOffA1.Create(), 0x00, false, 0, "Text_Aktor1AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOff");
                 }
                 /// <summary>
                 /// Erstellt und Initialisiert ein Objekt der Klasse Par_BrightnessMeasurmentDelayOffA1.
@@ -565,7 +565,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // The first argument is 52, and the label key names actuator 2.
-                    base.Initialize(52U, AddressAttribute.None, 2U, 65535UL, (byte)0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOnA2.Create(), (byte)0x00, true, 0, "Text_Aktor2AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
+                    base.Initialize(52U, AddressAttribute.None, 2U, 65535UL, 0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOnA2.Create(), 0x00, true, 0, "Text_Aktor2AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
                 }
                 /// <summary>
                 /// Erstellt und Initialisiert ein Objekt der Klasse Par_BrightnessMeasurmentDelayOnA2.
@@ -646,7 +646,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     this.ParentParameter = parameter;
 
                     // The first argument is 54, two above actuator 2's on delay.
-                    base.Initialize(54U, AddressAttribute.None, 2U, 65535UL, (byte)0, 300, ParameterType.Unsigned, Var_BrightnessMeasurmentDelayOffA2.Create(), (byte)0x00, false, 0, "Text_Aktor2AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOff");
+                    base.Initialize(54U, AddressAttribute.None, 2U, 65535UL, 0, 300, ParameterType.Unsigned, Var_BrightnessMeasurmentDelayOffA2.Create(), 0x00, false, 0, "Text_Aktor2AbkuehlzeitdesLeuchtmittelss", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOff");
                 }
                 /// <summary>
                 /// Erstellt und Initialisiert ein Objekt der Klasse Par_BrightnessMeasurmentDelayOffA2.
@@ -722,7 +722,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
                     // The first argument is 56, continuing the step of two from actuator 2's off
                     // delay at 54.
-                    base.Initialize(56U, AddressAttribute.None, 2U, 65535UL, (byte)0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOnA3.Create(), (byte)0x00, true, 0, "Text_Aktor3AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
+                    base.Initialize(56U, AddressAttribute.None, 2U, 65535UL, 0, 2, ParameterType.Enum, Var_BrightnessMeasurmentDelayOnA3.Create(), 0x00, true, 0, "Text_Aktor3AufwaermzeitdesLeuchtmittels", "hlpTxt$App_Helligkeitsschalter$Par_BrightnessMeasurmentDelayOn");
                 }
                 /// <summary>
                 /// Erstellt und Initialisiert ein Objekt der Klasse Par_BrightnessMeasurmentDelayOnA3.

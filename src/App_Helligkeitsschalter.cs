@@ -29,8 +29,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 		/// </summary>
 		public static App_Helligkeitsschalter Create(Channel channel)
 			{
-			App_Helligkeitsschalter Application = new App_Helligkeitsschalter(channel);
-			return Application;
+			return new App_Helligkeitsschalter(channel);
 			}
 
 		/// <summary>

@@ -115,10 +115,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                             // rule yields false. Reordering any of those arrays would make this
                             // read the wrong setting.
                             if (Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchOutputObjectType_1].Exists &&
-                              Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchOutputObjectType_1].ParameterValue) == (long)0
+                              Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchOutputObjectType_1].ParameterValue) == 0
                               && Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].Exists &&
-                              (Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == (long)2
-                              || Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == (long)0))
+                              (Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == 2
+                              || Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == 0))
                             {
                                 return true;
                             }
@@ -160,17 +160,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         // created here supplies the allowed values. The next-to-last argument is a
                         // Text_ key, and the last is either null, as here, or an hlpTxt$ key.
                         Initialize(
-                            (uint)19u,
+                            19u,
                             AddressAttribute.None,
                             1u,
-                            (ulong)255u,
-                            (byte)0u,
-                            (object)100,
+                            255u,
+                            0,
+                            100,
                             ParameterType.Unsigned,
                             Var_OutputValue4MaxThreshold_0_100_Prozent_1.Create(),
-                            (byte)0,
+                            0,
                             true,
-                            (int)0,
+                            0,
                             "Text_WertfuerUeberschreitenderSchwelleProzent",
                             null
                             );
@@ -193,10 +193,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 return false;
                             }
                             if (Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchOutputObjectType_1].Exists &&
-                              Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchOutputObjectType_1].ParameterValue) == (long)2
+                              Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchOutputObjectType_1].ParameterValue) == 2
                               && Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].Exists &&
-                              (Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == (long)2
-                              || Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == (long)1))
+                              (Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == 2
+                              || Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == 1))
                             {
                                 return true;
                             }
@@ -211,8 +211,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         Var_OutputValue4MaxThreshold_0_100_Prozent_1()
                         {
                             Initialize(
-                                (ulong)0u,
-                                (ulong)100u
+                                0u,
+                                100u
                                 );
                             // 2.55 equals 255 / 100, so the upper bound of 100 times this factor
                             // gives 255. That is the upper bound of the 0_255 sibling variant.
@@ -234,17 +234,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         ParentParameter = parameter;
                         Initialize(
-                            (uint)19u,
+                            19u,
                             AddressAttribute.None,
                             1u,
-                            (ulong)255u,
-                            (byte)0u,
-                            (object)255,
+                            255u,
+                            0,
+                            255,
                             ParameterType.Unsigned,
                             Var_OutputValue4MaxThreshold_0_255_1.Create(),
-                            (byte)0,
+                            0,
                             true,
-                            (int)0,
+                            0,
                             "Text_WertfuerUeberschreitenderSchwelle0_255",
                             null
                             );
@@ -266,10 +266,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 return false;
                             }
                             if (Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchOutputObjectType_1].Exists &&
-                              Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchOutputObjectType_1].ParameterValue) == (long)1
+                              Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchOutputObjectType_1].ParameterValue) == 1
                               && Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].Exists &&
-                              (Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == (long)2
-                              || Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == (long)1))
+                              (Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == 2
+                              || Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == 1))
                             {
                                 return true;
                             }
@@ -284,8 +284,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         Var_OutputValue4MaxThreshold_0_255_1()
                         {
                             Initialize(
-                                (ulong)0u,
-                                (ulong)255u
+                                0u,
+                                255u
                                 );
                         }
                         public static Var_OutputValue4MaxThreshold_0_255_1 Create()
@@ -304,17 +304,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         ParentParameter = parameter;
                         Initialize(
-                            (uint)19u,
+                            19u,
                             AddressAttribute.None,
                             1u,
-                            (ulong)255u,
-                            (byte)0u,
-                            (object)0,
+                            255u,
+                            0,
+                            0,
                             ParameterType.Enum,
                             Var_OutputValue4MaxThreshold_Szene_1_64_1.Create(),
-                            (byte)0,
+                            0,
                             true,
-                            (int)0,
+                            0,
                             "Text_WertfuerUeberschreitenderSchwelleSzene1_64",
                             null
                             );
@@ -336,10 +336,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 return false;
                             }
                             if (Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchOutputObjectType_1].Exists &&
-                              Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchOutputObjectType_1].ParameterValue) == (long)3
+                              Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchOutputObjectType_1].ParameterValue) == 3
                               && Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].Exists &&
-                              (Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == (long)2
-                              || Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == (long)1))
+                              (Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == 2
+                              || Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == 1))
                             {
                                 return true;
                             }
@@ -438,17 +438,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         ParentParameter = parameter;
                         Initialize(
-                            (uint)19u,
+                            19u,
                             AddressAttribute.None,
                             1u,
-                            (ulong)255u,
-                            (byte)0u,
-                            (object)1,
+                            255u,
+                            0,
+                            1,
                             ParameterType.Enum,
                             Var_OutputValue4MaxThreshold_1Bit_1.Create(),
-                            (byte)0,
+                            0,
                             true,
-                            (int)0,
+                            0,
                             "Text_WertfuerUeberschreitenderSchwelle",
                             null
                             );
@@ -471,10 +471,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 return false;
                             }
                             if (Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchOutputObjectType_1].Exists &&
-                              Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchOutputObjectType_1].ParameterValue) == (long)0
+                              Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchOutputObjectType_1].ParameterValue) == 0
                               && Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].Exists &&
-                              (Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == (long)2
-                              || Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == (long)1))
+                              (Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == 2
+                              || Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == 1))
                             {
                                 return true;
                             }
@@ -510,17 +510,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         ParentParameter = parameter;
                         Initialize(
-                            (uint)17u,
+                            17u,
                             AddressAttribute.None,
                             1u,
-                            (ulong)28u,
-                            (byte)2u,
-                            (object)2,
+                            28u,
+                            2,
+                            2,
                             ParameterType.Enum,
                             Var_MinimumDurationFallBelowThreshold_1.Create(),
-                            (byte)0,
+                            0,
                             true,
-                            (int)0,
+                            0,
                             "Text_MindestdauerderUnterschreitung",
                             "hlpTxt$App_Temperaturschalter$Par_MinimumDurationFallBelowThreshold"
                             );
@@ -543,8 +543,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 return false;
                             }
                             if (Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].Exists &&
-                              (Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == (long)2
-                              || Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == (long)0))
+                              (Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == 2
+                              || Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == 0))
                             {
                                 return true;
                             }
@@ -587,17 +587,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         ParentParameter = parameter;
                         Initialize(
-                            (uint)17u,
+                            17u,
                             AddressAttribute.None,
                             1u,
-                            (ulong)224u,
-                            (byte)5u,
-                            (object)2,
+                            224u,
+                            5,
+                            2,
                             ParameterType.Enum,
                             Var_MinimumDurationPassOverThreshold_1.Create(),
-                            (byte)0,
+                            0,
                             true,
-                            (int)0,
+                            0,
                             "Text_MindestdauerderUeberschreitung",
                             "hlpTxt$App_Temperaturschalter$Par_MinimumDurationPassOverThreshold"
                             );
@@ -619,8 +619,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                                 return false;
                             }
                             if (Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].Exists &&
-                              (Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == (long)2
-                              || Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == (long)1))
+                              (Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == 2
+                              || Convert.ToInt64(Application.Parameters[2].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.ParameterIndex.Pag_TemperatureThreshold_1_ExtendedParams].Parameters[(int)App_Temperaturschalter.Pag_TemperatureThreshold_1.Pag_TemperatureThreshold_1_ExtendedParams.ParameterIndex.Par_TemperatureSwitchThresholdSendConfig_1].ParameterValue) == 1))
                             {
                                 return true;
                             }
@@ -664,17 +664,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 Application = application;
                 Initialize(
-                    (uint)0u,
+                    0u,
                     AddressAttribute.NoAddress,
                     1u,
-                    (ulong)255u,
-                    (byte)0u,
+                    255u,
+                    0,
                     null,
                     ParameterType.None,
                     null,
-                    (byte)0,
+                    0,
                     true,
-                    (int)0,
+                    0,
                     "Text_ParameterTemperaturschwelle2",
                     null
                     );
@@ -699,9 +699,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // and value 3). Example: value 3 shows the page, value 1 hides it, and a
                     // hidden selector hides it whatever its value.
                     if (Application.Parameters[1].Parameters[6].Exists &&
-                      Convert.ToInt64(Application.Parameters[1].Parameters[6].ParameterValue) == (long)2
+                      Convert.ToInt64(Application.Parameters[1].Parameters[6].ParameterValue) == 2
                       || Application.Parameters[1].Parameters[6].Exists &&
-                      Convert.ToInt64(Application.Parameters[1].Parameters[6].ParameterValue) == (long)3)
+                      Convert.ToInt64(Application.Parameters[1].Parameters[6].ParameterValue) == 3)
                     {
                         return true;
                     }
@@ -746,17 +746,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Positional attributes. The help key carries no _2 suffix, so it is the plain
                     // key string shown in the last argument.
                     Initialize(
-                        (uint)20u,
+                        20u,
                         AddressAttribute.None,
                         2u,
-                        (ulong)65535u,
-                        (byte)0u,
-                        (object)5,
+                        65535u,
+                        0,
+                        5,
                         ParameterType.Float,
                         Var_TemperatureThreshold_2.Create(),
-                        (byte)0,
+                        0,
                         true,
-                        (int)0,
+                        0,
                         "Text_TemperaturschwelleC",
                         "hlpTxt$App_Temperaturschalter$Par_TemperatureThreshold"
                         );
@@ -779,7 +779,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         Initialize(
                             -25f,
-                            (float)55f
+                            55f
                             );
                     }
                     public static Var_TemperatureThreshold_2 Create()
@@ -800,17 +800,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // Positional attributes. Its variable comes from Var_Hysteresis_2.Create, and
                     // its help key is the unsuffixed hysteresis key.
                     Initialize(
-                        (uint)22u,
+                        22u,
                         AddressAttribute.None,
                         1u,
-                        (ulong)255u,
-                        (byte)0u,
-                        (object)10,
+                        255u,
+                        0,
+                        10,
                         ParameterType.Unsigned,
                         Var_Hysteresis_2.Create(),
-                        (byte)0,
+                        0,
                         true,
-                        (int)0,
+                        0,
                         "Text_Hysterese*01K",
                         "hlpTxt$App_Temperaturschalter$Par_Hysteresis"
                         );

@@ -128,7 +128,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Exists is checked before ParameterValue is read, so a controlling
                         // parameter that does not exist makes this one absent regardless of the
                         // value it still holds.
-                        if (((Element) Application.Parameters[(3)].Parameters[(2)]).Exists == true) {
+                        if (Application.Parameters[(3)].Parameters[(2)].Exists == true) {
                             // Convert.ToInt64 turns the stored value into a number before
                             // comparing with 1; a null value converts to 0 and so yields false.
                             if (Convert.ToInt64(Application.Parameters[(3)].Parameters[(2)].ParameterValue) == 1) {
@@ -188,7 +188,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 /// </summary>
                 public override bool Exists {
                     get {
-                        if (((Element) Application.Parameters[(3)].Parameters[(2)]).Exists == true) {
+                        if (Application.Parameters[(3)].Parameters[(2)].Exists == true) {
                             if (Convert.ToInt64(Application.Parameters[(3)].Parameters[(2)].ParameterValue) == 1) {
                                 return true;
                             }
@@ -246,7 +246,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 /// </summary>
                 public override bool Exists {
                     get {
-                        if (((Element) Application.Parameters[(3)].Parameters[(2)]).Exists == true) {
+                        if (Application.Parameters[(3)].Parameters[(2)].Exists == true) {
                             if (Convert.ToInt64(Application.Parameters[(3)].Parameters[(2)].ParameterValue) == 1) {
                                 return true;
                             }
@@ -304,7 +304,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 /// </summary>
                 public override bool Exists {
                     get {
-                        if (((Element) Application.Parameters[(3)].Parameters[(2)]).Exists == true) {
+                        if (Application.Parameters[(3)].Parameters[(2)].Exists == true) {
                             if (Convert.ToInt64(Application.Parameters[(3)].Parameters[(2)].ParameterValue) == 1) {
                                 return true;
                             }
@@ -414,7 +414,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     get {
                         // Existence is tested before the value, so a missing selector hides the
                         // whole container.
-                        if (((Element) Application.Parameters[(3)].Parameters[(7)]).Exists == true) {
+                        if (Application.Parameters[(3)].Parameters[(7)].Exists == true) {
                             if (Convert.ToInt64(Application.Parameters[(3)].Parameters[(7)].ParameterValue) == 1) {
                                 return true;
                             }
@@ -629,18 +629,18 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         get {
                             // Checked first so the interval never shows inside a hidden container,
                             // whatever the send mode holds.
-                            if (((Element) ParentParameter).Visible == false) {
+                            if (ParentParameter.Visible == false) {
                                 return false;
                             }
                             // First accepted case: the send-mode parameter exists and holds 1.
-                            if (((Element) Application.Parameters[(3)].Parameters[(8)].Parameters[(2)]).Exists == true) {
+                            if (Application.Parameters[(3)].Parameters[(8)].Parameters[(2)].Exists == true) {
                                 if (Convert.ToInt64(Application.Parameters[(3)].Parameters[(8)].Parameters[(2)].ParameterValue) == 1) {
                                     return true;
                                 }
                             }
                             // Second accepted case, value 2; each test repeats the Exists check,
                             // so a missing send-mode parameter falls through to false.
-                            if (((Element) Application.Parameters[(3)].Parameters[(8)].Parameters[(2)]).Exists == true) {
+                            if (Application.Parameters[(3)].Parameters[(8)].Parameters[(2)].Exists == true) {
                                 if (Convert.ToInt64(Application.Parameters[(3)].Parameters[(8)].Parameters[(2)].ParameterValue) == 2) {
                                     return true;
                                 }

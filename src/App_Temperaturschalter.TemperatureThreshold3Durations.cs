@@ -187,10 +187,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// line, so leaving it null would throw a NullReferenceException there.
 						ParentParameter = parameter;
 						// All four MaxThreshold forms pass the same 35, AddressAttribute.None, 1,
-						// 255UL and (byte)0, and Exists lets only one of them show for a given
+						// 255UL and 0, and Exists lets only one of them show for a given
 						// output type. This form and the 0_255 form use ParameterType.Unsigned;
 						// the sixth argument, 100, is the top of the 0..100 range.
-						Initialize(35, AddressAttribute.None, 1, 255UL, (byte)0, 100, ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_100_Prozent_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleProzent");
+						Initialize(35, AddressAttribute.None, 1, 255UL, 0, 100, ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_100_Prozent_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleProzent");
 					}
 
 					/// <summary>
@@ -253,7 +253,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Same leading arguments as the other MaxThreshold forms. The sixth
 						// argument, 255, is the top of the 0..255 range.
-						Initialize(35, AddressAttribute.None, 1, 255UL, (byte)0, 255, ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_255_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle0_255");
+						Initialize(35, AddressAttribute.None, 1, 255UL, 0, 255, ParameterType.Unsigned, Var_OutputValue4MaxThreshold_0_255_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle0_255");
 					}
 
 					/// <summary>
@@ -384,7 +384,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						ParentParameter = parameter;
 						// Unlike the percentage and 0_255 forms, this one uses
 						// ParameterType.Enum. The sixth argument, 0, is the code of Text_1.
-						Initialize(35, AddressAttribute.None, 1, 255UL, (byte)0, 0, ParameterType.Enum, Var_OutputValue4MaxThreshold_Szene_1_64_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleSzene1_64");
+						Initialize(35, AddressAttribute.None, 1, 255UL, 0, 0, ParameterType.Enum, Var_OutputValue4MaxThreshold_Szene_1_64_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelleSzene1_64");
 					}
 
 					/// <summary>
@@ -450,7 +450,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Uses ParameterType.Enum like the scene form. The sixth argument, 1,
 						// is the code of Text_Ein, while the other MaxThreshold leading arguments
 						// stay the same.
-						Initialize(35, AddressAttribute.None, 1, 255UL, (byte)0, 1, ParameterType.Enum, Var_OutputValue4MaxThreshold_1Bit_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle");
+						Initialize(35, AddressAttribute.None, 1, 255UL, 0, 1, ParameterType.Enum, Var_OutputValue4MaxThreshold_1Bit_3.Create(), 0, true, 0, "Text_WertfuerUeberschreitenderSchwelle");
 					}
 
 					/// <summary>
@@ -521,12 +521,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					{
 						// Read first by Exists.
 						ParentParameter = parameter;
-						// Shares 33 with the pass-over duration, but its 28UL and (byte)2 differ
-						// from that one's 224UL and (byte)5, and 28 (00011100) and 224 (11100000)
+						// Shares 33 with the pass-over duration, but its 28UL and 2 differ
+						// from that one's 224UL and 5, and 28 (00011100) and 224 (11100000)
 						// have no set bits in common. The sixth argument, 2, is the code of
 						// Text_10s_0, and a trailing second string is passed that the output value
 						// parameters do not pass.
-						Initialize(33, AddressAttribute.None, 1, 28UL, (byte)2, 2, ParameterType.Enum, Var_MinimumDurationFallBelowThreshold_3.Create(), 0, true, 0, "Text_MindestdauerderUnterschreitung", "hlpTxt$App_Temperaturschalter$Par_MinimumDurationFallBelowThreshold");
+						Initialize(33, AddressAttribute.None, 1, 28UL, 2, 2, ParameterType.Enum, Var_MinimumDurationFallBelowThreshold_3.Create(), 0, true, 0, "Text_MindestdauerderUnterschreitung", "hlpTxt$App_Temperaturschalter$Par_MinimumDurationFallBelowThreshold");
 					}
 
 					/// <summary>
@@ -594,9 +594,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// first.
 						ParentParameter = parameter;
 						// Same 33 and sixth argument 2 as the fall-below duration, but it takes
-						// 224UL with (byte)5 where that one takes 28UL with (byte)2. Changing
+						// 224UL with 5 where that one takes 28UL with 2. Changing
 						// either pair should keep them distinct.
-						Initialize(33, AddressAttribute.None, 1, 224UL, (byte)5, 2, ParameterType.Enum, Var_MinimumDurationPassOverThreshold_3.Create(), 0, true, 0, "Text_MindestdauerderUeberschreitung", "hlpTxt$App_Temperaturschalter$Par_MinimumDurationPassOverThreshold");
+						Initialize(33, AddressAttribute.None, 1, 224UL, 5, 2, ParameterType.Enum, Var_MinimumDurationPassOverThreshold_3.Create(), 0, true, 0, "Text_MindestdauerderUeberschreitung", "hlpTxt$App_Temperaturschalter$Par_MinimumDurationPassOverThreshold");
 					}
 
 					/// <summary>

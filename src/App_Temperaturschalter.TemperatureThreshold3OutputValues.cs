@@ -116,17 +116,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Text_aktiviert (1). The last string is a help-text key that ends in the
 						// parameter's name without the _3 suffix.
 						this.Initialize(
-							(uint)31,
+							31,
 							AddressAttribute.None,
-							(uint)1,
-							(ulong)4,
-							(byte)2,
-							(object)0,
+							1,
+							4,
+							2,
+							0,
 							ParameterType.Enum,
 							Var_EnableTemperatureSwitchThreshold_3.Create(),
-							(byte)0,
+							0,
 							true,
-							(uint)0,
+							0,
 							"Text_ObjektEingangTemperaturschwelle",
 							"hlpTxt$App_Temperaturschalter$Par_EnableTemperatureSwitchThreshold"
 							);
@@ -217,17 +217,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// arguments (8 and 3 instead of 4 and 2) and its text keys. The first
 						// argument, 31, is the same in both.
 						this.Initialize(
-							(uint)31,
+							31,
 							AddressAttribute.None,
-							(uint)1,
-							(ulong)8,
-							(byte)3,
-							(object)0,
+							1,
+							8,
+							3,
+							0,
 							ParameterType.Enum,
 							Var_EnableSetTemperatureSwitchThreshold_3.Create(),
-							(byte)0,
+							0,
 							true,
-							(uint)0,
+							0,
 							"Text_SchwelleueberBuseinlernbar",
 							"hlpTxt$App_Temperaturschalter$Par_EnableSetTemperatureSwitchThreshold"
 							);
@@ -311,17 +311,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// The help key is null here, unlike the two settings above, and the first
 						// argument is 32 where they pass 31.
 						this.Initialize(
-							(uint)32,
+							32,
 							AddressAttribute.None,
-							(uint)1,
-							(ulong)3,
-							(byte)0,
-							(object)0,
+							1,
+							3,
+							0,
+							0,
 							ParameterType.Enum,
 							Var_TemperatureSwitchSendConfig_3.Create(),
-							(byte)0,
+							0,
 							true,
-							(uint)0,
+							0,
 							"Text_Temperaturschalterobjektsendet",
 							null
 							);
@@ -413,17 +413,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Var_TemperatureSwitchSendIntervall_3 stores for Text_30s. The fourth
 						// argument, 224, is larger than the 4 and 8 passed by the on-off settings.
 						this.Initialize(
-							(uint)31,
+							31,
 							AddressAttribute.None,
-							(uint)1,
-							(ulong)224,
-							(byte)5,
-							(object)2,
+							1,
+							224,
+							5,
+							2,
 							ParameterType.Enum,
 							Var_TemperatureSwitchSendIntervall_3.Create(),
-							(byte)0,
+							0,
 							true,
-							(uint)0,
+							0,
 							"Text_Temperaturschalterobjektsendetalle",
 							null
 							);
@@ -559,17 +559,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Passes 33 as the first argument, distinct from the 31 and 32 used by the
 						// settings above. The help key is null.
 						this.Initialize(
-							(uint)33,
+							33,
 							AddressAttribute.None,
-							(uint)1,
-							(ulong)3,
-							(byte)0,
-							(object)0,
+							1,
+							3,
+							0,
+							0,
 							ParameterType.Enum,
 							Var_TemperatureSwitchOutputObjectType_3.Create(),
-							(byte)0,
+							0,
 							true,
-							(uint)0,
+							0,
 							"Text_ObjekttypTemperaturschalter",
 							null
 							);
@@ -658,17 +658,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Text_UnterschreitenUeberschreiten. The help key names the parameter
 						// without the _3 suffix.
 						this.Initialize(
-							(uint)32,
+							32,
 							AddressAttribute.None,
-							(uint)1,
-							(ulong)12,
-							(byte)2,
-							(object)2,
+							1,
+							12,
+							2,
+							2,
 							ParameterType.Enum,
 							Var_TemperatureSwitchThresholdSendConfig_3.Create(),
-							(byte)0,
+							0,
 							true,
-							(uint)0,
+							0,
 							"Text_AusgangTemperaturschaltersendetbei",
 							"hlpTxt$App_Temperaturschalter$Par_TemperatureSwitchThresholdSendConfig"
 							);
@@ -758,17 +758,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// can exist at a time. In this file, ParameterType 4 goes with
 						// unsigned-range variables, and option-list variables are paired with 1.
 						this.Initialize(
-							(uint)34,
+							34,
 							AddressAttribute.None,
-							(uint)1,
-							(ulong)255,
-							(byte)0,
-							(object)0,
+							1,
+							255,
+							0,
+							0,
 							ParameterType.Unsigned,
 							Var_OutputValue4MinThreshold_0_100_Prozent_3.Create(),
-							(byte)0,
+							0,
 							true,
-							(uint)0,
+							0,
 							"Text_WertfuerUnterschreitenderSchwelleProzent",
 							null
 							);
@@ -851,7 +851,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						private Var_OutputValue4MinThreshold_0_100_Prozent_3()
 						{
 							// Accepts entered values from 0 to 100 inclusive.
-							this.Initialize((ulong)0, (ulong)100);
+							this.Initialize(0, 100);
 							// The Factor is set after Initialize. 100 × 2.55 = 255 and 50 × 2.55 =
 							// 127.5, so the top of this range lines up with the top of the 0..255
 							// variant's range.
@@ -898,17 +898,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// Identical to the percent variant's call except for the variable and the
 						// text key, including ParameterType 4.
 						this.Initialize(
-							(uint)34,
+							34,
 							AddressAttribute.None,
-							(uint)1,
-							(ulong)255,
-							(byte)0,
-							(object)0,
+							1,
+							255,
+							0,
+							0,
 							ParameterType.Unsigned,
 							Var_OutputValue4MinThreshold_0_255_3.Create(),
-							(byte)0,
+							0,
 							true,
-							(uint)0,
+							0,
 							"Text_WertfuerUnterschreitenderSchwelle0_255",
 							null
 							);
@@ -987,7 +987,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						private Var_OutputValue4MinThreshold_0_255_3()
 						{
 							// Range 0 to 255, with no Factor set, unlike the percent variant.
-							this.Initialize((ulong)0, (ulong)255);
+							this.Initialize(0, 255);
 						}
 
 						/// <summary>
@@ -1028,17 +1028,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// This variant passes ParameterType 1 and an option-list variable, so its
 						// value is picked from the scene options rather than typed within a range.
 						this.Initialize(
-							(uint)34,
+							34,
 							AddressAttribute.None,
-							(uint)1,
-							(ulong)255,
-							(byte)0,
-							(object)0,
+							1,
+							255,
+							0,
+							0,
 							ParameterType.Enum,
 							Var_OutputValue4MinThreshold_Szene_1_64_3.Create(),
-							(byte)0,
+							0,
 							true,
-							(uint)0,
+							0,
 							"Text_WertfuerUnterschreitenderSchwelleSzene1_64",
 							null
 							);
@@ -1231,17 +1231,17 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 						// value-for-falling-below settings and, like the scene variant,
 						// ParameterType 1.
 						this.Initialize(
-							(uint)34,
+							34,
 							AddressAttribute.None,
-							(uint)1,
-							(ulong)255,
-							(byte)0,
-							(object)0,
+							1,
+							255,
+							0,
+							0,
 							ParameterType.Enum,
 							Var_OutputValue4MinThreshold_1Bit_3.Create(),
-							(byte)0,
+							0,
 							true,
-							(uint)0,
+							0,
 							"Text_WertfuerUnterschreitenderSchwelle",
 							null
 							);

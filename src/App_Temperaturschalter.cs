@@ -20,7 +20,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 		/// </summary>
 		private App_Temperaturschalter(MELMENEX.jaltaLor.ProductData.Channel channel) {
 			this.Channel = channel;
-			base.Initialize((uint)1, MELMENEX.jaltaLor.PDBEnums.AppType.BASE_UNIT, (ushort)45091, (ushort)36, "Text_Temperaturschalter", "hlpTxt$App_Temperaturschalter");
+			base.Initialize(1, MELMENEX.jaltaLor.PDBEnums.AppType.BASE_UNIT, 45091, 36, "Text_Temperaturschalter", "hlpTxt$App_Temperaturschalter");
 		}
 		
 		/// <summary>
@@ -28,8 +28,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 		/// level.
 		/// </summary>
 		public static App_Temperaturschalter Create(MELMENEX.jaltaLor.ProductData.Channel channel) {
-			App_Temperaturschalter application = new App_Temperaturschalter(channel);
-			return application;
+			return new App_Temperaturschalter(channel);
 		}
 		
 		/// <summary>
@@ -97,7 +96,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				// Its first Initialize argument (0) matches its position in CommunicationObjects,
 				// but that does not hold for the other objects. For example,
 				// Obj_TemperatureSwitch_1 passes 5 while sitting at position 2.
-				base.Initialize(0, true, false, true, false, false, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Value, 0, "Text_AusgangTemperatur", null);
+				base.Initialize(0, true, false, true, false, false, true, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Value, 0, "Text_AusgangTemperatur", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_Temperature Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -110,7 +109,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			/// </summary>
 			public override bool Exists {
 				get {
-					if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[0]).Exists && ((System.Convert.ToInt64(base.Application.Parameters[1].Parameters[0].ParameterValue) == 1L))) {
+					if (base.Application.Parameters[1].Parameters[0].Exists && ((System.Convert.ToInt64(base.Application.Parameters[1].Parameters[0].ParameterValue) == 1L))) {
 						return true;
 					}
 					return false;
@@ -126,7 +125,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_ExternalTemperature(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(1, true, true, true, false, true, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Value, 1, "Text_EingangExterneTemperatur", null);
+				base.Initialize(1, true, true, true, false, true, true, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Value, 1, "Text_EingangExterneTemperatur", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_ExternalTemperature Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -139,7 +138,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// the input only for value 1. Like every check here, it also needs that
 					// parameter to exist, so a hidden parameter hides the object whatever value it
 					// stores.
-					if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[4]).Exists && ((System.Convert.ToInt64(base.Application.Parameters[1].Parameters[4].ParameterValue) == 1L))) {
+					if (base.Application.Parameters[1].Parameters[4].Exists && ((System.Convert.ToInt64(base.Application.Parameters[1].Parameters[4].ParameterValue) == 1L))) {
 						return true;
 					}
 					return false;
@@ -155,7 +154,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_TemperatureSwitch_1(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(5, true, false, true, false, false, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 2, "Text_AusgangTemperaturschwelle1", null);
+				base.Initialize(5, true, false, true, false, false, true, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 2, "Text_AusgangTemperaturschwelle1", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_TemperatureSwitch_1 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -167,13 +166,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Reads Par_NumberOfTemperatureThresholds, Pag_Common's seventh child. Switch
 					// 1 is present for any count from 1 to 3; a count of 0 or any other value
 					// hides it.
-					if(((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[6]).Exists 
+					if(base.Application.Parameters[1].Parameters[6].Exists 
                             && System.Convert.ToInt64(base.Application.Parameters[1].Parameters[6].ParameterValue) == 1L 										   
                             || 
-                            ((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[6]).Exists 
+                            base.Application.Parameters[1].Parameters[6].Exists 
                             && System.Convert.ToInt64(base.Application.Parameters[1].Parameters[6].ParameterValue) == 2L 										   
                             ||
-                            ((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[6]).Exists 
+                            base.Application.Parameters[1].Parameters[6].Exists 
                             && System.Convert.ToInt64(base.Application.Parameters[1].Parameters[6].ParameterValue) == 3L)
                             {
 						return true;
@@ -190,7 +189,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             /// </summary>
             public override MELMENEX.jaltaLor.PDBEnums.ObjectType Type {				
                 get {
-                    if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[2].Parameters[8].Parameters[4]).Exists && System.Convert.ToInt64(base.Application.Parameters[2].Parameters[8].Parameters[4].ParameterValue) == 2L) {
+                    if (base.Application.Parameters[2].Parameters[8].Parameters[4].Exists && System.Convert.ToInt64(base.Application.Parameters[2].Parameters[8].Parameters[4].ParameterValue) == 2L) {
 						MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType1 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;
                         if ((temp_ObjectType1 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
@@ -204,7 +203,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 							// Reached when the value is not 2 or the parameter is hidden. For
 							// example, a stored value of 1 on an existing parameter gives
 							// ByteValue here.
-							if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[2].Parameters[8].Parameters[4]).Exists 
+							if (base.Application.Parameters[2].Parameters[8].Parameters[4].Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[2].Parameters[8].Parameters[4].ParameterValue) == 1L) {
 							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType2 = MELMENEX.jaltaLor.PDBEnums.ObjectType.ByteValue;
 							if ((temp_ObjectType2 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
@@ -218,7 +217,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 							else {
 								// Reached only when the value is neither 2 nor 1; for example, a
 								// stored 3 gives Scene.
-								if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[2].Parameters[8].Parameters[4]).Exists 
+								if (base.Application.Parameters[2].Parameters[8].Parameters[4].Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[2].Parameters[8].Parameters[4].ParameterValue) == 3L) {
 							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType3 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scene;
 							if ((temp_ObjectType3 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
@@ -247,7 +246,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_Enable_1(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(2, true, true, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 3, "Text_FreigabeTemperaturschwelle1", null);
+				base.Initialize(2, true, true, false, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 3, "Text_FreigabeTemperaturschwelle1", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_Enable_1 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -259,7 +258,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Shown when Parameters[2].Parameters[2] exists and holds 1. It does not read
 					// the threshold count itself, so it follows the count only through that
 					// parameter's own Exists.
-					if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[2].Parameters[2]).Exists && ((System.Convert.ToInt64(base.Application.Parameters[2].Parameters[2].ParameterValue) == 1L))) {
+					if (base.Application.Parameters[2].Parameters[2].Exists && ((System.Convert.ToInt64(base.Application.Parameters[2].Parameters[2].ParameterValue) == 1L))) {
 						return true;
 					}
 					return false;
@@ -275,7 +274,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_TemperatureThreshold_1(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(8, true, true, true, false, true, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Value, 4, "Text_EingangTemperaturschwelle1", null);
+				base.Initialize(8, true, true, true, false, true, true, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Value, 4, "Text_EingangTemperaturschwelle1", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_TemperatureThreshold_1 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -287,7 +286,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Depends on the value at Parameters[2].Parameters[8].Parameters[0] on
 					// threshold page 1, which lies under the same child, index 8, that also sets
 					// switch 1's Type.
-					if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[2].Parameters[8].Parameters[0]).Exists && ((System.Convert.ToInt64(base.Application.Parameters[2].Parameters[8].Parameters[0].ParameterValue) == 1L))) {
+					if (base.Application.Parameters[2].Parameters[8].Parameters[0].Exists && ((System.Convert.ToInt64(base.Application.Parameters[2].Parameters[8].Parameters[0].ParameterValue) == 1L))) {
 						return true;
 					}
 					return false;
@@ -302,7 +301,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_SetTemperatureThreshold_1(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(11, true, false, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 5, "Text_EingangTemperaturschwelle1lernen", null);
+				base.Initialize(11, true, false, false, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 5, "Text_EingangTemperaturschwelle1lernen", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_SetTemperatureThreshold_1 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -314,7 +313,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Visible only when Parameters[2].Parameters[8].Parameters[1] exists and
 					// equals 1, independently of the threshold 1 input object's own setting at
 					// index 0.
-					if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[2].Parameters[8].Parameters[1]).Exists && ((System.Convert.ToInt64(base.Application.Parameters[2].Parameters[8].Parameters[1].ParameterValue) == 1L))) {
+					if (base.Application.Parameters[2].Parameters[8].Parameters[1].Exists && ((System.Convert.ToInt64(base.Application.Parameters[2].Parameters[8].Parameters[1].ParameterValue) == 1L))) {
 						return true;
 					}
 					return false;
@@ -330,7 +329,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_TemperatureSwitch_2(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(6, true, false, true, false, false, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 6, "Text_AusgangTemperaturschwelle2", null);
+				base.Initialize(6, true, false, true, false, false, true, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 6, "Text_AusgangTemperaturschwelle2", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_TemperatureSwitch_2 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -342,10 +341,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Present only for a threshold count of 2 or 3. With a count of 1, switch 1
 					// shows but this one does not.
 					if(
-                            ((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[6]).Exists 
+                            base.Application.Parameters[1].Parameters[6].Exists 
                             && System.Convert.ToInt64(base.Application.Parameters[1].Parameters[6].ParameterValue) == 2L 										   
                             ||
-                            ((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[6]).Exists 
+                            base.Application.Parameters[1].Parameters[6].Exists 
                             && System.Convert.ToInt64(base.Application.Parameters[1].Parameters[6].ParameterValue) == 3L)
                             {
 						return true;
@@ -360,7 +359,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             /// </summary>
             public override MELMENEX.jaltaLor.PDBEnums.ObjectType Type {				
                 get {
-                    if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[3].Parameters[8].Parameters[4]).Exists && System.Convert.ToInt64(base.Application.Parameters[3].Parameters[8].Parameters[4].ParameterValue) == 2L) {
+                    if (base.Application.Parameters[3].Parameters[8].Parameters[4].Exists && System.Convert.ToInt64(base.Application.Parameters[3].Parameters[8].Parameters[4].ParameterValue) == 2L) {
 						MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType1 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;
                         if ((temp_ObjectType1 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
@@ -373,7 +372,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					else {
 							// Reached when page 2's value is not 2 or the parameter is hidden;
 							// value 1 gives ByteValue.
-							if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[3].Parameters[8].Parameters[4]).Exists 
+							if (base.Application.Parameters[3].Parameters[8].Parameters[4].Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[3].Parameters[8].Parameters[4].ParameterValue) == 1L) {
 							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType2 = MELMENEX.jaltaLor.PDBEnums.ObjectType.ByteValue;
 							if ((temp_ObjectType2 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
@@ -387,7 +386,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 							else {
 								// Value 3 on page 2 gives Scene; any other value falls through to
 								// the 1-bit switch type below.
-								if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[3].Parameters[8].Parameters[4]).Exists 
+								if (base.Application.Parameters[3].Parameters[8].Parameters[4].Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[3].Parameters[8].Parameters[4].ParameterValue) == 3L) {
 							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType3 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scene;
 							if ((temp_ObjectType3 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
@@ -414,7 +413,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_Enable_2(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(3, true, true, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 7, "Text_FreigabeTemperaturschwelle2", null);
+				base.Initialize(3, true, true, false, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 7, "Text_FreigabeTemperaturschwelle2", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_Enable_2 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -425,7 +424,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				get {
 					// Same rule as Obj_Enable_1, shifted to Parameters[3]: the referenced
 					// parameter must exist and hold 1.
-					if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[3].Parameters[2]).Exists && ((System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 1L))) {
+					if (base.Application.Parameters[3].Parameters[2].Exists && ((System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 1L))) {
 						return true;
 					}
 					return false;
@@ -440,7 +439,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_TemperatureThreshold_2(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(9, true, true, true, false, true, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Value, 8, "Text_EingangTemperaturschwelle2", null);
+				base.Initialize(9, true, true, true, false, true, true, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Value, 8, "Text_EingangTemperaturschwelle2", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_TemperatureThreshold_2 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -450,7 +449,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			public override bool Exists {
 				get {
 					// Shown when page 2's Parameters[8].Parameters[0] exists and equals 1.
-					if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[3].Parameters[8].Parameters[0]).Exists && ((System.Convert.ToInt64(base.Application.Parameters[3].Parameters[8].Parameters[0].ParameterValue) == 1L))) {
+					if (base.Application.Parameters[3].Parameters[8].Parameters[0].Exists && ((System.Convert.ToInt64(base.Application.Parameters[3].Parameters[8].Parameters[0].ParameterValue) == 1L))) {
 						return true;
 					}
 					return false;
@@ -465,7 +464,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_SetTemperatureThreshold_2(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(12, true, false, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 9, "Text_EingangTemperaturschwelle2lernen", null);
+				base.Initialize(12, true, false, false, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 9, "Text_EingangTemperaturschwelle2lernen", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_SetTemperatureThreshold_2 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -475,7 +474,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			public override bool Exists {
 				get {
 					// Shown when page 2's Parameters[8].Parameters[1] exists and equals 1.
-					if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[3].Parameters[8].Parameters[1]).Exists && ((System.Convert.ToInt64(base.Application.Parameters[3].Parameters[8].Parameters[1].ParameterValue) == 1L))) {
+					if (base.Application.Parameters[3].Parameters[8].Parameters[1].Exists && ((System.Convert.ToInt64(base.Application.Parameters[3].Parameters[8].Parameters[1].ParameterValue) == 1L))) {
 						return true;
 					}
 					return false;
@@ -490,7 +489,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_TemperatureSwitch_3(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(7, true, false, true, false, false, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 10, "Text_AusgangTemperaturschwelle3", null);
+				base.Initialize(7, true, false, true, false, false, true, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 10, "Text_AusgangTemperaturschwelle3", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_TemperatureSwitch_3 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -502,7 +501,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Present only when the threshold count is exactly 3. Counts of 1 and 2 hide
 					// it while keeping the lower switches.
 					if(
-                             ((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[6]).Exists 
+                             base.Application.Parameters[1].Parameters[6].Exists 
                             && System.Convert.ToInt64(base.Application.Parameters[1].Parameters[6].ParameterValue) == 3L) {
 						return true;
 					}
@@ -515,7 +514,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             /// </summary>
             public override MELMENEX.jaltaLor.PDBEnums.ObjectType Type {				
                 get {
-                    if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[4].Parameters[8].Parameters[4]).Exists && System.Convert.ToInt64(base.Application.Parameters[4].Parameters[8].Parameters[4].ParameterValue) == 2L) {
+                    if (base.Application.Parameters[4].Parameters[8].Parameters[4].Exists && System.Convert.ToInt64(base.Application.Parameters[4].Parameters[8].Parameters[4].ParameterValue) == 2L) {
 						MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType1 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;
                         if ((temp_ObjectType1 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
@@ -528,7 +527,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					else {
 							// Reached when page 3's value is not 2 or the parameter is hidden;
 							// value 1 gives ByteValue.
-							if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[4].Parameters[8].Parameters[4]).Exists 
+							if (base.Application.Parameters[4].Parameters[8].Parameters[4].Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[4].Parameters[8].Parameters[4].ParameterValue) == 1L) {
 							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType2 = MELMENEX.jaltaLor.PDBEnums.ObjectType.ByteValue;
 							if ((temp_ObjectType2 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
@@ -542,7 +541,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 							else {
 								// Value 3 on page 3 gives Scene; a hidden parameter or any other
 								// value falls through to the 1-bit switch type.
-								if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[4].Parameters[8].Parameters[4]).Exists 
+								if (base.Application.Parameters[4].Parameters[8].Parameters[4].Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[4].Parameters[8].Parameters[4].ParameterValue) == 3L) {
 							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType3 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scene;
 							if ((temp_ObjectType3 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
@@ -569,7 +568,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_Enable_3(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(4, true, true, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 11, "Text_FreigabeTemperaturschwelle3", null);
+				base.Initialize(4, true, true, false, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 11, "Text_FreigabeTemperaturschwelle3", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_Enable_3 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -580,7 +579,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				get {
 					// Requires Parameters[4].Parameters[2] to exist and hold 1; like the other
 					// enable inputs, it reads no count.
-					if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[4].Parameters[2]).Exists && ((System.Convert.ToInt64(base.Application.Parameters[4].Parameters[2].ParameterValue) == 1L))) {
+					if (base.Application.Parameters[4].Parameters[2].Exists && ((System.Convert.ToInt64(base.Application.Parameters[4].Parameters[2].ParameterValue) == 1L))) {
 						return true;
 					}
 					return false;
@@ -595,7 +594,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_TemperatureThreshold_3(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(10, true, true, true, false, true, true, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Value, 12, "Text_EingangTemperaturschwelle3", null);
+				base.Initialize(10, true, true, true, false, true, true, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Value, 12, "Text_EingangTemperaturschwelle3", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_TemperatureThreshold_3 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -605,7 +604,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			public override bool Exists {
 				get {
 					// Shown when page 3's Parameters[8].Parameters[0] exists and equals 1.
-					if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[4].Parameters[8].Parameters[0]).Exists && ((System.Convert.ToInt64(base.Application.Parameters[4].Parameters[8].Parameters[0].ParameterValue) == 1L))) {
+					if (base.Application.Parameters[4].Parameters[8].Parameters[0].Exists && ((System.Convert.ToInt64(base.Application.Parameters[4].Parameters[8].Parameters[0].ParameterValue) == 1L))) {
 						return true;
 					}
 					return false;
@@ -621,7 +620,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			
 			private Obj_SetTemperatureThreshold_3(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize(13, true, false, false, false, true, false, true, (byte)3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 13, "Text_EingangTemperaturschwelle3lernen", null);
+				base.Initialize(13, true, false, false, false, true, false, true, 3, MELMENEX.jaltaLor.PDBEnums.ObjectType.Switch, 13, "Text_EingangTemperaturschwelle3lernen", null);
 			}
 			
 			public static App_Temperaturschalter.Obj_SetTemperatureThreshold_3 Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -631,7 +630,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			public override bool Exists {
 				get {
 					// Shown when page 3's Parameters[8].Parameters[1] exists and equals 1.
-					if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[4].Parameters[8].Parameters[1]).Exists && ((System.Convert.ToInt64(base.Application.Parameters[4].Parameters[8].Parameters[1].ParameterValue) == 1L))) {
+					if (base.Application.Parameters[4].Parameters[8].Parameters[1].Exists && ((System.Convert.ToInt64(base.Application.Parameters[4].Parameters[8].Parameters[1].ParameterValue) == 1L))) {
 						return true;
 					}
 					return false;
@@ -649,7 +648,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				base.Application = application;
 				// Its 65535 matches the upper bound of Var_SizeOfStructure, so the field and its
 				// variable accept the same largest value.
-				base.Initialize((uint)5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)2, (ulong)65535, (byte)0, 38, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_SizeOfStructure.Create(), (byte)0, false, 0, "Text_Sizeofstructure", null);
+				base.Initialize(5, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 2, 65535, 0, 38, MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned, Var_SizeOfStructure.Create(), 0, false, 0, "Text_Sizeofstructure", null);
 			}
 			
 			public static App_Temperaturschalter.Par_SizeOfStructure Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -662,7 +661,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			public class Var_SizeOfStructure : MELMENEX.jaltaLor.ProductData.VariableUnSigned {
 				
 				private Var_SizeOfStructure() {
-					base.Initialize((ulong)0, (ulong)65535);
+					base.Initialize(0, 65535);
 				}
 				
 				public static App_Temperaturschalter.Par_SizeOfStructure.Var_SizeOfStructure Create() {
@@ -679,7 +678,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 			/// </summary>
 			private Pag_Common(MELMENEX.jaltaLor.ProductData.Application application) {
 				base.Application = application;
-				base.Initialize((uint)0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, (uint)1, (ulong)255, (byte)0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.None, null, (byte)0, true, 0, "Text_AllgemeineParameter", null);
+				base.Initialize(0, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.NoAddress, 1, 255, 0, null, MELMENEX.jaltaLor.PDBEnums.ParameterType.None, null, 0, true, 0, "Text_AllgemeineParameter", null);
 			}
 			
 			public static App_Temperaturschalter.Pag_Common Create(MELMENEX.jaltaLor.ProductData.Application application) {
@@ -720,7 +719,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				
 				private Par_EnableTemperatureObject(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 					base.ParentParameter = parameter;
-					base.Initialize((uint)7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)1, (ulong)2, (byte)1, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_EnableTemperatureObject.Create(), (byte)0, true, 0, "Text_ObjektAusgangTemperaturC", null);
+					base.Initialize(7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 2, 1, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_EnableTemperatureObject.Create(), 0, true, 0, "Text_ObjektAusgangTemperaturC", null);
 				}
 				
 				/// <summary>
@@ -739,8 +738,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					
 					private Var_EnableTemperatureObject() {
 						MELMENEX.jaltaLor.ProductData.Options _Options = new MELMENEX.jaltaLor.ProductData.Options();
-						_Options["Text_deaktiviert"] = (long)0;
-						_Options["Text_aktiviert"] = (long)1;
+						_Options["Text_deaktiviert"] = 0;
+						_Options["Text_aktiviert"] = 1;
 						base.Initialize(_Options);
 					}
 					
@@ -758,7 +757,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				
 				private Par_TemperatureSendConfig(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 					base.ParentParameter = parameter;
-					base.Initialize((uint)7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)1, (ulong)12, (byte)2, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_TemperatureSendConfig.Create(), (byte)0, true, 0, "Text_Temperatursenden", null);
+					base.Initialize(7, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 12, 2, 1, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_TemperatureSendConfig.Create(), 0, true, 0, "Text_Temperatursenden", null);
 				}
 				
 				public static App_Temperaturschalter.Pag_Common.Par_TemperatureSendConfig Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -770,7 +769,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						// Shown only when Par_EnableTemperatureObject exists and holds 1, the same
 						// condition as Obj_Temperature. Disabling the output therefore hides this
 						// setting too.
-						if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[0]).Exists && ((System.Convert.ToInt64(base.Application.Parameters[1].Parameters[0].ParameterValue) == 1L))) {
+						if (base.Application.Parameters[1].Parameters[0].Exists && ((System.Convert.ToInt64(base.Application.Parameters[1].Parameters[0].ParameterValue) == 1L))) {
 							return true;
 						}
 						return false;
@@ -786,9 +785,9 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					
 					private Var_TemperatureSendConfig() {
 						MELMENEX.jaltaLor.ProductData.Options _Options = new MELMENEX.jaltaLor.ProductData.Options();
-						_Options["Text_BeiAenderung"] = (long)0;
-						_Options["Text_Zyklisch"] = (long)1;
-						_Options["Text_BeiAenderungundzyklisch"] = (long)2;
+						_Options["Text_BeiAenderung"] = 0;
+						_Options["Text_Zyklisch"] = 1;
+						_Options["Text_BeiAenderungundzyklisch"] = 2;
 						base.Initialize(_Options);
 					}
 					
@@ -805,7 +804,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				
 				private Par_TemperatureSendIntervall(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 					base.ParentParameter = parameter;
-					base.Initialize((uint)9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)1, (ulong)7, (byte)0, 3, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_TemperatureSendIntervall.Create(), (byte)0, true, 0, "Text_Temperaturwirdgesendetalle", null);
+					base.Initialize(9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 7, 0, 3, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_TemperatureSendIntervall.Create(), 0, true, 0, "Text_Temperaturwirdgesendetalle", null);
 				}
 				
 				public static App_Temperaturschalter.Pag_Common.Par_TemperatureSendIntervall Create(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
@@ -819,12 +818,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						// shows. With mode 0, or with enable 0 (which hides the mode), it does
 						// not.
 						if (
-                                ((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[1]).Exists 
+                                base.Application.Parameters[1].Parameters[1].Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[1].Parameters[1].ParameterValue) == 1L 										   
                                 ||
-                                ((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[1]).Exists 
+                                base.Application.Parameters[1].Parameters[1].Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[1].Parameters[1].ParameterValue) == 2L) {
-                                    if (((MELMENEX.jaltaLor.ProductData.Element)base.Application.Parameters[1].Parameters[0]).Exists 
+                                    if (base.Application.Parameters[1].Parameters[0].Exists 
                                     && System.Convert.ToInt64(base.Application.Parameters[1].Parameters[0].ParameterValue) == 1L) {
                                         return true;
                                     }
@@ -842,13 +841,13 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					
 					private Var_TemperatureSendIntervall() {
 						MELMENEX.jaltaLor.ProductData.Options _Options = new MELMENEX.jaltaLor.ProductData.Options();
-						_Options["Text_5s"] = (long)0;
-						_Options["Text_10s"] = (long)1;
-						_Options["Text_30s"] = (long)2;
-						_Options["Text_1min"] = (long)3;
-                        _Options["Text_5min"] = (long)4;
-						_Options["Text_10min"] = (long)5;						
-						_Options["Text_30min"] = (long)6;
+						_Options["Text_5s"] = 0;
+						_Options["Text_10s"] = 1;
+						_Options["Text_30s"] = 2;
+						_Options["Text_1min"] = 3;
+                        _Options["Text_5min"] = 4;
+						_Options["Text_10min"] = 5;						
+						_Options["Text_30min"] = 6;
 						base.Initialize(_Options);
 					}
 					
@@ -867,7 +866,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				/// </summary>
 				private Par_TemperatureChange4SendingThreshold(MELMENEX.jaltaLor.ProductData.Parameter parameter) {
 					base.ParentParameter = parameter;
-					base.Initialize((uint)9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, (uint)1, (ulong)120, (byte)3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_TemperatureChange4SendingThreshold.Create(), (byte)0, true, 0, "Text_UmgebungstemperaturwirdgesendetbeieinerAenderunggroeßerK", null);
+					base.Initialize(9, MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None, 1, 120, 3, 0, MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum, Var_TemperatureChange4SendingThreshold.Create(), 0, true, 0, "Text_UmgebungstemperaturwirdgesendetbeieinerAenderunggroeßerK", null);
 				}
 			}
 		}

@@ -16,8 +16,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         {
             base.Initialize(null
                 , 0, null, 0, 0, 0, "Text_Busch_Waechter220MasterLINE");
-            base.PeiType0 = (byte)255;
-            base.PeiType1 = (byte)255;
+            base.PeiType0 = 255;
+            base.PeiType1 = 255;
             base.ProductClass = ProductClass.Debugger;
         }
 

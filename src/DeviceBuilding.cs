@@ -59,9 +59,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
         /// <returns>array of own products</returns>
         Product[] IInitialTypes.GetProducts()
         {
-            Product[] products = null;
-
-            return products;
+            return null;
         }
 
         /// <summary>

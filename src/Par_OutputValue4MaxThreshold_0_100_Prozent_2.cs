@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     {
                         get
                         {
-                            if (!(((MELMENEX.jaltaLor.ProductData.Element)ParentParameter).Exists))
+                            if (!(ParentParameter.Exists))
                             {
                                 return false;
                             }

@@ -35,7 +35,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // The parent is checked first, so nothing about the siblings is read
                             // while the parent is hidden.
-                            if (!(((MELMENEX.jaltaLor.ProductData.Element)ParentParameter).Exists))
+                            if (!(ParentParameter.Exists))
                             {
                                 return false;
                             }

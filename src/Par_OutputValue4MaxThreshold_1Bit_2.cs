@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         get
                         {
                             // Returns false straight away for a hidden parent.
-                            if (!(((MELMENEX.jaltaLor.ProductData.Element)ParentParameter).Exists))
+                            if (!(ParentParameter.Exists))
                             {
                                 return false;
                             }

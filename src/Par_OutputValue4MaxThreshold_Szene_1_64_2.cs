@@ -44,7 +44,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // A hidden parent hides the scene setting too, before any sibling
                             // lookup.
-                            if (!(((MELMENEX.jaltaLor.ProductData.Element)ParentParameter).Exists))
+                            if (!(ParentParameter.Exists))
                             {
                                 return false;
                             }

@@ -33,7 +33,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // A hidden parent hides this setting regardless of what the siblings
                             // hold.
-                            if (!(((MELMENEX.jaltaLor.ProductData.Element)ParentParameter).Exists))
+                            if (!(ParentParameter.Exists))
                             {
                                 return false;
                             }

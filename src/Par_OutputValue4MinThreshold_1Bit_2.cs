@@ -34,7 +34,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // The parent gate comes first; a hidden parent short-circuits the
                             // getter to false.
-                            if (!(((MELMENEX.jaltaLor.ProductData.Element)ParentParameter).Exists))
+                            if (!(ParentParameter.Exists))
                             {
                                 return false;
                             }

@@ -41,7 +41,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         {
                             // If the parent is hidden, the getter returns false at once and no
                             // sibling value is read.
-                            if (!(((MELMENEX.jaltaLor.ProductData.Element)ParentParameter).Exists))
+                            if (!(ParentParameter.Exists))
                             {
                                 return false;
                             }

@@ -110,7 +110,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 // Every top-level channel passes its own fixed ushort, a null second text and the
                 // dynamic flag. The number in space runs from 1 for this channel to 7 for
                 // Channel_IR.
-                base.Initialize((ushort)0x0001, null, true /*isDynamic*/,
+                base.Initialize(0x0001, null, true /*isDynamic*/,
                     1 /* uiNumberInSpace */,"Text_Melder1");
             }
             /// <summary>
@@ -181,7 +181,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Product = product;
                 // 0x0101 and number in space 2 tell this detector apart from the first one; every
                 // other argument is the same.
-                base.Initialize((ushort)0x0101, null, true /*isDynamic*/,
+                base.Initialize(0x0101, null, true /*isDynamic*/,
                     2 /* uiNumberInSpace */, "Text_Melder2");
             }
             public static Channel_MovementDetector2 Create(Product product)
@@ -233,7 +233,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Channel_MovementDetector3(Product product)
             {
                 base.Product = product;
-                base.Initialize((ushort)0x0201, null, true /*isDynamic*/,
+                base.Initialize(0x0201, null, true /*isDynamic*/,
                     3 /* uiNumberInSpace */, "Text_Melder3");
             }
             public static Channel_MovementDetector3 Create(Product product)
@@ -285,7 +285,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             private Channel_MovementDetector4(Product product)
             {
                 base.Product = product;
-                base.Initialize((ushort)0x0301, null, true /*isDynamic*/,
+                base.Initialize(0x0301, null, true /*isDynamic*/,
                     4 /* uiNumberInSpace */, "Text_Melder4");
             }
             public static Channel_MovementDetector4 Create(Product product)
@@ -340,7 +340,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 base.Product = product;
                 // 0x0402 breaks the 0x0n01 step used by the four detectors. The number in space is
                 // 5, one after the last detector.
-                base.Initialize((ushort)0x0402, null, true /*isDynamic*/,
+                base.Initialize(0x0402, null, true /*isDynamic*/,
                     5 /* uiNumberInSpace */, "Text_DaemmerungHelligkeit");
             }
             public static Channel_MovementDetector5 Create(Product product)
@@ -397,7 +397,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 base.Product = product;
                 // 0x0503 with number in space 6; the IR group comes next at 7.
-                base.Initialize((ushort)0x0503, null, true /*isDynamic*/,
+                base.Initialize(0x0503, null, true /*isDynamic*/,
                     6 /* uiNumberInSpace */, "Text_Temperatur");
             }
             public static Channel_MovementDetector6 Create(Product product)
@@ -452,7 +452,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             {
                 base.Product = product;
                 // Number in space 7 corresponds to index 6 in the product's channel array.
-                base.Initialize((ushort)0x0601, null, true /*isDynamic*/,
+                base.Initialize(0x0601, null, true /*isDynamic*/,
                     7 /* uiNumberInSpace */, "Text_IR_Funktionen");
             }
             public static Channel_IR Create(Product product)
@@ -517,7 +517,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentChannel = channel;
                     // Left buttons pass a button text as the second argument and the pair text as
                     // the last. Right buttons pass null and their own button text instead.
-                    base.Initialize((ushort)0x0601, "Text_Taste1", true, //isDynamic
+                    base.Initialize(0x0601, "Text_Taste1", true, //isDynamic
                         1 /* uiNumberInSpace */, "Text_Tastenpaar1_2");
                 }
                 public static Channel_TP1_links Create(Channel channel)
@@ -607,7 +607,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentChannel = channel;
                     // The second argument is null because the pair text is carried by the left
                     // partner.
-                    base.Initialize((ushort)0x0602, null, true, //isDynamic
+                    base.Initialize(0x0602, null, true, //isDynamic
                     2 /* uiNumberInSpace */, "Text_Taste2");
                 }
                 public static Channel_TP1_rechts Create(Channel channel)
@@ -692,7 +692,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     base.ParentChannel = channel;
                     // 0x0701 with number in space 3; the pair text key belongs to buttons 3 and 4.
-                    base.Initialize((ushort)0x0701, "Text_Taste3", true, //isDynamic
+                    base.Initialize(0x0701, "Text_Taste3", true, //isDynamic
                         3 /* uiNumberInSpace */, "Text_Tastenpaar3_4");
                 }
                 public static Channel_TP2_links Create(Channel channel)
@@ -771,7 +771,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 private Channel_TP2_rechts(Channel channel)
                 {
                     base.ParentChannel = channel;
-                    base.Initialize((ushort)0x0702, null, true, //isDynamic
+                    base.Initialize(0x0702, null, true, //isDynamic
                         4 /* uiNumberInSpace */, "Text_Taste4");
                 }
                 public static Channel_TP2_rechts Create(Channel channel)
@@ -850,7 +850,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     base.ParentChannel = channel;
                     // 0x0801 with number in space 5; the pair text key belongs to buttons 5 and 6.
-                    base.Initialize((ushort)0x0801, "Text_Taste5", true, //isDynamic
+                    base.Initialize(0x0801, "Text_Taste5", true, //isDynamic
                         5 /* uiNumberInSpace */, "Text_Tastenpaar5_6");
                 }
                 public static Channel_TP3_links Create(Channel channel)
@@ -930,7 +930,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     base.ParentChannel = channel;
                     // null second argument, like the other right buttons; its own text key is
                     // passed last.
-                    base.Initialize((ushort)0x0802, null, true, //isDynamic
+                    base.Initialize(0x0802, null, true, //isDynamic
                         6 /* uiNumberInSpace */, "Text_Taste6");
                 }
                 public static Channel_TP3_rechts Create(Channel channel)
@@ -1009,7 +1009,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                 {
                     base.ParentChannel = channel;
                     // 0x0901 with number in space 7, the last position among the IR children.
-                    base.Initialize((ushort)0x0901, null, true, //isDynamic
+                    base.Initialize(0x0901, null, true, //isDynamic
                         7 /* uiNumberInSpace */, "Text_TasteEinAus");
                 }
                 public static Channel_T7 Create(Channel channel)
