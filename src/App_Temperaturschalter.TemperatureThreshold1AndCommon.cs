@@ -48,12 +48,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           // True only when the common page's threshold-count setting exists and holds 1, 2 or 3,
           // so a count of 0 removes the whole page. For example, a count of 2 fails the first
           // clause and passes the second. Each clause tests Exists before converting the value, so
-          // a count that does not exist is never read. Literal 6 equals
-          // ParameterIndex.Par_NumberOfTemperatureThresholds, and both index the same list, so a
-          // change to the enum must be matched here.
-          if (Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_NumberOfTemperatureThresholds].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[6].ParameterValue) == 1 ||
-              Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_NumberOfTemperatureThresholds].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[6].ParameterValue) == 2 ||
-              Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_NumberOfTemperatureThresholds].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[6].ParameterValue) == 3)
+          // a count that does not exist is never read.
+          if (Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_NumberOfTemperatureThresholds].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_NumberOfTemperatureThresholds].ParameterValue) == 1 ||
+              Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_NumberOfTemperatureThresholds].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_NumberOfTemperatureThresholds].ParameterValue) == 2 ||
+              Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_NumberOfTemperatureThresholds].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_NumberOfTemperatureThresholds].ParameterValue) == 3)
           {
             return true;
           }
@@ -488,9 +486,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
     {
       /// <summary>
       /// Positions of the common page's children, numbered 0 to 7 by declaration order. The Exists
-      /// checks cast these to index Application.Parameters[1].Parameters, but read values with bare
-      /// literals (0, 1, 4 and 6) that equal the same entries. Inserting or reordering an entry
-      /// therefore moves the cast uses but not the literals, so both must be edited together.
+      /// checks cast these to index Application.Parameters[1].Parameters.
       /// </summary>
       public enum ParameterIndex
       {
@@ -518,12 +514,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase
             // Both tests must pass. The send-config setting must exist with value 0 or 2, and the
             // temperature-object toggle must exist with value 1. For example, send-config 2 with
             // the toggle at 1 gives true, while send-config 1 gives false whatever the toggle
-            // holds. The literals 1 and 0 used to read values equal Par_TemperatureSendConfig and
-            // Par_EnableTemperatureObject.
-            if (Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_TemperatureSendConfig].Exists == true && Convert.ToInt64(Application.Parameters[1].Parameters[1].ParameterValue) == 0 ||
-                Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_TemperatureSendConfig].Exists == true && Convert.ToInt64(Application.Parameters[1].Parameters[1].ParameterValue) == 2)
+            // holds.
+            if (Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_TemperatureSendConfig].Exists == true && Convert.ToInt64(Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_TemperatureSendConfig].ParameterValue) == 0 ||
+                Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_TemperatureSendConfig].Exists == true && Convert.ToInt64(Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_TemperatureSendConfig].ParameterValue) == 2)
             {
-              if (Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_EnableTemperatureObject].Exists == true && Convert.ToInt64(Application.Parameters[1].Parameters[0].ParameterValue) == 1)
+              if (Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_EnableTemperatureObject].Exists == true && Convert.ToInt64(Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_EnableTemperatureObject].ParameterValue) == 1)
               {
                 return true;
               }
@@ -621,9 +616,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
           get
           {
             // True only while the source setting exists and holds 0, so choosing the option keyed
-            // Text_extern hides the offset. Literal 4 equals
-            // ParameterIndex.Par_TemperatureSwitchExternIntern.
-            if (Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_TemperatureSwitchExternIntern].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[4].ParameterValue) == 0)
+            // Text_extern hides the offset.
+            if (Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_TemperatureSwitchExternIntern].Exists && Convert.ToInt64(Application.Parameters[1].Parameters[(int)Pag_Common.ParameterIndex.Par_TemperatureSwitchExternIntern].ParameterValue) == 0)
             {
               return true;
             }
