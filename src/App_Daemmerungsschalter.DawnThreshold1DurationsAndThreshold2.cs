@@ -14,7 +14,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 
     using jaltaLor = MELMENEX.jaltaLor.ProductData;
     using jaltaLor_Defs = MELMENEX.jaltaLor.PDBEnums;
-    using jaltaLor_Internal = MELMENEX.jaltaLor.ProductDatabase;
 
     public partial class App_Daemmerungsschalter : jaltaLor.Application
     {

@@ -397,7 +397,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // The array is built only while the cache is null. Once filled, it is
                         // never rebuilt here.
                         if ((this.parameters == null)) {
-                            Pag_DawnThreshold_2_ExtendedParams currentObj = this;
                             // Eighteen fixed slots. Other code reads children by index, for
                             // example Parameters[2] in the send-interval Visible check, so
                             // inserting or reordering entries changes which parameter those checks
@@ -423,7 +422,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                             tempParameters[17] = Par_BrightnessMeasurmentDelayOff_2.Create(this);
                             // The array is stored only after every slot is filled, so the cache
                             // never holds a partly built list.
-                            currentObj.parameters = tempParameters;
+                            this.parameters = tempParameters;
                         }
                         // Returns the cached array. On every access after the first, no new
                         // children are created.

@@ -388,7 +388,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                     // reads.
                     if (this.parameters == null)
                     {
-                        var page = this;
                         // Eleven slots in the same order as the ParameterIndex layout of the
                         // companion page, from the activation mode at 0 to the extended page at
                         // 10. The index-based Exists checks depend on this order.
@@ -406,7 +405,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase
                         items[10] = Pag_DawnThreshold_3_ExtendedParams.Create(this);
                         // The array is stored only after all eleven children are built, so a
                         // cached array is always complete.
-                        page.parameters = items;
+                        this.parameters = items;
                     }
                     return this.parameters;
                 }

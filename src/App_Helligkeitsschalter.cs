@@ -44,7 +44,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 				if (communicationObjects == null)
 					{
-					App_Helligkeitsschalter Application = this;
                     // The size must match the 24 assignments below, or a slot stays null. Each
                     // object's position here equals the eleventh argument of its Initialize call;
                     // for example, Obj_DawnSwitch_1 sits at slot 3 and passes 3.
@@ -76,9 +75,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					communicationObjects[22] = Obj_ActuatorState8.Create(this);
 					communicationObjects[23] = Obj_ResetFilter.Create(this);
                     // The local array shadows the field of the same name, so the cache is written
-                    // through the Application alias of this. Without this line the getter would
-                    // return the still-null field.
-                    Application.communicationObjects = communicationObjects;
+                    // through this. Without this line the getter would return the still-null field.
+                    this.communicationObjects = communicationObjects;
 					}
 				// Returns the cached field, not the local, so every caller shares one array.
 				return communicationObjects;
@@ -97,7 +95,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				{
 				if (parameters == null)
 					{
-					App_Helligkeitsschalter Application = this;
                     Parameter[] parameters = new Parameter[6];
 					parameters[0] = Par_SizeOfStructure.Create(this);
 					parameters[1] = Pag_Common.Create(this);
@@ -106,8 +103,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					parameters[4] = Pag_DawnThreshold_3.Create(this);
 					parameters[5] = Pag_ActuatorStatus.Create(this);
 					// Same shadowing as in CommunicationObjects: the local array hides the field,
-					// so the cache is stored through the alias.
-					Application.parameters = parameters;
+					// so the cache is stored through this.
+					this.parameters = parameters;
 					}
 				return parameters;
 				}

@@ -24,9 +24,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 						// The null check is the only guard; once the field is set, the array is
 						// never rebuilt, even if settings change.
 						if (parameters == null) {
-							// parent is just this under another name, so the assignment below
-							// writes the page's own cached field.
-							Pag_TemperatureThreshold_1_ExtendedParams parent = this;
 							// Sixteen slots, filled in a fixed order. The Exists and Visible
 							// checks in this file address parameters by numeric index, so
 							// inserting or reordering entries can change which parameter those
@@ -53,7 +50,7 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 							p[15] = Par_MinimumDurationPassOverThreshold_1.Create(this);
 							// The field is assigned only after every slot is filled, so a caller
 							// never sees a partly built array.
-							parent.parameters = p;
+							this.parameters = p;
 						}
 						return parameters;
 					}
@@ -80,10 +77,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					/// </summary>
 					public class Var_EnableTemperatureSwitchThreshold_1 : VariableEnum {
 						private Var_EnableTemperatureSwitchThreshold_1() {
-							Options options0 = new Options();
-							options0["Text_deaktiviert"] = 0;
-							options0["Text_aktiviert"] = 1;
-							Initialize(options0);
+							Options options = new Options();
+							options["Text_deaktiviert"] = 0;
+							options["Text_aktiviert"] = 1;
+							Initialize(options);
 						}
 						public static Var_EnableTemperatureSwitchThreshold_1 Create() {
 							return new Var_EnableTemperatureSwitchThreshold_1();
@@ -105,10 +102,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					}
 					public class Var_EnableSetTemperatureSwitchThreshold_1 : VariableEnum {
 						private Var_EnableSetTemperatureSwitchThreshold_1() {
-							Options options0 = new Options();
-							options0["Text_deaktiviert"] = 0;
-							options0["Text_aktiviert"] = 1;
-							Initialize(options0);
+							Options options = new Options();
+							options["Text_deaktiviert"] = 0;
+							options["Text_aktiviert"] = 1;
+							Initialize(options);
 						}
 						public static Var_EnableSetTemperatureSwitchThreshold_1 Create() {
 							return new Var_EnableSetTemperatureSwitchThreshold_1();
@@ -130,11 +127,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					}
 					public class Var_TemperatureSwitchSendConfig_1 : VariableEnum {
 						private Var_TemperatureSwitchSendConfig_1() {
-							Options options0 = new Options();
-							options0["Text_BeiAenderung"] = 0;
-							options0["Text_Zyklisch"] = 1;
-							options0["Text_BeiAenderungundzyklisch"] = 2;
-							Initialize(options0);
+							Options options = new Options();
+							options["Text_BeiAenderung"] = 0;
+							options["Text_Zyklisch"] = 1;
+							options["Text_BeiAenderungundzyklisch"] = 2;
+							Initialize(options);
 						}
 						public static Var_TemperatureSwitchSendConfig_1 Create() {
 							return new Var_TemperatureSwitchSendConfig_1();
@@ -186,15 +183,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					/// </summary>
 					public class Var_TemperatureSwitchSendIntervall_1 : VariableEnum {
 						private Var_TemperatureSwitchSendIntervall_1() {
-							Options options0 = new Options();
-							options0["Text_5s"] = 0;
-							options0["Text_10s"] = 1;
-							options0["Text_30s"] = 2;
-							options0["Text_1min"] = 3;
-							options0["Text_5min"] = 4;
-							options0["Text_10min"] = 5;
-							options0["Text_30min"] = 6;
-							Initialize(options0);
+							Options options = new Options();
+							options["Text_5s"] = 0;
+							options["Text_10s"] = 1;
+							options["Text_30s"] = 2;
+							options["Text_1min"] = 3;
+							options["Text_5min"] = 4;
+							options["Text_10min"] = 5;
+							options["Text_30min"] = 6;
+							Initialize(options);
 						}
 						public static Var_TemperatureSwitchSendIntervall_1 Create() {
 							return new Var_TemperatureSwitchSendIntervall_1();
@@ -216,12 +213,12 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					}
 					public class Var_TemperatureSwitchOutputObjectType_1 : VariableEnum {
 						private Var_TemperatureSwitchOutputObjectType_1() {
-							Options options0 = new Options();
-							options0["Text_1Bit"] = 0;
-							options0["Text_1Byte0_255"] = 1;
-							options0["Text_1Byte0_100Prozent"] = 2;
-							options0["Text_1ByteSzene1_64"] = 3;
-							Initialize(options0);
+							Options options = new Options();
+							options["Text_1Bit"] = 0;
+							options["Text_1Byte0_255"] = 1;
+							options["Text_1Byte0_100Prozent"] = 2;
+							options["Text_1ByteSzene1_64"] = 3;
+							Initialize(options);
 						}
 						public static Var_TemperatureSwitchOutputObjectType_1 Create() {
 							return new Var_TemperatureSwitchOutputObjectType_1();
@@ -243,11 +240,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					}
 					public class Var_TemperatureSwitchThresholdSendConfig_1 : VariableEnum {
 						private Var_TemperatureSwitchThresholdSendConfig_1() {
-							Options options0 = new Options();
-							options0["Text_Unterschreiten"] = 0;
-							options0["Text_Ueberschreiten"] = 1;
-							options0["Text_UnterschreitenUeberschreiten"] = 2;
-							Initialize(options0);
+							Options options = new Options();
+							options["Text_Unterschreiten"] = 0;
+							options["Text_Ueberschreiten"] = 1;
+							options["Text_UnterschreitenUeberschreiten"] = 2;
+							Initialize(options);
 						}
 						public static Var_TemperatureSwitchThresholdSendConfig_1 Create() {
 							return new Var_TemperatureSwitchThresholdSendConfig_1();
@@ -388,74 +385,74 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					/// </summary>
 					public class Var_OutputValue4MinThreshold_Szene_1_64_1 : VariableEnum {
 						private Var_OutputValue4MinThreshold_Szene_1_64_1() {
-							Options options0 = new Options();
+							Options options = new Options();
 							// Each label Text_n is stored as n − 1, so scene 1 is 0 and scene 64
 							// is 63; for example Text_10 stores 9.
-							options0["Text_1"] = 0;
-							options0["Text_2"] = 1;
-							options0["Text_3"] = 2;
-							options0["Text_4"] = 3;
-							options0["Text_5"] = 4;
-							options0["Text_6"] = 5;
-							options0["Text_7"] = 6;
-							options0["Text_8"] = 7;
-							options0["Text_9"] = 8;
-							options0["Text_10"] = 9;
-							options0["Text_11"] = 10;
-							options0["Text_12"] = 11;
-							options0["Text_13"] = 12;
-							options0["Text_14"] = 13;
-							options0["Text_15"] = 14;
-							options0["Text_16"] = 15;
-							options0["Text_17"] = 16;
-							options0["Text_18"] = 17;
-							options0["Text_19"] = 18;
-							options0["Text_20"] = 19;
-							options0["Text_21"] = 20;
-							options0["Text_22"] = 21;
-							options0["Text_23"] = 22;
-							options0["Text_24"] = 23;
-							options0["Text_25"] = 24;
-							options0["Text_26"] = 25;
-							options0["Text_27"] = 26;
-							options0["Text_28"] = 27;
-							options0["Text_29"] = 28;
-							options0["Text_30"] = 29;
-							options0["Text_31"] = 30;
-							options0["Text_32"] = 31;
-							options0["Text_33"] = 32;
-							options0["Text_34"] = 33;
-							options0["Text_35"] = 34;
-							options0["Text_36"] = 35;
-							options0["Text_37"] = 36;
-							options0["Text_38"] = 37;
-							options0["Text_39"] = 38;
-							options0["Text_40"] = 39;
-							options0["Text_41"] = 40;
-							options0["Text_42"] = 41;
-							options0["Text_43"] = 42;
-							options0["Text_44"] = 43;
-							options0["Text_45"] = 44;
-							options0["Text_46"] = 45;
-							options0["Text_47"] = 46;
-							options0["Text_48"] = 47;
-							options0["Text_49"] = 48;
-							options0["Text_50"] = 49;
-							options0["Text_51"] = 50;
-							options0["Text_52"] = 51;
-							options0["Text_53"] = 52;
-							options0["Text_54"] = 53;
-							options0["Text_55"] = 54;
-							options0["Text_56"] = 55;
-							options0["Text_57"] = 56;
-							options0["Text_58"] = 57;
-							options0["Text_59"] = 58;
-							options0["Text_60"] = 59;
-							options0["Text_61"] = 60;
-							options0["Text_62"] = 61;
-							options0["Text_63"] = 62;
-							options0["Text_64"] = 63;
-							Initialize(options0);
+							options["Text_1"] = 0;
+							options["Text_2"] = 1;
+							options["Text_3"] = 2;
+							options["Text_4"] = 3;
+							options["Text_5"] = 4;
+							options["Text_6"] = 5;
+							options["Text_7"] = 6;
+							options["Text_8"] = 7;
+							options["Text_9"] = 8;
+							options["Text_10"] = 9;
+							options["Text_11"] = 10;
+							options["Text_12"] = 11;
+							options["Text_13"] = 12;
+							options["Text_14"] = 13;
+							options["Text_15"] = 14;
+							options["Text_16"] = 15;
+							options["Text_17"] = 16;
+							options["Text_18"] = 17;
+							options["Text_19"] = 18;
+							options["Text_20"] = 19;
+							options["Text_21"] = 20;
+							options["Text_22"] = 21;
+							options["Text_23"] = 22;
+							options["Text_24"] = 23;
+							options["Text_25"] = 24;
+							options["Text_26"] = 25;
+							options["Text_27"] = 26;
+							options["Text_28"] = 27;
+							options["Text_29"] = 28;
+							options["Text_30"] = 29;
+							options["Text_31"] = 30;
+							options["Text_32"] = 31;
+							options["Text_33"] = 32;
+							options["Text_34"] = 33;
+							options["Text_35"] = 34;
+							options["Text_36"] = 35;
+							options["Text_37"] = 36;
+							options["Text_38"] = 37;
+							options["Text_39"] = 38;
+							options["Text_40"] = 39;
+							options["Text_41"] = 40;
+							options["Text_42"] = 41;
+							options["Text_43"] = 42;
+							options["Text_44"] = 43;
+							options["Text_45"] = 44;
+							options["Text_46"] = 45;
+							options["Text_47"] = 46;
+							options["Text_48"] = 47;
+							options["Text_49"] = 48;
+							options["Text_50"] = 49;
+							options["Text_51"] = 50;
+							options["Text_52"] = 51;
+							options["Text_53"] = 52;
+							options["Text_54"] = 53;
+							options["Text_55"] = 54;
+							options["Text_56"] = 55;
+							options["Text_57"] = 56;
+							options["Text_58"] = 57;
+							options["Text_59"] = 58;
+							options["Text_60"] = 59;
+							options["Text_61"] = 60;
+							options["Text_62"] = 61;
+							options["Text_63"] = 62;
+							options["Text_64"] = 63;
+							Initialize(options);
 						}
 						public static Var_OutputValue4MinThreshold_Szene_1_64_1 Create() {
 							return new Var_OutputValue4MinThreshold_Szene_1_64_1();

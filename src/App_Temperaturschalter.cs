@@ -42,7 +42,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				// Built only on the first read; later reads return the same array instance, so its
 				// objects, and any state they hold, persist for the application's lifetime.
 				if (this.communicationObjects == null) {
-					App_Temperaturschalter _application = this;
 					this.communicationObjects = new MELMENEX.jaltaLor.ProductData.CommunicationObject[] {
 							App_Temperaturschalter.Obj_Temperature.Create(this),
 							App_Temperaturschalter.Obj_ExternalTemperature.Create(this),
@@ -73,7 +72,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				// Built once and then reused, so parameter values set on these instances stay
 				// visible to every later Exists or Type read.
 				if (this.parameters == null) {
-					App_Temperaturschalter _application = this;
 					this.parameters = new MELMENEX.jaltaLor.ProductData.Parameter[] {
 							App_Temperaturschalter.Par_SizeOfStructure.Create(this),
 							App_Temperaturschalter.Pag_Common.Create(this),
@@ -190,10 +188,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             public override MELMENEX.jaltaLor.PDBEnums.ObjectType Type {				
                 get {
                     if (base.Application.Parameters[2].Parameters[8].Parameters[4].Exists && System.Convert.ToInt64(base.Application.Parameters[2].Parameters[8].Parameters[4].ParameterValue) == 2L) {
-						MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType1 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;
-                        if ((temp_ObjectType1 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
+						MELMENEX.jaltaLor.PDBEnums.ObjectType type = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;
+                        if ((type != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
-							return temp_ObjectType1;
+							return type;
 						}
 						else {
 							return base.Type;
@@ -205,10 +203,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 							// ByteValue here.
 							if (base.Application.Parameters[2].Parameters[8].Parameters[4].Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[2].Parameters[8].Parameters[4].ParameterValue) == 1L) {
-							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType2 = MELMENEX.jaltaLor.PDBEnums.ObjectType.ByteValue;
-							if ((temp_ObjectType2 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
+							MELMENEX.jaltaLor.PDBEnums.ObjectType type = MELMENEX.jaltaLor.PDBEnums.ObjectType.ByteValue;
+							if ((type != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
-								return temp_ObjectType2;
+								return type;
 							}
 							else {
 								return base.Type;
@@ -219,10 +217,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 								// stored 3 gives Scene.
 								if (base.Application.Parameters[2].Parameters[8].Parameters[4].Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[2].Parameters[8].Parameters[4].ParameterValue) == 3L) {
-							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType3 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scene;
-							if ((temp_ObjectType3 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
+							MELMENEX.jaltaLor.PDBEnums.ObjectType type = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scene;
+							if ((type != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
-								return temp_ObjectType3;
+								return type;
 							}
 							else {
 								return base.Type;
@@ -360,10 +358,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             public override MELMENEX.jaltaLor.PDBEnums.ObjectType Type {				
                 get {
                     if (base.Application.Parameters[3].Parameters[8].Parameters[4].Exists && System.Convert.ToInt64(base.Application.Parameters[3].Parameters[8].Parameters[4].ParameterValue) == 2L) {
-						MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType1 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;
-                        if ((temp_ObjectType1 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
+						MELMENEX.jaltaLor.PDBEnums.ObjectType type = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;
+                        if ((type != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
-							return temp_ObjectType1;
+							return type;
 						}
 						else {
 							return base.Type;
@@ -374,10 +372,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 							// value 1 gives ByteValue.
 							if (base.Application.Parameters[3].Parameters[8].Parameters[4].Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[3].Parameters[8].Parameters[4].ParameterValue) == 1L) {
-							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType2 = MELMENEX.jaltaLor.PDBEnums.ObjectType.ByteValue;
-							if ((temp_ObjectType2 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
+							MELMENEX.jaltaLor.PDBEnums.ObjectType type = MELMENEX.jaltaLor.PDBEnums.ObjectType.ByteValue;
+							if ((type != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
-								return temp_ObjectType2;
+								return type;
 							}
 							else {
 								return base.Type;
@@ -388,10 +386,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 								// the 1-bit switch type below.
 								if (base.Application.Parameters[3].Parameters[8].Parameters[4].Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[3].Parameters[8].Parameters[4].ParameterValue) == 3L) {
-							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType3 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scene;
-							if ((temp_ObjectType3 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
+							MELMENEX.jaltaLor.PDBEnums.ObjectType type = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scene;
+							if ((type != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
-								return temp_ObjectType3;
+								return type;
 							}
 							else {
 								return base.Type;
@@ -515,10 +513,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
             public override MELMENEX.jaltaLor.PDBEnums.ObjectType Type {				
                 get {
                     if (base.Application.Parameters[4].Parameters[8].Parameters[4].Exists && System.Convert.ToInt64(base.Application.Parameters[4].Parameters[8].Parameters[4].ParameterValue) == 2L) {
-						MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType1 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;
-                        if ((temp_ObjectType1 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
+						MELMENEX.jaltaLor.PDBEnums.ObjectType type = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scaling;
+                        if ((type != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
-							return temp_ObjectType1;
+							return type;
 						}
 						else {
 							return base.Type;
@@ -529,10 +527,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 							// value 1 gives ByteValue.
 							if (base.Application.Parameters[4].Parameters[8].Parameters[4].Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[4].Parameters[8].Parameters[4].ParameterValue) == 1L) {
-							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType2 = MELMENEX.jaltaLor.PDBEnums.ObjectType.ByteValue;
-							if ((temp_ObjectType2 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
+							MELMENEX.jaltaLor.PDBEnums.ObjectType type = MELMENEX.jaltaLor.PDBEnums.ObjectType.ByteValue;
+							if ((type != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
-								return temp_ObjectType2;
+								return type;
 							}
 							else {
 								return base.Type;
@@ -543,10 +541,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 								// value falls through to the 1-bit switch type.
 								if (base.Application.Parameters[4].Parameters[8].Parameters[4].Exists 
                                 && System.Convert.ToInt64(base.Application.Parameters[4].Parameters[8].Parameters[4].ParameterValue) == 3L) {
-							MELMENEX.jaltaLor.PDBEnums.ObjectType temp_ObjectType3 = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scene;
-							if ((temp_ObjectType3 != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
+							MELMENEX.jaltaLor.PDBEnums.ObjectType type = MELMENEX.jaltaLor.PDBEnums.ObjectType.Scene;
+							if ((type != MELMENEX.jaltaLor.PDBEnums.ObjectType.Any) 
 									) {
-								return temp_ObjectType3;
+								return type;
 							}
 							else {
 								return base.Type;
@@ -696,7 +694,6 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 					// Built on first read and cached, so values stored on the child instances
 					// persist between reads.
 					if (this.parameters == null) {
-						App_Temperaturschalter.Pag_Common _parameter = this;
 						this.parameters = new MELMENEX.jaltaLor.ProductData.Parameter[] {
 								App_Temperaturschalter.Pag_Common.Par_EnableTemperatureObject.Create(this),
 								App_Temperaturschalter.Pag_Common.Par_TemperatureSendConfig.Create(this),
@@ -737,10 +734,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public class Var_EnableTemperatureObject : MELMENEX.jaltaLor.ProductData.VariableEnum {
 					
 					private Var_EnableTemperatureObject() {
-						MELMENEX.jaltaLor.ProductData.Options _Options = new MELMENEX.jaltaLor.ProductData.Options();
-						_Options["Text_deaktiviert"] = 0;
-						_Options["Text_aktiviert"] = 1;
-						base.Initialize(_Options);
+						MELMENEX.jaltaLor.ProductData.Options options = new MELMENEX.jaltaLor.ProductData.Options();
+						options["Text_deaktiviert"] = 0;
+						options["Text_aktiviert"] = 1;
+						base.Initialize(options);
 					}
 					
 					public static App_Temperaturschalter.Pag_Common.Par_EnableTemperatureObject.Var_EnableTemperatureObject Create() {
@@ -784,11 +781,11 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public class Var_TemperatureSendConfig : MELMENEX.jaltaLor.ProductData.VariableEnum {
 					
 					private Var_TemperatureSendConfig() {
-						MELMENEX.jaltaLor.ProductData.Options _Options = new MELMENEX.jaltaLor.ProductData.Options();
-						_Options["Text_BeiAenderung"] = 0;
-						_Options["Text_Zyklisch"] = 1;
-						_Options["Text_BeiAenderungundzyklisch"] = 2;
-						base.Initialize(_Options);
+						MELMENEX.jaltaLor.ProductData.Options options = new MELMENEX.jaltaLor.ProductData.Options();
+						options["Text_BeiAenderung"] = 0;
+						options["Text_Zyklisch"] = 1;
+						options["Text_BeiAenderungundzyklisch"] = 2;
+						base.Initialize(options);
 					}
 					
 					public static App_Temperaturschalter.Pag_Common.Par_TemperatureSendConfig.Var_TemperatureSendConfig Create() {
@@ -840,15 +837,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
 				public class Var_TemperatureSendIntervall : MELMENEX.jaltaLor.ProductData.VariableEnum {
 					
 					private Var_TemperatureSendIntervall() {
-						MELMENEX.jaltaLor.ProductData.Options _Options = new MELMENEX.jaltaLor.ProductData.Options();
-						_Options["Text_5s"] = 0;
-						_Options["Text_10s"] = 1;
-						_Options["Text_30s"] = 2;
-						_Options["Text_1min"] = 3;
-                        _Options["Text_5min"] = 4;
-						_Options["Text_10min"] = 5;						
-						_Options["Text_30min"] = 6;
-						base.Initialize(_Options);
+						MELMENEX.jaltaLor.ProductData.Options options = new MELMENEX.jaltaLor.ProductData.Options();
+						options["Text_5s"] = 0;
+						options["Text_10s"] = 1;
+						options["Text_30s"] = 2;
+						options["Text_1min"] = 3;
+                        options["Text_5min"] = 4;
+						options["Text_10min"] = 5;						
+						options["Text_30min"] = 6;
+						base.Initialize(options);
 					}
 					
 					public static App_Temperaturschalter.Pag_Common.Par_TemperatureSendIntervall.Var_TemperatureSendIntervall Create() {
