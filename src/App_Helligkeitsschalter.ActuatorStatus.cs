@@ -38,15 +38,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  // need both bytes because one byte stops at 255, so a delay of 300 would not fit
 				  // a one-byte address.
 				  Initialize(
-					Id: (System.UInt32)(58),
+					Id: 58,
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: 2,
-					AddressEndValue: (System.UInt64)(65535),
-					AddressBlockLength: (System.Byte)(0),
+					AddressEndValue: 65535,
+					AddressBlockLength: 0,
 					DefaultParameterValue: 300,
 					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned,
 					Variable: Var_BrightnessMeasurmentDelayOffA3.Create(),
-					AddressOffset: (System.Byte)(0),
+					AddressOffset: 0,
 					UseType: false,
 					PortId: 0,
 					PlainName: "Text_Aktor3AbkuehlzeitdesLeuchtmittelss",
@@ -97,8 +97,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Var_BrightnessMeasurmentDelayOffA3()
 					{
 						Initialize(
-						  MinimumValue: (System.UInt64)(1),
-						  MaximumValue: (System.UInt64)(300));
+						  MinimumValue: 1,
+						  MaximumValue: 300);
 					}
 
 					/// <summary>
@@ -124,15 +124,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  ParentParameter = parameter;
 				  
 				  Initialize(
-					Id: (System.UInt32)(60),
+					Id: 60,
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: 2,
-					AddressEndValue: (System.UInt64)(65535),
-					AddressBlockLength: (System.Byte)(0),
+					AddressEndValue: 65535,
+					AddressBlockLength: 0,
 					DefaultParameterValue: 2,
 					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 					Variable: Var_BrightnessMeasurmentDelayOnA4.Create(),
-					AddressOffset: (System.Byte)(0),
+					AddressOffset: 0,
 					UseType: true,
 					PortId: 0,
 					PlainName: "Text_Aktor4AufwaermzeitdesLeuchtmittels",
@@ -206,15 +206,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  ParentParameter = parameter;
 				  
 				  Initialize(
-					Id: (System.UInt32)(62),
+					Id: 62,
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: 2,
-					AddressEndValue: (System.UInt64)(65535),
-					AddressBlockLength: (System.Byte)(0),
+					AddressEndValue: 65535,
+					AddressBlockLength: 0,
 					DefaultParameterValue: 300,
 					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned,
 					Variable: Var_BrightnessMeasurmentDelayOffA4.Create(),
-					AddressOffset: (System.Byte)(0),
+					AddressOffset: 0,
 					UseType: false,
 					PortId: 0,
 					PlainName: "Text_Aktor4AbkuehlzeitdesLeuchtmittelss",
@@ -256,8 +256,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Var_BrightnessMeasurmentDelayOffA4()
 					{
 						Initialize(
-						  MinimumValue: (System.UInt64)(1),
-						  MaximumValue: (System.UInt64)(300));
+						  MinimumValue: 1,
+						  MaximumValue: 300);
 					}
 
 					public static App_Helligkeitsschalter.Pag_ActuatorStatus.Par_BrightnessMeasurmentDelayOffA4.Var_BrightnessMeasurmentDelayOffA4 Create()
@@ -277,15 +277,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  ParentParameter = parameter;
 				  
 				  Initialize(
-					Id: (System.UInt32)(64),
+					Id: 64,
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: 2,
-					AddressEndValue: (System.UInt64)(65535),
-					AddressBlockLength: (System.Byte)(0),
+					AddressEndValue: 65535,
+					AddressBlockLength: 0,
 					DefaultParameterValue: 2,
 					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 					Variable: Var_BrightnessMeasurmentDelayOnA5.Create(),
-					AddressOffset: (System.Byte)(0),
+					AddressOffset: 0,
 					UseType: true,
 					PortId: 0,
 					PlainName: "Text_Aktor5AufwaermzeitdesLeuchtmittels",
@@ -349,15 +349,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  ParentParameter = parameter;
 				  
 				  Initialize(
-					Id: (System.UInt32)(66),
+					Id: 66,
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: 2,
-					AddressEndValue: (System.UInt64)(65535),
-					AddressBlockLength: (System.Byte)(0),
+					AddressEndValue: 65535,
+					AddressBlockLength: 0,
 					DefaultParameterValue: 300,
 					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned,
 					Variable: Var_BrightnessMeasurmentDelayOffA5.Create(),
-					AddressOffset: (System.Byte)(0),
+					AddressOffset: 0,
 					UseType: false,
 					PortId: 0,
 					PlainName: "Text_Aktor5AbkuehlzeitdesLeuchtmittelss",
@@ -395,8 +395,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Var_BrightnessMeasurmentDelayOffA5()
 					{
 						Initialize(
-						  MinimumValue: (System.UInt64)(1),
-						  MaximumValue: (System.UInt64)(300));
+						  MinimumValue: 1,
+						  MaximumValue: 300);
 					}
 
 					public static App_Helligkeitsschalter.Pag_ActuatorStatus.Par_BrightnessMeasurmentDelayOffA5.Var_BrightnessMeasurmentDelayOffA5 Create()
@@ -416,15 +416,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  ParentParameter = parameter;
 				  
 				  Initialize(
-					Id: (System.UInt32)(68),
+					Id: 68,
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: 2,
-					AddressEndValue: (System.UInt64)(65535),
-					AddressBlockLength: (System.Byte)(0),
+					AddressEndValue: 65535,
+					AddressBlockLength: 0,
 					DefaultParameterValue: 2,
 					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 					Variable: Var_BrightnessMeasurmentDelayOnA6.Create(),
-					AddressOffset: (System.Byte)(0),
+					AddressOffset: 0,
 					UseType: true,
 					PortId: 0,
 					PlainName: "Text_Aktor6AufwaermzeitdesLeuchtmittels",
@@ -486,15 +486,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  ParentParameter = parameter;
 				  
 				  Initialize(
-					Id: (System.UInt32)(70),
+					Id: 70,
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: 2,
-					AddressEndValue: (System.UInt64)(65535),
-					AddressBlockLength: (System.Byte)(0),
+					AddressEndValue: 65535,
+					AddressBlockLength: 0,
 					DefaultParameterValue: 300,
 					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned,
 					Variable: Var_BrightnessMeasurmentDelayOffA6.Create(),
-					AddressOffset: (System.Byte)(0),
+					AddressOffset: 0,
 					UseType: false,
 					PortId: 0,
 					PlainName: "Text_Aktor6AbkuehlzeitdesLeuchtmittelss",
@@ -531,8 +531,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Var_BrightnessMeasurmentDelayOffA6()
 					{
 						Initialize(
-						  MinimumValue: (System.UInt64)(1),
-						  MaximumValue: (System.UInt64)(300));
+						  MinimumValue: 1,
+						  MaximumValue: 300);
 					}
 
 					public static App_Helligkeitsschalter.Pag_ActuatorStatus.Par_BrightnessMeasurmentDelayOffA6.Var_BrightnessMeasurmentDelayOffA6 Create()
@@ -552,15 +552,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  ParentParameter = parameter;
 				  
 				  Initialize(
-					Id: (System.UInt32)(72),
+					Id: 72,
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: 2,
-					AddressEndValue: (System.UInt64)(65535),
-					AddressBlockLength: (System.Byte)(0),
+					AddressEndValue: 65535,
+					AddressBlockLength: 0,
 					DefaultParameterValue: 2,
 					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 					Variable: Var_BrightnessMeasurmentDelayOnA7.Create(),
-					AddressOffset: (System.Byte)(0),
+					AddressOffset: 0,
 					UseType: true,
 					PortId: 0,
 					PlainName: "Text_Aktor7AufwaermzeitdesLeuchtmittels",
@@ -620,15 +620,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  ParentParameter = parameter;
 				  
 				  Initialize(
-					Id: (System.UInt32)(74),
+					Id: 74,
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: 2,
-					AddressEndValue: (System.UInt64)(65535),
-					AddressBlockLength: (System.Byte)(0),
+					AddressEndValue: 65535,
+					AddressBlockLength: 0,
 					DefaultParameterValue: 300,
 					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned,
 					Variable: Var_BrightnessMeasurmentDelayOffA7.Create(),
-					AddressOffset: (System.Byte)(0),
+					AddressOffset: 0,
 					UseType: false,
 					PortId: 0,
 					PlainName: "Text_Aktor7AbkuehlzeitdesLeuchtmittelss",
@@ -664,8 +664,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Var_BrightnessMeasurmentDelayOffA7()
 					{
 						Initialize(
-						  MinimumValue: (System.UInt64)(1),
-						  MaximumValue: (System.UInt64)(300));
+						  MinimumValue: 1,
+						  MaximumValue: 300);
 					}
 
 					public static App_Helligkeitsschalter.Pag_ActuatorStatus.Par_BrightnessMeasurmentDelayOffA7.Var_BrightnessMeasurmentDelayOffA7 Create()
@@ -686,15 +686,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  ParentParameter = parameter;
 				  
 				  Initialize(
-					Id: (System.UInt32)(76),
+					Id: 76,
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: 2,
-					AddressEndValue: (System.UInt64)(65535),
-					AddressBlockLength: (System.Byte)(0),
+					AddressEndValue: 65535,
+					AddressBlockLength: 0,
 					DefaultParameterValue: 2,
 					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Enum,
 					Variable: Var_BrightnessMeasurmentDelayOnA8.Create(),
-					AddressOffset: (System.Byte)(0),
+					AddressOffset: 0,
 					UseType: true,
 					PortId: 0,
 					PlainName: "Text_Aktor8AufwaermzeitdesLeuchtmittels",
@@ -754,15 +754,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 				  ParentParameter = parameter;
 				  
 				  Initialize(
-					Id: (System.UInt32)(78),
+					Id: 78,
 					AddressAttribute: MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None | MELMENEX.jaltaLor.PDBEnums.AddressAttribute.None,
 					AddressSize: 2,
-					AddressEndValue: (System.UInt64)(65535),
-					AddressBlockLength: (System.Byte)(0),
+					AddressEndValue: 65535,
+					AddressBlockLength: 0,
 					DefaultParameterValue: 300,
 					Type: MELMENEX.jaltaLor.PDBEnums.ParameterType.Unsigned,
 					Variable: Var_BrightnessMeasurmentDelayOffA8.Create(),
-					AddressOffset: (System.Byte)(0),
+					AddressOffset: 0,
 					UseType: false,
 					PortId: 0,
 					PlainName: "Text_Aktor8AbkuehlzeitdesLeuchtmittelss",
@@ -797,8 +797,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase
 					private Var_BrightnessMeasurmentDelayOffA8()
 					{
 						Initialize(
-						  MinimumValue: (System.UInt64)(1),
-						  MaximumValue: (System.UInt64)(300));
+						  MinimumValue: 1,
+						  MaximumValue: 300);
 					}
 
 					public static App_Helligkeitsschalter.Pag_ActuatorStatus.Par_BrightnessMeasurmentDelayOffA8.Var_BrightnessMeasurmentDelayOffA8 Create()

@@ -128,10 +128,10 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                         // Exists is checked before ParameterValue is read, so a controlling
                         // parameter that does not exist makes this one absent regardless of the
                         // value it still holds.
-                        if (Application.Parameters[(3)].Parameters[(2)].Exists == true) {
+                        if (Application.Parameters[3].Parameters[2].Exists == true) {
                             // Convert.ToInt64 turns the stored value into a number before
                             // comparing with 1; a null value converts to 0 and so yields false.
-                            if (Convert.ToInt64(Application.Parameters[(3)].Parameters[(2)].ParameterValue) == 1) {
+                            if (Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 1) {
                                 return true;
                             }
                         }
@@ -188,8 +188,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 /// </summary>
                 public override bool Exists {
                     get {
-                        if (Application.Parameters[(3)].Parameters[(2)].Exists == true) {
-                            if (Convert.ToInt64(Application.Parameters[(3)].Parameters[(2)].ParameterValue) == 1) {
+                        if (Application.Parameters[3].Parameters[2].Exists == true) {
+                            if (Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 1) {
                                 return true;
                             }
                         }
@@ -246,8 +246,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 /// </summary>
                 public override bool Exists {
                     get {
-                        if (Application.Parameters[(3)].Parameters[(2)].Exists == true) {
-                            if (Convert.ToInt64(Application.Parameters[(3)].Parameters[(2)].ParameterValue) == 1) {
+                        if (Application.Parameters[3].Parameters[2].Exists == true) {
+                            if (Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 1) {
                                 return true;
                             }
                         }
@@ -304,8 +304,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                 /// </summary>
                 public override bool Exists {
                     get {
-                        if (Application.Parameters[(3)].Parameters[(2)].Exists == true) {
-                            if (Convert.ToInt64(Application.Parameters[(3)].Parameters[(2)].ParameterValue) == 1) {
+                        if (Application.Parameters[3].Parameters[2].Exists == true) {
+                            if (Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 1) {
                                 return true;
                             }
                         }
@@ -414,8 +414,8 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                     get {
                         // Existence is tested before the value, so a missing selector hides the
                         // whole container.
-                        if (Application.Parameters[(3)].Parameters[(7)].Exists == true) {
-                            if (Convert.ToInt64(Application.Parameters[(3)].Parameters[(7)].ParameterValue) == 1) {
+                        if (Application.Parameters[3].Parameters[7].Exists == true) {
+                            if (Convert.ToInt64(Application.Parameters[3].Parameters[7].ParameterValue) == 1) {
                                 return true;
                             }
                         }
@@ -633,15 +633,15 @@ namespace MELMENEX.jaltaLor.ProductDatabase {
                                 return false;
                             }
                             // First accepted case: the send-mode parameter exists and holds 1.
-                            if (Application.Parameters[(3)].Parameters[(8)].Parameters[(2)].Exists == true) {
-                                if (Convert.ToInt64(Application.Parameters[(3)].Parameters[(8)].Parameters[(2)].ParameterValue) == 1) {
+                            if (Application.Parameters[3].Parameters[8].Parameters[2].Exists == true) {
+                                if (Convert.ToInt64(Application.Parameters[3].Parameters[8].Parameters[2].ParameterValue) == 1) {
                                     return true;
                                 }
                             }
                             // Second accepted case, value 2; each test repeats the Exists check,
                             // so a missing send-mode parameter falls through to false.
-                            if (Application.Parameters[(3)].Parameters[(8)].Parameters[(2)].Exists == true) {
-                                if (Convert.ToInt64(Application.Parameters[(3)].Parameters[(8)].Parameters[(2)].ParameterValue) == 2) {
+                            if (Application.Parameters[3].Parameters[8].Parameters[2].Exists == true) {
+                                if (Convert.ToInt64(Application.Parameters[3].Parameters[8].Parameters[2].ParameterValue) == 2) {
                                     return true;
                                 }
                             }
